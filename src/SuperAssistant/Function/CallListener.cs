@@ -1,0 +1,183 @@
+/*
+ * Polls every 100 ms on a System.Timers timer, whose ticks arrive on pool threads. Depending on
+ * GlobalVar.EnableRightCharm, which is read once in the constructor, it either shows the sidebar
+ * when the mouse is over a window of one particular class, or shows and hides the right floating
+ * button based on the window at the bottom-right screen pixel. The constructor leaves the timer
+ * stopped, so StartListener must be called first. All window lookups go through the CDmSoft
+ * instance.
+ */
+using System;
+using System.Runtime.CompilerServices;
+using System.Timers;
+
+using SuperAssistant;
+using SuperAssistant.DMInput;
+using SuperAssistant.Properties;
+using StringResources;
+
+namespace SuperAssistant.Function
+{
+	// Token: 0x02000037 RID: 55
+	public class CallListener
+	{
+		// Token: 0x06000181 RID: 385 RVA: 0x0000B67C File Offset: 0x0000987C
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public CallListener()
+		{
+			this.dmSoft = new CDmSoft();
+			this.savedSidebarWidth = Settings.Default.SiderBarWeight;
+			this.listenTimer = new Timer(100.0);
+			// The handler is fixed here, so changing the flag later has no effect on this
+			// instance.
+			if (GlobalVar.EnableRightCharm)
+			{
+				this.listenTimer.Elapsed += this.OnRightEdgeCheck;
+			}
+			else
+			{
+				this.listenTimer.Elapsed += this.OnMouseWindowCheck;
+			}
+			this.listenTimer.AutoReset = true;
+			this.StopListener();
+		}
+
+		// Token: 0x06000182 RID: 386 RVA: 0x0000B710 File Offset: 0x00009910
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void StartListener()
+		{
+			this.listenTimer.Enabled = true;
+			this.listenTimer.Start();
+			this.sidebarShown = false;
+		}
+
+		// Token: 0x06000183 RID: 387 RVA: 0x0000B731 File Offset: 0x00009931
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void StopListener()
+		{
+			this.listenTimer.Enabled = false;
+			this.listenTimer.Stop();
+			this.sidebarShown = false;
+		}
+
+		// Token: 0x06000184 RID: 388 RVA: 0x0000B74C File Offset: 0x0000994C
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void OnMouseWindowCheck(object sender, EventArgs args)
+		{
+			// This is one-shot: after the sidebar is shown, the next tick stops the timer, and
+			// StartListener must be called again to rearm it.
+			if (!this.sidebarShown)
+			{
+				int mousePointWindow = this.dmSoft.GetMousePointWindow();
+				bool flag = this.dmSoft.GetWindowClass(mousePointWindow) == StringTable.Lookup(2556);
+				if (flag)
+				{
+					GlobalVar.MainSiderBar.callshow(true);
+					this.sidebarShown = true;
+					this.sidebarWindow = mousePointWindow;
+				}
+			}
+			else
+			{
+				this.StopListener();
+			}
+		}
+
+		// Token: 0x06000185 RID: 389 RVA: 0x0000B7AC File Offset: 0x000099AC
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private void OnRightEdgeCheck(object sender, EventArgs args)
+		{
+			// Samples the window under the bottom-right corner pixel; ticks where that window is
+			// this application's own main form are ignored.
+			int pointWindow = this.dmSoft.GetPointWindow(GlobalVar.screenW - 1, GlobalVar.screenH - 1);
+			bool flag = pointWindow == GlobalVar.MainFormHandle;
+			if (!flag)
+			{
+				this.currentWidth = this.GetWindowWidth(pointWindow);
+				// A new window that is 86, 120 or 155 wide counts as a match; lastWindow is not
+				// updated on this branch, so the button is requested on every tick while hascall
+				// is false.
+				bool flag2 = pointWindow != this.lastWindow && (this.currentWidth == 86 || this.currentWidth == 120 || this.currentWidth == 155);
+				if (flag2)
+				{
+					bool hascall = GlobalVar.rightFloatingButton.hascall;
+					if (!hascall)
+					{
+						// Compares against the width read at construction; for example, saved 86
+						// and current 120 stores and saves 120.
+						bool flag3 = this.savedSidebarWidth != this.currentWidth;
+						if (flag3)
+						{
+							Settings.Default.SiderBarWeight = this.currentWidth;
+							Settings.Default.Save();
+						}
+						GlobalVar.rightFloatingButton.callshow_btn(true);
+					}
+				}
+				else
+				{
+					// Any non-matching window hides the button and becomes lastWindow, so that
+					// same window will not match again until another has been seen.
+					bool flag4 = GlobalVar.rightFloatingButton.hascall;
+					if (flag4)
+					{
+						GlobalVar.rightFloatingButton.callshow_btn(false);
+					}
+					this.lastWindow = pointWindow;
+				}
+			}
+		}
+
+		// Token: 0x06000186 RID: 390 RVA: 0x0000B8A0 File Offset: 0x00009AA0
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private int GetWindowWidth(int hwnd)
+		{
+			object left;
+			object top;
+			object right;
+			object bottom;
+			this.dmSoft.GetWindowRect(hwnd, out left, out top, out right, out bottom);
+			// Right minus left of the window rectangle; for example, left 1800 and right 1920 give
+			// 120.
+			return (int)right - (int)left;
+		}
+
+		// Token: 0x06000187 RID: 391 RVA: 0x0000B8D0 File Offset: 0x00009AD0
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private int GetWindowHeight(int hwnd)
+		{
+			object left;
+			object top;
+			object right;
+			object bottom;
+			this.dmSoft.GetWindowRect(hwnd, out left, out top, out right, out bottom);
+			return (int)bottom - (int)top;
+		}
+
+		// Token: 0x0400012A RID: 298
+		private CDmSoft dmSoft;
+
+		// Token: 0x0400012B RID: 299
+		private int savedSidebarWidth;
+
+		// Token: 0x0400012C RID: 300
+		private int currentWidth;
+
+		// Token: 0x0400012D RID: 301
+		private Timer listenTimer;
+
+		// Token: 0x0400012E RID: 302
+		private int lastWindow;
+
+		// Token: 0x0400012F RID: 303
+		private Timer delayTimer;
+
+		// Token: 0x04000130 RID: 304
+		private int delayCount;
+
+		// Token: 0x04000131 RID: 305
+		private bool sidebarShown;
+
+		// Token: 0x04000132 RID: 306
+		private int sidebarWindow;
+	}
+}

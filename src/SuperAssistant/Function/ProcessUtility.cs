@@ -1,0 +1,194 @@
+/*
+ * Ends a process after first ending every process that descends from it. Descendants are found by
+ * asking the system for each running process's parent id and recursing from the matches.
+ * RefreshTrayArea walks a fixed chain of window classes and window names to find tray windows. It
+ * then passes each window to RefreshWindow, which sends a mouse-move message to every point of a
+ * 5-pixel grid across the window's client area.
+ */
+namespace SuperAssistant.Function
+{
+    using System;
+    using System.Collections;
+    using System.Diagnostics;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    public partial class ProcessUtility
+    {
+        [DllImport("kernel32.dll", EntryPoint="OpenProcess")]
+        private static extern int OpenProcess(ProcessAccessRights desiredAccess, bool inheritHandle, int processId);
+        [DllImport("kernel32.dll", EntryPoint="CloseHandle")]
+        private static extern int CloseHandle(int handle);
+        [DllImport("NTDLL.DLL", EntryPoint="NtQueryInformationProcess")]
+        private static extern int NtQueryInformationProcess(int processHandle, ProcessInformationClass processInformationClass, ref ProcessBasicInformation processInformation, int processInformationLength, ref int returnLength);
+        [DllImport("user32.dll", EntryPoint="FindWindow")]
+        public static extern IntPtr FindWindow(string lpClassName, string lpWindowName);
+        [DllImport("user32.dll", EntryPoint="FindWindowEx")]
+        public static extern IntPtr FindWindowEx(IntPtr hwndParent, IntPtr hwndChildAfter, string lpszClass, string lpszWindow);
+        [DllImport("user32.dll", EntryPoint="GetClientRect")]
+        public static extern bool GetClientRect(IntPtr hWnd, out RECT lpRect);
+        [DllImport("user32.dll", EntryPoint="SendMessage")]
+        public static extern IntPtr SendMessage(IntPtr hWnd, uint msg, int wParam, int lParam);
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static void KillTree(int processToKillId)
+        {
+            // GetChildProcessIds returns every descendant, children and deeper, so each one is
+            // killed before the root. If a listed process has exited in the meantime,
+            // GetProcessById throws ArgumentException and the remaining kills do not run.
+            foreach (int num in GetChildProcessIds(processToKillId))
+            {
+                using (Process process = Process.GetProcessById(num))
+                {
+                    process.Kill();
+                }
+            }
+            using (Process process2 = Process.GetProcessById(processToKillId))
+            {
+                process2.Kill();
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static int GetParentProcessId(int processId)
+        {
+            int num = 0;
+            // A handle value of 0 means OpenProcess failed (for example the process is gone or
+            // access is denied). In that case the method returns 0 without querying.
+            int num2 = OpenProcess(ProcessAccessRights.QueryInformation, false, processId);
+            if (num2 != 0)
+            {
+                try
+                {
+                    ProcessBasicInformation info = new ProcessBasicInformation();
+                    int num3 = 0;
+                    // The call returns -1 on failure, and then num keeps 0. Callers cannot tell
+                    // "no parent found" apart from a real parent id of 0.
+                    if (-1 != NtQueryInformationProcess(num2, ProcessInformationClass.ProcessBasicInformation, ref info, info.Size(), ref num3))
+                    {
+                        num = info.InheritedFromUniqueProcessId;
+                    }
+                }
+                finally
+                {
+                    // Runs whether or not the query succeeded, so the handle from OpenProcess is
+                    // always released.
+                    CloseHandle(num2);
+                }
+            }
+            return num;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static int[] GetChildProcessIds(int parentProcessId)
+        {
+            // Takes a fresh snapshot of all processes at every level of recursion. A tree of depth
+            // d therefore lists all processes d + 1 times. Example: if 100 is the parent of 200,
+            // and 200 is the parent of 300, a call with 100 returns [200, 300].
+            ArrayList list = new ArrayList();
+            foreach (Process process in Process.GetProcesses())
+            {
+                int id = process.Id;
+                // Only the id is needed from the Process object, so it is disposed right away,
+                // before the slower parent query.
+                process.Dispose();
+                if (parentProcessId == GetParentProcessId(id))
+                {
+                    list.Add(id);
+                    list.AddRange(GetChildProcessIds(id));
+                }
+            }
+            return (int[]) list.ToArray(typeof(int));
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static void RefreshTrayArea()
+        {
+            IntPtr hWnd = FindWindow(StringResources.StringTable.Lookup(0x1b66), (string) null);
+            // Each FindWindowEx searches the children of the previous handle. If any step finds
+            // nothing it returns IntPtr.Zero, and the next search then uses that zero handle as
+            // its parent.
+            IntPtr hwndParent = FindWindowEx(hWnd, IntPtr.Zero, StringResources.StringTable.Lookup(0x1b84), (string) null);
+            IntPtr ptr3 = FindWindowEx(hwndParent, IntPtr.Zero, StringResources.StringTable.Lookup(0x1ba2), (string) null);
+            IntPtr lpszWindow = FindWindowEx(ptr3, IntPtr.Zero, StringResources.StringTable.Lookup(0x1bb6), StringResources.StringTable.Lookup(0x1bd8));
+            // Up to four window names are tried in order under the same class. The first match
+            // ends the search.
+            if (lpszWindow == IntPtr.Zero)
+            {
+                lpszWindow = FindWindowEx(ptr3, IntPtr.Zero, StringResources.StringTable.Lookup(0x1bb6), StringResources.StringTable.Lookup(0x1be4));
+            }
+            if (lpszWindow == IntPtr.Zero)
+            {
+                lpszWindow = FindWindowEx(ptr3, IntPtr.Zero, StringResources.StringTable.Lookup(0x1bb6), StringResources.StringTable.Lookup(0x1c0a));
+                if (lpszWindow == IntPtr.Zero)
+                {
+                    lpszWindow = FindWindowEx(ptr3, IntPtr.Zero, StringResources.StringTable.Lookup(0x1bb6), StringResources.StringTable.Lookup(0x1c20));
+                }
+                // This second window is swept only when neither of the first two names matched. It
+                // uses a different top-level class and its own pair of names.
+                IntPtr ptr5 = FindWindow(StringResources.StringTable.Lookup(0x1c62), (string) null);
+                IntPtr ptr6 = FindWindowEx(ptr5, IntPtr.Zero, StringResources.StringTable.Lookup(0x1bb6), StringResources.StringTable.Lookup(0x1c96));
+                if (ptr6 == IntPtr.Zero)
+                {
+                    ptr6 = FindWindowEx(ptr5, IntPtr.Zero, StringResources.StringTable.Lookup(0x1bb6), StringResources.StringTable.Lookup(0x1ca6));
+                }
+                RefreshWindow(ptr6);
+            }
+            RefreshWindow(lpszWindow);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private static void RefreshWindow(IntPtr hWnd)
+        {
+            RECT rect;
+            GetClientRect(hWnd, out rect);
+            // The loops step 5 pixels at a time across the client width and height. GetClientRect
+            // reports client coordinates, so left and top are 0, and right and bottom are the
+            // size.
+            for (int i = 0; i < rect.right; i += 5)
+            {
+                for (int j = 0; j < rect.bottom; j += 5)
+                {
+                    // Message 0x200 is WM_MOUSEMOVE. Its lParam carries y in the high 16 bits and
+                    // x in the low 16 bits, so x = 10, y = 5 gives (5 << 16) + 10 = 327690.
+                    SendMessage(hWnd, 0x200, 0, (j << 0x10) + i);
+                }
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public ProcessUtility()
+        {
+        }
+
+        /// <summary>
+        /// Six 4-byte fields, filled in by NtQueryInformationProcess. The code reads only
+        /// InheritedFromUniqueProcessId from them.
+        /// </summary>
+        private struct ProcessBasicInformation
+        {
+            public int ExitStatus;
+            public int PebBaseAddress;
+            public int Reserved1;
+            public int Reserved2;
+            public int UniqueProcessId;
+            public int InheritedFromUniqueProcessId;
+
+            /// <summary>
+            /// Returns 6 × 4 = 24 bytes, the buffer length passed to the query. It must change if
+            /// fields are added, removed or widened.
+            /// </summary>
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            public int Size() => 
+                24;
+        }
+
+        public struct RECT
+        {
+            public int left;
+            public int top;
+            public int right;
+            public int bottom;
+        }
+    }
+}
