@@ -18,6 +18,7 @@ using MouseKeyboardActivityMonitor;
 using System.Management;
 using InputCodes;
 using WindowMessage;
+using NativeInterop;
 
 namespace SuperAssistant.ScreenKeyBoard
 {

@@ -20,6 +20,7 @@ using MouseKeyboardActivityMonitor.WinApi;
 using InputCodes;
 using Win32Interop;
 using WindowMessage;
+using NativeInterop;
 
 namespace SuperAssistant.ScreenKeyBoard
 {
