@@ -24,11 +24,13 @@ namespace SuperAssistant.DMInput
 
 		private static readonly ErrorHandler ignoreErrors = (d, e) => 0;
 
-		// Virtual-key code, keysym pairs for the keys outside the ranges handled in Keysym.
+		// Virtual-key code, keysym pairs for the keys outside the ranges handled in Keysym. The Windows
+		// keys (91, 92) have none: they talk to the Windows shell, and a Super key press reaching a
+		// Mono window crashes Mono's X input method.
 		private static readonly int[] keysyms = {
 			8, 0xFF08, 9, 0xFF09, 12, 0xFF0B, 13, 0xFF0D, 16, 0xFFE1, 17, 0xFFE3, 18, 0xFFE9, 19, 0xFF13, 20, 0xFFE5,
-			27, 0xFF1B, 32, 0x20, 33, 0xFF55, 34, 0xFF56, 35, 0xFF57, 44, 0xFF61, 45, 0xFF63, 46, 0xFFFF, 91, 0xFFEB,
-			92, 0xFFEC, 93, 0xFF67, 144, 0xFF7F, 145, 0xFF14, 160, 0xFFE1, 161, 0xFFE2, 162, 0xFFE3, 163, 0xFFE4,
+			27, 0xFF1B, 32, 0x20, 33, 0xFF55, 34, 0xFF56, 35, 0xFF57, 44, 0xFF61, 45, 0xFF63, 46, 0xFFFF,
+			93, 0xFF67, 144, 0xFF7F, 145, 0xFF14, 160, 0xFFE1, 161, 0xFFE2, 162, 0xFFE3, 163, 0xFFE4,
 			164, 0xFFE9, 165, 0xFFEA, 186, 0x3B, 187, 0x3D, 188, 0x2C, 189, 0x2D, 190, 0x2E, 191, 0x2F, 192, 0x60,
 			219, 0x5B, 220, 0x5C, 221, 0x5D, 222, 0x27
 		};

@@ -87,8 +87,16 @@ namespace SuperAssistant.Tests
 
 		public void Dispose()
 		{
+			NotifyIcon[] icons = On(() => new[] { "notifyIcon1", "quickJoyIcon", "quickMouseIcon", "quickSleepIcon" }.Select(n => Field<NotifyIcon>(Bar, n)).ToArray());
+			GlobalVar.CharmListener.StopListener();
 			On(() => Call(Bar, "exitToolStripMenuItem_Click", null, EventArgs.Empty));
 			Ui.Join(10000);
+			// Mono's NotifyIcon finalizer touches the X connection after it has closed and takes the
+			// process down; the form is not disposed on exit under Mono, so skip those finalizers.
+			foreach (NotifyIcon icon in icons)
+			{
+				GC.SuppressFinalize(icon);
+			}
 		}
 	}
 }
