@@ -37,6 +37,9 @@ namespace SuperAssistant.Tests
 			string programs = Path.Combine(Bin, "..", "..", "..", "..", "..", "stubs", "programs");
 			Environment.SetEnvironmentVariable("HOME", Home);
 			Environment.SetEnvironmentVariable("TMPDIR", Home);
+			// Mono keeps the program's user settings under these; a fresh run starts from the defaults.
+			Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(Home, ".local", "share"));
+			Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(Home, ".config"));
 			Environment.SetEnvironmentVariable("PATH", Path.GetFullPath(programs) + ":" + Environment.GetEnvironmentVariable("PATH"));
 			Ui = StartMain();
 			Until(() => GlobalVar.MainSiderBar != null && GlobalVar.MainSiderBar.IsHandleCreated, 20000);
