@@ -1,0 +1,270 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Reflection;
+using System.Runtime.InteropServices;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
+using Microsoft.Win32;
+using NativeWifi;
+using SuperAssistant.PartDLL;
+using StringResources;
+using Xunit;
+
+namespace SuperAssistant.Tests
+{
+	/// <summary>The game card's switches, one-key sleep, the screen mouse, the cleaner, screen capture and the program tiles.</summary>
+	[Collection("app")]
+	public class ToolTests
+	{
+		// The X display, to read what the stand-ins set there: screen saver, mouse keys, window opacity.
+		[DllImport("libX11")] static extern IntPtr XOpenDisplay(IntPtr name);
+		[DllImport("libX11")] static extern IntPtr XDefaultRootWindow(IntPtr d);
+		[DllImport("libX11")] static extern int XForceScreenSaver(IntPtr d, int mode);
+		[DllImport("libX11")] static extern int XSync(IntPtr d, bool discard);
+		[DllImport("libX11")] static extern int XQueryTree(IntPtr d, IntPtr w, out IntPtr root, out IntPtr parent, out IntPtr kids, out int n);
+		[DllImport("libX11")] static extern int XSetClassHint(IntPtr d, IntPtr w, string[] hint);
+		[DllImport("libX11")] static extern IntPtr XInternAtom(IntPtr d, string name, bool onlyIfExists);
+		[DllImport("libX11")] static extern int XGetWindowProperty(IntPtr d, IntPtr w, IntPtr prop, IntPtr offset, IntPtr length, bool delete, IntPtr type, out IntPtr actualType, out int format, out IntPtr n, out IntPtr after, out IntPtr data);
+		[DllImport("libX11")] static extern IntPtr XkbAllocKeyboard();
+		[DllImport("libX11")] static extern int XkbGetControls(IntPtr d, IntPtr which, IntPtr desc);
+		[DllImport("libXss.so.1")] static extern IntPtr XScreenSaverAllocInfo();
+		[DllImport("libXss.so.1")] static extern int XScreenSaverQueryInfo(IntPtr d, IntPtr drawable, IntPtr info);
+		static readonly IntPtr X = XOpenDisplay(IntPtr.Zero);
+
+		static bool ScreenSaverOn()
+		{
+			IntPtr info = XScreenSaverAllocInfo();
+			XScreenSaverQueryInfo(X, XDefaultRootWindow(X), info);
+			return Marshal.ReadInt32(info, 8) == 1; // state: ScreenSaverOn
+		}
+
+		static bool MouseKeysOn()
+		{
+			IntPtr desc = XkbAllocKeyboard();
+			XkbGetControls(X, (IntPtr)(1L << 31), desc); // XkbControlsEnabledMask
+			return (Marshal.ReadInt32(Marshal.ReadIntPtr(desc, 16), 12) & 0x10) != 0; // ctrls->enabled_ctrls & XkbMouseKeysMask
+		}
+
+		static Wlan.Dot11RadioState Radio => new WlanClient().Interfaces[0].RadioState.PhyRadioState[0].dot11SoftwareRadioState;
+
+		static T Get<T>(string field) => App.On(() => App.Field<T>(App.Bar, field));
+
+		static bool IsOn(string switchButton) => App.On(() => App.Field<SwitchButton>(App.Bar, switchButton).IsOn);
+
+		static string Notice() => App.On(() => App.Field<Label>(GlobalVar.msgbox, "label1").Text);
+
+		/// <summary>Clicks a tile or switch of the bar (its Click event, shown or not); returns what the handler threw (null if nothing).</summary>
+		static Exception Click(string button) => Catch(() => typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Get<Button>(button), new object[] { EventArgs.Empty }));
+
+		/// <summary>Alt+digit as the program receives it: WM_HOTKEY with the id in wParam.</summary>
+		static Exception Hotkey(int id) => Catch(() => typeof(MainForm).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(App.Bar, new object[] { Message.Create(App.Bar.Handle, 0x0312, (IntPtr)id, IntPtr.Zero) }));
+
+		static Exception Catch(Action a)
+		{
+			try
+			{
+				App.On(a);
+				return null;
+			}
+			catch (Exception e)
+			{
+				return e.GetBaseException();
+			}
+		}
+
+		static bool Saved(Func<bool> setting) => App.On(() =>
+		{
+			Properties.Settings.Default.Reload();
+			return setting();
+		});
+
+		[Fact]
+		public void NightModeWritesItsRegistryValuesShowsItsNoticeAndSavesItsState()
+		{
+			Assert.Null(Click("switchbtnNightmode"));
+			RegistryKey key = Registry.CurrentUser.OpenSubKey(StringTable.Lookup(7690));
+			Assert.Equal(StringTable.Lookup(7780), key.GetValue(StringTable.Lookup(7920)));
+			Assert.Equal(1, key.GetValue(StringTable.Lookup(7954)));
+			Assert.Equal(StringTable.Lookup(7992), Notice());
+			Assert.True(Saved(() => Properties.Settings.Default.nightModeOn));
+
+			Assert.Null(Click("switchbtnNightmode"));
+			Assert.Equal(0, Registry.CurrentUser.OpenSubKey(StringTable.Lookup(7690)).GetValue(StringTable.Lookup(7954)));
+			Assert.False(Saved(() => Properties.Settings.Default.nightModeOn));
+		}
+
+		/// <summary>Brightness reads its levels through WMI, which Mono does not implement: the switch flips, then the query throws before the state is saved.</summary>
+		[Fact]
+		public void BrightnessSwitchRunsUpToTheWmiQuery()
+		{
+			Exception e = Click("switchbtnCrazyLight");
+			Assert.IsType<NotImplementedException>(e);
+			Assert.Contains("System.Management.SelectQuery", e.StackTrace);
+			Assert.Contains("Brightness.GetBrightnessLevels", e.StackTrace);
+			Assert.True(IsOn("switchbtnCrazyLight"));
+			Assert.False(Saved(() => Properties.Settings.Default.CrazyLightOn));
+
+			Assert.IsType<NotImplementedException>(Click("switchbtnCrazyLight"));
+			Assert.False(IsOn("switchbtnCrazyLight"));
+		}
+
+		[Fact]
+		public void TransparencySwitchSetsTheOnScreenKeyboardsOpacityFromTheSettings()
+		{
+			// An untitled window of the on-screen keyboard's class stands for osk.exe.
+			Form osk = App.On(() =>
+			{
+				Form f = new Form { Text = "" };
+				f.Show();
+				return f;
+			});
+			XQueryTree(X, App.On(() => osk.Handle), out IntPtr root, out IntPtr top, out IntPtr kids, out int n);
+			XSetClassHint(X, top, new[] { "osk", "OSKMainClass" });
+			XSync(X, false);
+			Func<long> opacity = () =>
+			{
+				XGetWindowProperty(X, top, XInternAtom(X, "_NET_WM_WINDOW_OPACITY", false), IntPtr.Zero, (IntPtr)1, false, IntPtr.Zero, out IntPtr type, out int format, out IntPtr items, out IntPtr after, out IntPtr data);
+				return Marshal.ReadInt64(data) & 0xffffffff;
+			};
+			try
+			{
+				Assert.Null(Click("switchbtnTransparent"));
+				Assert.Equal(int.Parse(GlobalVar.NightmodeSettings_KeyboardOpacity) * 255 / 100 * 0x01010101L, opacity());
+				Assert.True(Saved(() => Properties.Settings.Default.OskTransParentOn));
+
+				Assert.Null(Click("switchbtnTransparent"));
+				Assert.Equal(0xffffffffL, opacity());
+				Assert.False(Saved(() => Properties.Settings.Default.OskTransParentOn));
+			}
+			finally
+			{
+				App.On(() => osk.Close());
+			}
+		}
+
+		[Fact]
+		public void SavedSwitchStatesAreReplayedAtTheStartWithoutNotices()
+		{
+			App.On(() =>
+			{
+				typeof(MainForm).GetField("settingsLoaded", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(App.Bar, false);
+				Properties.Settings.Default.nightModeOn = true;
+				Properties.Settings.Default.OskTransParentOn = true;
+				App.Field<Label>(GlobalVar.msgbox, "label1").Text = "";
+				App.Call(App.Bar, "loadSettings");
+			});
+			Assert.True(IsOn("switchbtnNightmode"));
+			Assert.True(IsOn("switchbtnTransparent"));
+			Assert.Equal("", Notice());
+			Assert.True(Get<bool>("settingsLoaded"));
+
+			Assert.Null(Click("switchbtnNightmode"));
+			Assert.Null(Click("switchbtnTransparent"));
+			Assert.Equal(StringTable.Lookup(7992), Notice());
+		}
+
+		[Fact]
+		public void AltSixTurnsTheMonitorOffAndTheWifiOffUntilTheCountdownEnds()
+		{
+			Assert.True(GlobalVar.OtherSettings_EnableCloseWifiwhenSleep);
+			try
+			{
+				Assert.Null(Hotkey(106));
+				Assert.True(ScreenSaverOn());
+				Assert.Equal(Wlan.Dot11RadioState.Off, Radio);
+				App.Until(() => Radio == Wlan.Dot11RadioState.On, 10000);
+				App.Until(() => Get<OneKeySleepForm>("sleepForm").IsDisposed);
+			}
+			finally
+			{
+				XForceScreenSaver(X, 0); // ScreenSaverReset: the monitor back on
+				XSync(X, false);
+			}
+		}
+
+		[Fact]
+		public void SleepTileWithoutTheWifiSettingOnlyTurnsTheMonitorOff()
+		{
+			GlobalVar.OtherSettings_EnableCloseWifiwhenSleep = false;
+			try
+			{
+				Assert.Null(Click("mainPnlBtnCapture"));
+				Assert.True(ScreenSaverOn());
+				Assert.True(App.On(() => Get<OneKeySleepForm>("sleepForm").IsDisposed));
+				Assert.Equal(Wlan.Dot11RadioState.On, Radio);
+			}
+			finally
+			{
+				GlobalVar.OtherSettings_EnableCloseWifiwhenSleep = true;
+				XForceScreenSaver(X, 0);
+				XSync(X, false);
+			}
+		}
+
+		[Fact]
+		public void AltFiveOpensTheScreenMouseAndAgainClosesItWithMouseKeysOff()
+		{
+			Assert.Null(Hotkey(105));
+			Assert.True(App.On(() => App.Open<ScreenKeyBoard.ScreenMouseAndInjectback>().Visible));
+			Assert.True(MouseKeysOn());
+
+			Assert.Null(Hotkey(105));
+			Assert.Null(App.Open<ScreenKeyBoard.ScreenMouseAndInjectback>());
+			Assert.False(MouseKeysOn());
+			Assert.Equal(StringTable.Lookup(5098), Notice());
+		}
+
+		[Fact]
+		public void CleanerTileShowsItsPressedImageWhilePressedAndRunsTheCleaner()
+		{
+			Button tile = Get<Button>("mainPnlBtnBootCheck");
+			MethodInfo down = typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance);
+			MethodInfo up = typeof(Control).GetMethod("OnMouseUp", BindingFlags.NonPublic | BindingFlags.Instance);
+			Func<Color> shown = () => App.On(() => ((Bitmap)tile.Image).GetPixel(0, 0));
+			MouseEventArgs press = new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0);
+
+			App.On(() => down.Invoke(tile, new object[] { press }));
+			Assert.Equal(Properties.Resources.CleanerPressed.GetPixel(0, 0), shown());
+			Assert.Null(App.Open<CleanerForm>());
+			App.On(() => up.Invoke(tile, new object[] { press }));
+			Assert.Equal(Properties.Resources.Cleaner.GetPixel(0, 0), shown());
+			Assert.Null(Click("mainPnlBtnBootCheck"));
+
+			CleanerForm cleaner = App.Open<CleanerForm>();
+			Assert.Matches(new Regex(@"^\d+% \u2192 \d+%$"), App.On(() => App.Field<Label>(cleaner, "label1").Text));
+			// Alt+7 while a cleaner window is open starts no second run.
+			Assert.Null(Hotkey(107));
+			Assert.Same(cleaner, App.Open<CleanerForm>());
+			App.On(() => cleaner.Close());
+		}
+
+		/// <summary>ACLs are Windows-only: Mono's File.GetAccessControl throws before the PNG is written or the notice shown.</summary>
+		[Fact]
+		public void AltNineRunsTheCaptureUpToTheAccessControlCheck()
+		{
+			App.On(() => App.Field<Label>(GlobalVar.msgbox, "label1").Text = "");
+			Exception e = Hotkey(109);
+			Assert.IsType<PlatformNotSupportedException>(e);
+			Assert.Contains("System.IO.File.GetAccessControl", e.StackTrace);
+			Assert.Contains("Misc.saveCapture", e.StackTrace);
+			Assert.Equal("", Notice());
+		}
+
+		[Fact]
+		public void ViewLogAndSleepProgramTilesStartTheirProgramsAndSlideTheBarOut()
+		{
+			// The start hides the bar after 3 s; show it only after that.
+			App.Until(() => Get<LongPressDetect>("longPressDetect").TimeUp);
+			foreach (string tile in new[] { "pnlMoreFunc_btnViewLog", "pnlMoreFunc_btnSleep" })
+			{
+				App.On(() => App.Bar.callshow(true));
+				App.Until(() => App.Bar.Left == GlobalVar.screenW - App.Bar.Width);
+				Assert.Null(Click(tile));
+				App.Until(() => App.Bar.Left == GlobalVar.screenW);
+			}
+			App.Until(() => File.Exists(App.ProgramLog) && File.ReadAllText(App.ProgramLog).Contains(StringTable.Lookup(8096)));
+			Assert.Contains(StringTable.Lookup(8042), File.ReadAllText(App.ProgramLog));
+		}
+	}
+}
