@@ -65,13 +65,13 @@ namespace SuperAssistant.Function
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static byte[] GetBrightnessLevels()
 		{
-			ManagementScope scope = new ManagementScope(StringTable.Lookup(2252));
-			SelectQuery query = new SelectQuery(StringTable.Lookup(2272));
-			ManagementObjectSearcher searcher = new ManagementObjectSearcher(scope, query);
 			// Stays empty when the query throws or returns no objects.
 			byte[] result = new byte[0];
 			try
 			{
+				ManagementScope scope = new ManagementScope(StringTable.Lookup(2252));
+				SelectQuery query = new SelectQuery(StringTable.Lookup(2272));
+				ManagementObjectSearcher searcher = new ManagementObjectSearcher(scope, query);
 				ManagementObjectCollection collection = searcher.Get();
 				foreach (ManagementObject managementObject in collection)
 				{
