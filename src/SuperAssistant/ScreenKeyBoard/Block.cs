@@ -372,6 +372,7 @@ public class Block : Form
 	{
 		Visible = true;
 		screenKeyboard.TopMost = true;
+		screenKeyboard.BringToFront();
 		// Each call restarts the fade from 0.3.
 		base.Opacity = 0.3;
 		fadeTimer.Start();
@@ -402,6 +403,7 @@ public class Block : Form
 		// Whatever the setting, each tap raises the keyboard to 0.8 opacity and calls keepAlive on
 		// it.
 		screenKeyboard.TopMost = true;
+		screenKeyboard.BringToFront();
 		screenKeyboard.Opacity = 0.8;
 		screenKeyboard.keepAlive();
 	}

@@ -577,7 +577,7 @@ namespace SuperAssistant.ScreenKeyBoard
 			lockButton.TabIndex = 84;
 			lockButton.TabStop = false;
 			lockButton.UseVisualStyleBackColor = false;
-			lockButton.LongPress += new PartDLL.LongPressButton_noneColor.LongPressHandle(lockButton_LongPress);
+			lockButton.LongPress += () => BeginInvoke(new Action(lockButton_LongPress));
 			lockButton.Click += new EventHandler(lockButton_Click);
 			AutoScaleMode = AutoScaleMode.None;
 			AutoValidate = AutoValidate.Disable;
