@@ -406,7 +406,7 @@ namespace SuperAssistant
             GlobalVar.MainFormHandle = (int)this.Handle;
 
 
-            longPressDetect.PushUpdate += bianshening;
+            longPressDetect.PushUpdate += () => BeginInvoke(new Action(bianshening));
             longPressDetect.start();
 
             // Shows the startup balloon with the title and text set in InitializeComponent.

@@ -1,7 +1,14 @@
 using System;
-using System.Drawing;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
+using HotKeyInterop;
+using LicenseChecks;
 using SuperAssistant;
+using SuperAssistant.Properties;
 using Xunit;
 
 namespace SuperAssistant.Tests
@@ -10,10 +17,94 @@ namespace SuperAssistant.Tests
 	public class StartTests
 	{
 		[Fact]
-		public void StartParksTheBarOffScreenAndFollowsTheQuickIconFlags()
+		public void StartParksTheBarOffScreenShowsTheQuickIconsAndRegistersAltFourToNine()
 		{
 			Assert.Equal(GlobalVar.screenW, App.On(() => App.Bar.Left));
-			Assert.True(App.On(() => App.Field<NotifyIcon>(App.Bar, "quickJoyIcon").Visible));
+			foreach (string icon in new[] { "quickJoyIcon", "quickMouseIcon", "quickSleepIcon" })
+			{
+				// The XML turns all three on; the designer gives them no picture, the start loads it.
+				Assert.True(App.On(() => App.Field<NotifyIcon>(App.Bar, icon).Visible && App.Field<NotifyIcon>(App.Bar, icon).Icon != null), icon);
+			}
+			for (int id = 104; id <= 109; id++)
+			{
+				// A second registration of a held id is refused.
+				Assert.False(App.On(() => HotKeyNative.RegisterHotKey(App.Bar.Handle, id, HotKeyNative.HotKeyModifiers.Alt, Keys.D4 + id - 104)), "hotkey " + id);
+			}
+		}
+
+		[Fact]
+		public void ASecondStartShowsTheRefusalAndLeavesTheFirstRunning()
+		{
+			Thread second = App.StartMain();
+			Form box = null;
+			App.Until(() => (box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm")) != null);
+			Assert.Equal(StringResources.StringTable.Lookup(10608), box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
+			box.Invoke(new Action(box.Close));
+			Assert.True(second.Join(5000));
+			Assert.True(App.On(() => App.Bar.IsHandleCreated && !App.Bar.IsDisposed));
+		}
+
+		[Fact]
+		public void WithoutTheSettingsXmlTheMessageShowsAndItsProgramStarts()
+		{
+			string home = Path.Combine(App.Home, "empty-" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(home);
+			ProcessStartInfo start = new ProcessStartInfo("mono", "\"" + Path.Combine(App.Bin, "SuperAssistant.exe") + "\"") { UseShellExecute = false };
+			start.EnvironmentVariables["HOME"] = home;
+			start.EnvironmentVariables["TMPDIR"] = home;
+			using (Process program = Process.Start(start))
+			{
+				// The message box is modal: Return dismisses it once its window is up.
+				App.Until(() => Run("xdotool", "search --name ^10380$ key --window %1 Return") || program.HasExited, 20000);
+				Assert.True(program.WaitForExit(20000));
+			}
+			Assert.StartsWith("n10482", File.ReadAllText(Path.Combine(home, "superassistant-programs.log")));
+		}
+
+		[Fact]
+		public void ReloadSettingsFillsGlobalVarFromTheXml()
+		{
+			GlobalVar.JoySettings_JoyOpacity = GlobalVar.MouseSettings_MouseSpeed = GlobalVar.OtherSettings_CharmIcon = null;
+			GlobalVar.JoySettings_FullscreenEnable = GlobalVar.OtherSettings_EnableAutoStart = !GlobalVar.OtherSettings_EnableAutoStart;
+			App.On(() => App.Call(App.Field<BootCenter>(App.Bar, "mBootCenter"), "ReloadSettings"));
+			Assert.Equal("80", GlobalVar.JoySettings_JoyOpacity);
+			Assert.Equal("1", GlobalVar.MouseSettings_MouseSpeed);
+			Assert.Equal("0", GlobalVar.OtherSettings_CharmIcon);
+			Assert.True(GlobalVar.JoySettings_FullscreenEnable);
+			Assert.False(GlobalVar.OtherSettings_EnableAutoStart);
+		}
+
+		[Fact]
+		public void SettingsReadAndSaveUnderTheirOwnNames()
+		{
+			// A property whose key is not its own name throws on reading.
+			foreach (PropertyInfo p in typeof(Settings).GetProperties().Where(p => p.DeclaringType == typeof(Settings) && p.CanWrite))
+			{
+				p.GetValue(Settings.Default);
+			}
+			int saved = Settings.Default.SiderBarWeight;
+			Settings.Default.SiderBarWeight = 155;
+			Settings.Default.Save();
+			Settings.Default.SiderBarWeight = 86;
+			Settings.Default.Reload();
+			Assert.Equal(155, Settings.Default.SiderBarWeight);
+			Settings.Default.SiderBarWeight = saved;
+			Settings.Default.Save();
+		}
+
+		[Fact]
+		public void TheLicenceCheckReadsTheXmlAndRefuses()
+		{
+			Assert.False(LicenseChecker.VerifyLicenseHash());
+		}
+
+		private static bool Run(string file, string args)
+		{
+			using (Process p = Process.Start(new ProcessStartInfo(file, args) { UseShellExecute = false, RedirectStandardError = true }))
+			{
+				p.WaitForExit();
+				return p.ExitCode == 0;
+			}
 		}
 	}
 }
