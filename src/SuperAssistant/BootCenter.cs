@@ -153,8 +153,9 @@ namespace SuperAssistant
             this.currentOrientation = orientation;
 
             // Called with null sender and args to reuse the side bar's display-change handler for
-            // the new screenW and screenH.
-            GlobalVar.MainSiderBar.SystemEvents_DisplaySettingsChanged(null, null);
+            // the new screenW and screenH, on the bar's thread (Mono hangs laying out a form from
+            // the timer's thread).
+            GlobalVar.MainSiderBar.BeginInvoke(new EventHandler(GlobalVar.MainSiderBar.SystemEvents_DisplaySettingsChanged), null, null);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

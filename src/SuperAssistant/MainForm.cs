@@ -877,6 +877,8 @@ namespace SuperAssistant
         }
         private void exitToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            // Mono's Application.Exit raises no Closed event, so the form is closed first for OnClosed.
+            Close();
             Application.Exit();
         }
         /// <summary>

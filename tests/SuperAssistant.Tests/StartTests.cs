@@ -27,8 +27,9 @@ namespace SuperAssistant.Tests
 			}
 			for (int id = 104; id <= 109; id++)
 			{
-				// A second registration of a held id is refused.
-				Assert.False(App.On(() => HotKeyNative.RegisterHotKey(App.Bar.Handle, id, HotKeyNative.HotKeyModifiers.Alt, Keys.D4 + id - 104)), "hotkey " + id);
+				// A held id is refused for the window whatever the key, a held key for any window.
+				Assert.False(App.On(() => HotKeyNative.RegisterHotKey(App.Bar.Handle, id, HotKeyNative.HotKeyModifiers.Control | HotKeyNative.HotKeyModifiers.Shift, Keys.F12)), "id " + id);
+				Assert.False(HotKeyNative.RegisterHotKey((IntPtr)1, 1, HotKeyNative.HotKeyModifiers.Alt, Keys.D4 + id - 104), "Alt+" + (id - 100));
 			}
 		}
 
@@ -65,7 +66,8 @@ namespace SuperAssistant.Tests
 		public void ReloadSettingsFillsGlobalVarFromTheXml()
 		{
 			GlobalVar.JoySettings_JoyOpacity = GlobalVar.MouseSettings_MouseSpeed = GlobalVar.OtherSettings_CharmIcon = null;
-			GlobalVar.JoySettings_FullscreenEnable = GlobalVar.OtherSettings_EnableAutoStart = !GlobalVar.OtherSettings_EnableAutoStart;
+			GlobalVar.JoySettings_FullscreenEnable = false;
+			GlobalVar.OtherSettings_EnableAutoStart = true;
 			App.On(() => App.Call(App.Field<BootCenter>(App.Bar, "mBootCenter"), "ReloadSettings"));
 			Assert.Equal("80", GlobalVar.JoySettings_JoyOpacity);
 			Assert.Equal("1", GlobalVar.MouseSettings_MouseSpeed);
@@ -96,6 +98,58 @@ namespace SuperAssistant.Tests
 		public void TheLicenceCheckReadsTheXmlAndRefuses()
 		{
 			Assert.False(LicenseChecker.VerifyLicenseHash());
+		}
+
+		[Fact]
+		public void WritingTheSettingsXmlReloadsItAndAppliesItAgain()
+		{
+			string xml = File.ReadAllText(App.SettingsXml);
+			// With the XML's auto-start flag off, an existing start-up shortcut is removed.
+			string shortcut = Environment.GetFolderPath(Environment.SpecialFolder.Startup) + @"\SuperAssistant.lnk";
+			File.WriteAllText(shortcut, "");
+			NotifyIcon mouse = App.On(() => App.Field<NotifyIcon>(App.Bar, "quickMouseIcon"));
+			FileSystemWatcher watcher = App.On(() => App.Field<FileSystemWatcher>(App.Field<BootCenter>(App.Bar, "mBootCenter"), "m_watcher"));
+			object picture = GlobalVar.rightFloatingButton.BackgroundImage;
+			try
+			{
+				File.WriteAllText(App.SettingsXml, xml.Replace("<n1294>1</n1294>", "<n1294>0</n1294>"));
+				App.Until(() => !mouse.Visible && !File.Exists(shortcut) && watcher.EnableRaisingEvents);
+				Assert.NotSame(picture, GlobalVar.rightFloatingButton.BackgroundImage);
+			}
+			finally
+			{
+				File.Delete(shortcut);
+				File.WriteAllText(App.SettingsXml, xml);
+			}
+			App.Until(() => mouse.Visible && watcher.EnableRaisingEvents);
+			// With the flag on it gets as far as creating the COM shell link, which Windows alone has.
+			Assert.Throws<DllNotFoundException>(() => SuperAssistant.Function.Misc.RunWhenStart(true));
+		}
+
+		[Fact]
+		public void AQuarterTurnSwapsTheScreenSizesAndLaysTheBarOutAgain()
+		{
+			BootCenter boot = App.On(() => App.Field<BootCenter>(App.Bar, "mBootCenter"));
+			Panel main = App.On(() => App.Field<Panel>(App.Bar, "pnlMain"));
+			int w = GlobalVar.screenW, h = GlobalVar.screenH;
+			// Xvfb does not turn and Mono's SystemInformation.ScreenOrientation stays Angle0: the poll is told that the
+			// screen stood a quarter turn at the start and at its last tick, so its next tick sees it turned upright.
+			Turn(boot, true);
+			try
+			{
+				App.Until(() => GlobalVar.screenW == h && GlobalVar.screenH == w && App.Bar.Bounds == new System.Drawing.Rectangle(h, 0, App.Bar.Width, w) && main.Top == (w - main.Height) / 2);
+			}
+			finally
+			{
+				Turn(boot, false);
+				App.Until(() => GlobalVar.screenW == w && GlobalVar.screenH == h && App.Bar.Bounds == new System.Drawing.Rectangle(w, 0, App.Bar.Width, h) && main.Top == (h - main.Height) / 2);
+			}
+		}
+
+		private static void Turn(BootCenter boot, bool startTurned)
+		{
+			typeof(BootCenter).GetField("isLandscapeOrientation", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(boot, startTurned);
+			typeof(BootCenter).GetField("currentOrientation", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(boot, ScreenOrientation.Angle90);
 		}
 
 		private static bool Run(string file, string args)
