@@ -132,17 +132,19 @@ namespace CleanupModule
             Process[] pys = Process.GetProcesses();
             foreach (Process py in pys)
             {
-                if (!(py.ProcessName == Convert.ToChar(232).ToString() + Convert.ToChar(1869).ToString())
-                    || !(py.ProcessName == Convert.ToChar(2813).ToString()))
+                try
                 {
-                    try
+                    // Under Mono ProcessName is read when asked and throws for a process that has
+                    // exited since GetProcesses; Windows takes it with the list.
+                    if (!(py.ProcessName == Convert.ToChar(232).ToString() + Convert.ToChar(1869).ToString())
+                        || !(py.ProcessName == Convert.ToChar(2813).ToString()))
                     {
                         // Reading Handle throws for processes that cannot be opened. The catch
                         // skips them.
                         EmptyWorkingSet(py.Handle);
                     }
-                    catch { }
                 }
+                catch { }
             }
         }
     }

@@ -383,8 +383,22 @@ int DeleteObject(long obj)
 	return 1;
 }
 
-int UpdateLayeredWindow(long hwnd, long dst, void *pt, void *size, long src, void *srcpt, int key, void *blend, int flags)
+/* Moves and sizes the window to pptDst and psize, as Windows does; the picture itself is not drawn
+ * here. hwnd (a Form's client window under Mono) is moved with the top-level window around it. */
+int UpdateLayeredWindow(long hwnd, long dst, int *pt, int *size, long src, void *srcpt, int key, void *blend, int flags)
 {
+	BEGIN_X
+	Window w = WIN(hwnd), root, up, *kids;
+	unsigned n;
+	while (XQueryTree(dpy, w, &root, &up, &kids, &n)) {
+		XFree(kids);
+		if (up == root)
+			break;
+		w = up;
+	}
+	if (pt && size)
+		XMoveResizeWindow(dpy, w, pt[0], pt[1], size[0], size[1]);
+	END_X
 	return 1;
 }
 

@@ -424,8 +424,9 @@ namespace SuperAssistant.PartDLL
         {
             base.OnVisibleChanged(e);
             // pf exists only after the first qualifying paint. Before that, visibility changes
-            // affect just the native control.
-            if (pf == null)
+            // affect just the native control. Mono also raises this while Controls.Add moves the
+            // button between parents (it has none for that moment); Windows doesn't.
+            if (pf == null || this.FindForm() == null)
                 return;
             if (this.Visible == true)
             {

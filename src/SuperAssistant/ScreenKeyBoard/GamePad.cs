@@ -233,6 +233,9 @@ namespace SuperAssistant.ScreenKeyBoard {
             // screen's bounds. For example, a 1920 by 1080 screen gives a 1920 by 1080 form.
             Height = screenHeight;
             Width = screenWidth;
+            // Windows opens a borderless form with the default start position at the screen's
+            // corner; Mono cascades it, which would push the bottom buttons off the screen.
+            StartPosition = FormStartPosition.Manual;
             GlobalVariables.Fpeanl = FIREPanel;
             GlobalVariables.Fpeanl_Fame = FamePanel_Move;
             GlobalVar.gamepad = this;
