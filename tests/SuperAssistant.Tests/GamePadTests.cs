@@ -75,8 +75,8 @@ namespace SuperAssistant.Tests
 					t.Expect("D32", "U32");
 					// The joystick: right, then up and right, then let go; keys are held as a set.
 					JoyButton joy = App.Field<JoyButton>(g, "joyStick");
-					int w = App.On(() => joy.Width);
-					Mouse(joy, "OnMouseDown", w - 2, w / 2);
+					int w = App.On(() => joy.Width), h = App.On(() => joy.Height);
+					Mouse(joy, "OnMouseDown", w - 2, h / 2);
 					Mouse(joy, "OnMouseMove", w - 2, 2);
 					Mouse(joy, "OnMouseUp", w - 2, 2);
 					t.Expect("D32", "U32", "D39", "D38", "U38", "U39");
@@ -92,17 +92,26 @@ namespace SuperAssistant.Tests
 		}
 
 		[Fact]
-		public void AButtonReboundToACombinationAndTheWasdJoystickAreSavedAndPlayedInOrder()
+		public void ReboundButtonsAndTheWasdJoystickAreSavedAndPlayedInOrder()
 		{
 			GamePad g = OpenFresh(() => App.Call(App.Bar, "quickJoyIcon_Click", null, EventArgs.Empty));
 			try
 			{
-				TransButton shoot = App.Field<TransButton>(g, "btnShoot");
+				TransButton shoot = App.Field<TransButton>(g, "btnShoot"), esc = App.Field<TransButton>(g, "btnEsc");
 				Click(App.Field<TransButton>(g, "btnMenu"));
-				Click(shoot);
+				// One key typed on the keyboard rebinds Esc to it.
+				Click(esc);
 				GetScreenKeyInput input = App.Open<GetScreenKeyInput>();
 				Assert.True(App.On(() => input.Visible && !g.Visible));
 				App.Until(() => File.Exists(App.ProgramLog) && File.ReadAllText(App.ProgramLog).Contains("osk.exe"));
+				GlobalVar.DmSoft.SetWindowState(App.On(() => (int)input.Handle), 1);
+				App.Until(() => input.ContainsFocus);
+				GlobalVar.DmSoft.KeyPress(72);
+				App.Until(() => input.keylist.Count == 1);
+				Click(App.Field<Button>(input, "buttonEnter"));
+				Assert.True(App.On(() => esc.KeyCode == 72 && !esc.IsCombinaKey && esc.Text == input.asshole.dictionary[72]));
+				// Two keys from the panel's own buttons make the shoot button a combination.
+				Click(shoot);
 				Click(App.Field<Button>(input, "buttonDown"));
 				Click(App.Field<Button>(input, "buttonUp"));
 				Click(App.Field<Button>(input, "buttonEnter"));
@@ -116,19 +125,20 @@ namespace SuperAssistant.Tests
 				Hotkey(104);
 				g = Opened();
 				shoot = App.Field<TransButton>(g, "btnShoot");
+				esc = App.Field<TransButton>(g, "btnEsc");
 				JoyButton joy = App.Field<JoyButton>(g, "joyStick");
 				Assert.True(App.On(() => joy.isWASDMode));
 				using (Target t = new Target())
 				{
+					Press(esc);
 					// Held long enough for the whole combination to go down, then released.
 					Mouse(shoot, "OnMouseDown", 5, 5);
-					t.Expect("D40", "D38");
+					t.Expect("D72", "U72", "D40", "D38");
 					Mouse(shoot, "OnMouseUp", 5, 5);
-					t.Expect("D40", "D38", "U40", "U38");
 					int w = App.On(() => joy.Width);
 					Mouse(joy, "OnMouseDown", w / 2, 2);
 					Mouse(joy, "OnMouseUp", w / 2, 2);
-					t.Expect("D40", "D38", "U40", "U38", "D87", "U87");
+					t.Expect("D72", "U72", "D40", "D38", "U40", "U38", "D87", "U87");
 				}
 			}
 			finally
