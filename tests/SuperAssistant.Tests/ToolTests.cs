@@ -96,17 +96,19 @@ namespace SuperAssistant.Tests
 
 		/// <summary>Brightness reads its levels through WMI, which Mono does not implement: the switch flips, then the query throws before the state is saved.</summary>
 		[Fact]
-		public void BrightnessSwitchRunsUpToTheWmiQuery()
+		public void BrightnessSwitchDimsTheScreenAndSavesItsState()
 		{
-			Exception e = Click("switchbtnCrazyLight");
-			Assert.IsType<NotImplementedException>(e);
-			Assert.Contains("System.Management.SelectQuery", e.StackTrace);
-			Assert.Contains("Brightness.GetBrightnessLevels", e.StackTrace);
+			// WMI has no brightness levels here, so only the gamma ramp is set before the state is saved.
+			FieldInfo level = typeof(Function.Brightness).GetField("lastLevel", BindingFlags.NonPublic | BindingFlags.Static);
+			Assert.Null(Click("switchbtnCrazyLight"));
 			Assert.True(IsOn("switchbtnCrazyLight"));
-			Assert.False(Saved(() => Properties.Settings.Default.CrazyLightOn));
+			Assert.Equal(0, level.GetValue(null));
+			Assert.True(Saved(() => Properties.Settings.Default.CrazyLightOn));
 
-			Assert.IsType<NotImplementedException>(Click("switchbtnCrazyLight"));
+			Assert.Null(Click("switchbtnCrazyLight"));
 			Assert.False(IsOn("switchbtnCrazyLight"));
+			Assert.Equal(120, level.GetValue(null));
+			Assert.False(Saved(() => Properties.Settings.Default.CrazyLightOn));
 		}
 
 		[Fact]

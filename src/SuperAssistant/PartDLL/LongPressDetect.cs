@@ -13,9 +13,6 @@ namespace SuperAssistant.PartDLL
         /// Private member vars
         private System.Timers.Timer m_timer = null;
         private bool m_timeup = false;
-        // The thread that made the detector (a form's UI thread) runs PushUpdate: under Mono a
-        // window shown or hidden from the timer's thread hangs the program.
-        private System.Threading.SynchronizationContext m_context = System.Threading.SynchronizationContext.Current;
 
         /// long press deletegate  ,  to let this method can translate OUT
         public delegate void UpdateDataDelegate(); //负责数据的更新
@@ -45,8 +42,7 @@ namespace SuperAssistant.PartDLL
         {
             m_timeup = true;
           
-            if (PushUpdate != null && m_context != null) m_context.Post(delegate { PushUpdate(); }, null);
-            else if (PushUpdate != null) PushUpdate();
+            if (PushUpdate != null) PushUpdate();
            
              m_timer.Stop();
         }

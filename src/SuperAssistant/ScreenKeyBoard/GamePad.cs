@@ -1901,7 +1901,8 @@ namespace SuperAssistant.ScreenKeyBoard {
             btnLock.Size = new Size(150, 46);
             btnLock.TabIndex = 6;
             btnLock.UseVisualStyleBackColor = false;
-            btnLock.LongPress += btnLock_LongPress;
+            // Long presses fire on a timer thread; their handlers show and hide windows, which Mono does only on the UI thread.
+            btnLock.LongPress += e => BeginInvoke(new TransButton.LongPressHandle(btnLock_LongPress), e);
             btnLock.Click += btnLock_Click;
             btnMenu.Antialiasing = false;
             btnMenu.BackColor = Color.Transparent;
@@ -1928,7 +1929,7 @@ namespace SuperAssistant.ScreenKeyBoard {
             btnMenu.Size = new Size(150, 46);
             btnMenu.TabIndex = 5;
             btnMenu.UseVisualStyleBackColor = false;
-            btnMenu.LongPress += btnMenu_LongPress;
+            btnMenu.LongPress += e => BeginInvoke(new TransButton.LongPressHandle(btnMenu_LongPress), e);
             btnMenu.Click += btnMenu_Click;
             FIREPanel.BackColor = Color.Snow;
             FIREPanel.BorderStyle = BorderStyle.FixedSingle;
