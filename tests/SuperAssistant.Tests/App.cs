@@ -85,6 +85,16 @@ namespace SuperAssistant.Tests
 			return (T)target.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(target);
 		}
 
+		/// <summary>Alt+digit as the program receives it: WM_HOTKEY to the bar with the id in wParam.</summary>
+		public static void Hotkey(int id)
+		{
+			object[] args = { Message.Create(Bar.Handle, 0x0312, (IntPtr)id, IntPtr.Zero) };
+			On(() => typeof(MainForm).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Bar, args));
+		}
+
+		/// <summary>The text of the notice last shown.</summary>
+		public static string Notice() => On(() => Field<Label>(GlobalVar.msgbox, "label1").Text);
+
 		/// <summary>Finds an open form of type T (null when none).</summary>
 		public static T Open<T>() where T : Form => On(() => Application.OpenForms.OfType<T>().FirstOrDefault());
 

@@ -36,11 +36,11 @@ namespace SuperAssistant.Tests
 				Click(App.Field<TransButton>(g, "btnSave"));
 				Assert.False(App.On(() => g.NowEDITMode));
 				// Alt+4 closes the pad with a notice; what was saved is on disk and comes back at the next Alt+4.
-				Hotkey(104);
+				App.Hotkey(104);
 				Assert.True(App.On(() => g.IsDisposed));
-				Assert.Equal("8148", Notice());
+				Assert.Equal("8148", App.Notice());
 				App.On(() => Settings.Default.Reload());
-				Hotkey(104);
+				App.Hotkey(104);
 				GamePad g2 = Opened();
 				Assert.NotSame(g, g2);
 				TransButton shoot2 = App.Field<TransButton>(g2, "btnShoot");
@@ -118,11 +118,11 @@ namespace SuperAssistant.Tests
 				Assert.True(App.On(() => g.Visible && !input.Visible && shoot.IsCombinaKey));
 				Assert.Equal("40,38", App.On(() => shoot.Combinacollection));
 				Click(App.Field<JoyButton>(g, "joyStick"));
-				Assert.Equal("12972", Notice());
+				Assert.Equal("12972", App.Notice());
 				Click(App.Field<TransButton>(g, "btnSave"));
-				Hotkey(104);
+				App.Hotkey(104);
 				App.On(() => Settings.Default.Reload());
-				Hotkey(104);
+				App.Hotkey(104);
 				g = Opened();
 				shoot = App.Field<TransButton>(g, "btnShoot");
 				esc = App.Field<TransButton>(g, "btnEsc");
@@ -214,10 +214,10 @@ namespace SuperAssistant.Tests
 				App.Until(() => !shoot.Visible);
 				Mouse(menu, "OnMouseUp", 5, 5);
 				Click(menu);
-				Assert.Equal("13054", Notice());
+				Assert.Equal("13054", App.Notice());
 				Assert.True(App.On(() => menu.Visible && !shoot.Visible && !App.Field<TransButton>(g, "btnLock").Visible && !g.NowEDITMode));
 				Click(menu);
-				Assert.Equal("12842", Notice());
+				Assert.Equal("12842", App.Notice());
 				Assert.True(App.On(() => shoot.Visible && App.Field<TransButton>(g, "btnLock").Visible && !g.NowEDITMode));
 			}
 			finally
@@ -240,12 +240,12 @@ namespace SuperAssistant.Tests
 					TransButton lockButton = App.Field<TransButton>(g, "btnLock");
 					Click(lockButton);
 					Assert.True(App.On(() => g.islock && g.TransparencyKey == Color.Red));
-					Assert.Equal("12854", Notice());
+					Assert.Equal("12854", App.Notice());
 					Assert.True(App.On(() => !g.isSettingFullScreen && g.foregroundHandle == 0));
 					Assert.Equal(size, App.On(() => t.Form.Size));
 					Click(lockButton);
 					Assert.True(App.On(() => !g.islock && g.TransparencyKey == g.BackColor));
-					Assert.Equal("12896", Notice());
+					Assert.Equal("12896", App.Notice());
 				}
 			}
 			finally
@@ -324,13 +324,6 @@ namespace SuperAssistant.Tests
 			});
 		}
 
-		private static void Hotkey(int id)
-		{
-			MethodInfo wndProc = typeof(MainForm).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
-			App.On(() => wndProc.Invoke(App.Bar, new object[] { Message.Create(App.Bar.Handle, 0x0312, (IntPtr)id, IntPtr.Zero) }));
-		}
-
-		private static string Notice() => App.On(() => App.Field<Label>(GlobalVar.msgbox, "label1").Text);
 
 		private static void Click(Control c)
 		{

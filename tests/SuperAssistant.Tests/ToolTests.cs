@@ -52,13 +52,12 @@ namespace SuperAssistant.Tests
 
 		static bool IsOn(string switchButton) => App.On(() => App.Field<SwitchButton>(App.Bar, switchButton).IsOn);
 
-		static string Notice() => App.On(() => App.Field<Label>(GlobalVar.msgbox, "label1").Text);
 
 		/// <summary>Clicks a tile or switch of the bar (its Click event, shown or not); returns what the handler threw (null if nothing).</summary>
 		static Exception Click(string button) => Catch(() => typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Get<Button>(button), new object[] { EventArgs.Empty }));
 
 		/// <summary>Alt+digit as the program receives it: WM_HOTKEY with the id in wParam.</summary>
-		static Exception Hotkey(int id) => Catch(() => typeof(MainForm).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(App.Bar, new object[] { Message.Create(App.Bar.Handle, 0x0312, (IntPtr)id, IntPtr.Zero) }));
+		static Exception Hotkey(int id) => Catch(() => App.Hotkey(id));
 
 		static Exception Catch(Action a)
 		{
@@ -86,7 +85,7 @@ namespace SuperAssistant.Tests
 			RegistryKey key = Registry.CurrentUser.OpenSubKey(StringTable.Lookup(7690));
 			Assert.Equal(StringTable.Lookup(7780), key.GetValue(StringTable.Lookup(7920)));
 			Assert.Equal(1, key.GetValue(StringTable.Lookup(7954)));
-			Assert.Equal(StringTable.Lookup(7992), Notice());
+			Assert.Equal(StringTable.Lookup(7992), App.Notice());
 			Assert.True(Saved(() => Properties.Settings.Default.nightModeOn));
 
 			Assert.Null(Click("switchbtnNightmode"));
@@ -158,12 +157,12 @@ namespace SuperAssistant.Tests
 			});
 			Assert.True(IsOn("switchbtnNightmode"));
 			Assert.True(IsOn("switchbtnTransparent"));
-			Assert.Equal("", Notice());
+			Assert.Equal("", App.Notice());
 			Assert.True(Get<bool>("settingsLoaded"));
 
 			Assert.Null(Click("switchbtnNightmode"));
 			Assert.Null(Click("switchbtnTransparent"));
-			Assert.Equal(StringTable.Lookup(7992), Notice());
+			Assert.Equal(StringTable.Lookup(7992), App.Notice());
 		}
 
 		[Fact]
@@ -214,7 +213,7 @@ namespace SuperAssistant.Tests
 			Assert.Null(Hotkey(105));
 			Assert.Null(App.Open<ScreenKeyBoard.ScreenMouseAndInjectback>());
 			Assert.False(MouseKeysOn());
-			Assert.Equal(StringTable.Lookup(5098), Notice());
+			Assert.Equal(StringTable.Lookup(5098), App.Notice());
 		}
 
 		[Fact]
@@ -250,7 +249,7 @@ namespace SuperAssistant.Tests
 			Assert.IsType<PlatformNotSupportedException>(e);
 			Assert.Contains("System.IO.File.GetAccessControl", e.StackTrace);
 			Assert.Contains("Misc.saveCapture", e.StackTrace);
-			Assert.Equal("", Notice());
+			Assert.Equal("", App.Notice());
 		}
 
 		[Fact]

@@ -52,17 +52,9 @@ namespace SuperAssistant.Tests
 			});
 		}
 
-		static void Hotkey(int id)
-		{
-			object[] args = { Message.Create(App.Bar.Handle, 0x312, (IntPtr)id, IntPtr.Zero) };
-			App.On(() => typeof(MainForm).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(App.Bar, args));
-		}
-
-		static string Notice() => App.On(() => App.Field<Label>(GlobalVar.msgbox, "label1").Text);
-
 		void Open()
 		{
-			Hotkey(108);
+			App.Hotkey(108);
 			App.Until(() => GlobalVar.VideoHelper != null && !GlobalVar.VideoHelper.IsDisposed && GlobalVar.VideoHelper.Visible);
 			strip = GlobalVar.VideoHelper;
 			block = App.Field<Block>(strip, "block");
@@ -115,7 +107,7 @@ namespace SuperAssistant.Tests
 		public void Alt8OpensTheStripThatLocksOntoTheForegroundWindowAndSendsItsKeys()
 		{
 			Open();
-			Assert.Equal("14384", Notice());
+			Assert.Equal("14384", App.Notice());
 			Lock();
 			Assert.Equal(App.On(() => target.Handle), App.Field<IntPtr>(strip, "targetWindow"));
 			Assert.True(App.On(() => block.Visible && Button("spaceButton").Visible));
@@ -126,9 +118,9 @@ namespace SuperAssistant.Tests
 			Expect("dSpace", "uSpace", "dRight", "uRight", "dLeft", "uLeft", "dEscape", "uEscape");
 			// Stop unlocks after its Esc.
 			Assert.False(App.On(() => strip.islock || block.Visible || Button("spaceButton").Visible));
-			Hotkey(108);
+			App.Hotkey(108);
 			App.Until(() => strip.IsDisposed);
-			Assert.Equal("8024", Notice());
+			Assert.Equal("8024", App.Notice());
 		}
 
 		[Fact]
@@ -147,7 +139,7 @@ namespace SuperAssistant.Tests
 			App.Until(() => strip.IsDisposed);
 			GlobalVar.DmSoft.LeftUp();
 			Assert.False(App.On(() => block.Visible));
-			Assert.Equal("block_lock_noscreen", Notice());
+			Assert.Equal("block_lock_noscreen", App.Notice());
 		}
 
 		[Fact]
@@ -179,19 +171,19 @@ namespace SuperAssistant.Tests
 			// Left half: master volume, read as 0 here (no Core Audio); each step past the threshold shows the level.
 			Touch(582, 100, 500);
 			Touch(581, 100, 470);
-			Assert.Equal("5", Notice());
+			Assert.Equal("5", App.Notice());
 			// Down to the floor: the end-of-range notice and a Down key to the player.
 			Touch(581, 100, 520);
-			Assert.Equal("12438", Notice());
+			Assert.Equal("12438", App.Notice());
 			// Side is fixed where the contact began; a step makes the release no tap.
 			Touch(581, 900, 450);
-			Assert.Equal("5", Notice());
+			Assert.Equal("5", App.Notice());
 			Touch(583, 900, 450);
 			// Right half: brightness; WMI lists no levels here, so no step and no notice, and the release is a tap.
 			Touch(582, 900, 500);
 			Touch(581, 900, 300);
 			Touch(583, 900, 300);
-			Assert.Equal("5", Notice());
+			Assert.Equal("5", App.Notice());
 			Assert.False(App.Field<bool>(block, "gestureHandled"));
 			Expect("dDown", "uDown");
 		}
