@@ -406,6 +406,7 @@ namespace SuperAssistant
             GlobalVar.MainFormHandle = (int)this.Handle;
 
 
+            // The detector's timer thread raises PushUpdate; Mono hides a form only from its own thread.
             longPressDetect.PushUpdate += () => BeginInvoke(new Action(bianshening));
             longPressDetect.start();
 

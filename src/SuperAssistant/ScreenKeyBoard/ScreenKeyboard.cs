@@ -577,6 +577,7 @@ namespace SuperAssistant.ScreenKeyBoard
 			lockButton.TabIndex = 84;
 			lockButton.TabStop = false;
 			lockButton.UseVisualStyleBackColor = false;
+			// The long press fires on a timer thread; its handler closes forms, which Mono does only on the UI thread.
 			lockButton.LongPress += () => BeginInvoke(new Action(lockButton_LongPress));
 			lockButton.Click += new EventHandler(lockButton_Click);
 			AutoScaleMode = AutoScaleMode.None;
