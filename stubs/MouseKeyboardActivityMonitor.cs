@@ -56,13 +56,14 @@ namespace MouseKeyboardActivityMonitor
 			}
 			set
 			{
-				if (value && !enabled)
+				bool start = value && !enabled;
+				enabled = value;
+				if (start)
 				{
 					context = SynchronizationContext.Current;
 					thread = new Thread(Listen) { IsBackground = true };
 					thread.Start();
 				}
-				enabled = value;
 			}
 		}
 
