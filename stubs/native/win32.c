@@ -79,6 +79,21 @@ static Display *x_open(void)
 #define BEGIN_X pthread_mutex_lock(&mu); if (x_open()) { prev_handler = XSetErrorHandler(on_x_error); x_error = 0;
 #define END_X XSync(dpy, False); XSetErrorHandler(prev_handler); } pthread_mutex_unlock(&mu);
 
+/* The ancestor that is a child of the root (the window a window manager moves and closes); a
+ * Form's Handle under Mono is the client window inside it. Called inside BEGIN_X / END_X. */
+static Window top_level(Window w)
+{
+	Window root, up, *kids;
+	unsigned n;
+	while (XQueryTree(dpy, w, &root, &up, &kids, &n)) {
+		XFree(kids);
+		if (up == root)
+			break;
+		w = up;
+	}
+	return w;
+}
+
 /* Delivers a window message the way Mono's X11 driver posts its own: a ClientMessage of type
  * _SWF_PostMessageAtom that Mono turns back into (hwnd, msg, wParam, lParam) for the window's
  * WndProc. Windows of other programs ignore it. */
@@ -268,17 +283,11 @@ long SendMessage(long hwnd, unsigned msg, long wparam, long lparam)
 	if (!hwnd)
 		return 0;
 	BEGIN_X
-	Window w = WIN(hwnd), root, up, *kids;
-	unsigned n;
+	Window w = WIN(hwnd);
 	if (msg == 0x0112 && ((unsigned)wparam & 0xfff0) == 0xf170) {
 		XForceScreenSaver(dpy, (int)lparam == -1 ? ScreenSaverReset : ScreenSaverActive);
 	} else if (msg == 0x0112 && ((unsigned)wparam & 0xfff0) == 0xf060) {
-		while (XQueryTree(dpy, w, &root, &up, &kids, &n)) {
-			XFree(kids);
-			if (up == root)
-				break;
-			w = up;
-		}
+		w = top_level(w);
 		XEvent e = { 0 };
 		e.xclient.type = ClientMessage;
 		e.xclient.window = w;
@@ -388,16 +397,8 @@ int DeleteObject(long obj)
 int UpdateLayeredWindow(long hwnd, long dst, int *pt, int *size, long src, void *srcpt, int key, void *blend, int flags)
 {
 	BEGIN_X
-	Window w = WIN(hwnd), root, up, *kids;
-	unsigned n;
-	while (XQueryTree(dpy, w, &root, &up, &kids, &n)) {
-		XFree(kids);
-		if (up == root)
-			break;
-		w = up;
-	}
 	if (pt && size)
-		XMoveResizeWindow(dpy, w, pt[0], pt[1], size[0], size[1]);
+		XMoveResizeWindow(dpy, top_level(WIN(hwnd)), pt[0], pt[1], size[0], size[1]);
 	END_X
 	return 1;
 }
