@@ -54,7 +54,7 @@ namespace SuperAssistant.Tests
 
 
 		/// <summary>Clicks a tile or switch of the bar (its Click event, shown or not); returns what the handler threw (null if nothing).</summary>
-		static Exception Click(string button) => Catch(() => typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Get<Button>(button), new object[] { EventArgs.Empty }));
+		static Exception Click(string button) => Catch(() => App.Call(Get<Button>(button), "OnClick", EventArgs.Empty));
 
 		/// <summary>Alt+digit as the program receives it: WM_HOTKEY with the id in wParam.</summary>
 		static Exception Hotkey(int id) => Catch(() => App.Hotkey(id));
@@ -93,7 +93,6 @@ namespace SuperAssistant.Tests
 			Assert.False(Saved(() => Properties.Settings.Default.nightModeOn));
 		}
 
-		/// <summary>Brightness reads its levels through WMI, which Mono does not implement: the switch flips, then the query throws before the state is saved.</summary>
 		[Fact]
 		public void BrightnessSwitchDimsTheScreenAndSavesItsState()
 		{
@@ -255,8 +254,7 @@ namespace SuperAssistant.Tests
 		[Fact]
 		public void ViewLogAndSleepProgramTilesStartTheirProgramsAndSlideTheBarOut()
 		{
-			// The start hides the bar after 3 s; show it only after that.
-			App.Until(() => Get<LongPressDetect>("longPressDetect").TimeUp);
+			SideBarTests.Settled();
 			foreach (string tile in new[] { "pnlMoreFunc_btnViewLog", "pnlMoreFunc_btnSleep" })
 			{
 				App.On(() => App.Bar.callshow(true));
