@@ -166,9 +166,15 @@ namespace SuperAssistant
             m_watcher.EnableRaisingEvents = false;
             await Task.Delay(200);
             ReloadSettings();
-            GlobalVar.rightFloatingButton.forResttings();//响应形状
-            Misc.RunWhenStart(GlobalVar.OtherSettings_EnableAutoStart);//设置开机自启动
-            GlobalVar.MainSiderBar.applyQuickNotifysettings();
+            // Applied on the bar's thread: under Mono, setting the picture and the tray icons
+            // from this pool thread meets the UI thread inside Windows Forms (a freeze, or a GDI+
+            // error that closes every window).
+            GlobalVar.MainSiderBar.Invoke(new Action(() =>
+            {
+                GlobalVar.rightFloatingButton.forResttings();//响应形状
+                Misc.RunWhenStart(GlobalVar.OtherSettings_EnableAutoStart);//设置开机自启动
+                GlobalVar.MainSiderBar.applyQuickNotifysettings();
+            }));
             // Turned back on only after everything is applied; writes made while events were off
             // raise no event.
             m_watcher.EnableRaisingEvents = true;

@@ -19,7 +19,24 @@ namespace SuperAssistant.Tests
 		[Fact]
 		public void FirstOpenSavesTheDefaultLayoutAndTheNextOpenRestoresTheSavedOne()
 		{
-			GamePad g = OpenFresh(() => App.Call(App.Field<Button>(App.Bar, "pnlKeyboard_btnSkBackInject"), "OnClick", EventArgs.Empty));
+			// A new user, with no user settings yet: the right-edge listener saves the edge bar's width, as at start
+			// (Mono writes the untouched first-run marker as an empty value), and the next start reads the file back.
+			App.On(() =>
+			{
+				foreach (string file in Directory.GetFiles(App.Home, "user.config", SearchOption.AllDirectories))
+				{
+					File.Delete(file);
+				}
+				Settings.Default.Reload();
+			});
+			SideBarTests.Settled();
+			Form edge = SideBarTests.Edge(120);
+			App.Until(() => Settings.Default.SiderBarWeight == 120);
+			App.On(() => edge.Close());
+			App.Until(() => !GlobalVar.rightFloatingButton.Visible);
+			App.On(() => Settings.Default.Reload());
+			App.On(() => App.Call(App.Field<Button>(App.Bar, "pnlKeyboard_btnSkBackInject"), "OnClick", EventArgs.Empty));
+			GamePad g = Opened();
 			try
 			{
 				TransButton shoot = App.Field<TransButton>(g, "btnShoot");
@@ -99,24 +116,24 @@ namespace SuperAssistant.Tests
 			{
 				TransButton shoot = App.Field<TransButton>(g, "btnShoot"), esc = App.Field<TransButton>(g, "btnEsc");
 				Click(App.Field<TransButton>(g, "btnMenu"));
-				// One key typed on the keyboard rebinds Esc to it.
+				// Ctrl then C typed on the keyboard make Esc the combination Ctrl+C.
 				Click(esc);
 				GetScreenKeyInput input = App.Open<GetScreenKeyInput>();
 				Assert.True(App.On(() => input.Visible && !g.Visible));
 				App.Until(() => File.Exists(App.ProgramLog) && File.ReadAllText(App.ProgramLog).Contains("osk.exe"));
 				GlobalVar.DmSoft.SetWindowState(App.On(() => (int)input.Handle), 1);
 				App.Until(() => input.ContainsFocus);
-				GlobalVar.DmSoft.KeyPress(72);
-				App.Until(() => input.keylist.Count == 1);
+				GlobalVar.DmSoft.KeyPress(17);
+				GlobalVar.DmSoft.KeyPress(67);
+				App.Until(() => input.keylist.Count == 2);
 				Click(App.Field<Button>(input, "buttonEnter"));
-				Assert.True(App.On(() => esc.KeyCode == 72 && !esc.IsCombinaKey && esc.Text == input.asshole.dictionary[72]));
-				// Two keys from the panel's own buttons make the shoot button a combination.
+				Assert.True(App.On(() => esc.IsCombinaKey));
+				Assert.Equal("17,67", App.On(() => esc.Combinacollection));
+				// One key from the panel's own buttons rebinds the shoot button to it.
 				Click(shoot);
 				Click(App.Field<Button>(input, "buttonDown"));
-				Click(App.Field<Button>(input, "buttonUp"));
 				Click(App.Field<Button>(input, "buttonEnter"));
-				Assert.True(App.On(() => g.Visible && !input.Visible && shoot.IsCombinaKey));
-				Assert.Equal("40,38", App.On(() => shoot.Combinacollection));
+				Assert.True(App.On(() => g.Visible && !input.Visible && shoot.KeyCode == 40 && !shoot.IsCombinaKey && shoot.Text == input.asshole.dictionary[40]));
 				Click(App.Field<JoyButton>(g, "joyStick"));
 				Assert.Equal("12972", App.Notice());
 				Click(App.Field<TransButton>(g, "btnSave"));
@@ -130,15 +147,15 @@ namespace SuperAssistant.Tests
 				Assert.True(App.On(() => joy.isWASDMode));
 				using (Target t = new Target())
 				{
-					Press(esc);
 					// Held long enough for the whole combination to go down, then released.
-					Mouse(shoot, "OnMouseDown", 5, 5);
-					t.Expect("D72", "U72", "D40", "D38");
-					Mouse(shoot, "OnMouseUp", 5, 5);
+					Mouse(esc, "OnMouseDown", 5, 5);
+					t.Expect("D17", "D67");
+					Mouse(esc, "OnMouseUp", 5, 5);
+					Press(shoot);
 					int w = App.On(() => joy.Width);
 					Mouse(joy, "OnMouseDown", w / 2, 2);
 					Mouse(joy, "OnMouseUp", w / 2, 2);
-					t.Expect("D72", "U72", "D40", "D38", "U40", "U38", "D87", "U87");
+					t.Expect("D17", "D67", "U17", "U67", "D40", "U40", "D87", "U87");
 				}
 			}
 			finally
@@ -295,12 +312,16 @@ namespace SuperAssistant.Tests
 			public void Dispose() => App.On(() => Form.Close());
 		}
 
-		/// <summary>Opens the pad with no layout saved yet and waits until its buttons have their faces.</summary>
+		/// <summary>Opens the pad, rebuilds it with the default layout as its reset does, and saves that layout, which
+		/// leaves edit mode.</summary>
 		private static GamePad OpenFresh(Action open)
 		{
-			App.On(() => Settings.Default.GamePadSettings = "0");
 			App.On(open);
-			return Opened();
+			Opened();
+			App.On(() => App.Bar.resetGamePad(true));
+			GamePad g = Opened();
+			Click(App.Field<TransButton>(g, "btnSave"));
+			return g;
 		}
 
 		private static GamePad Opened()

@@ -26,6 +26,15 @@ namespace SuperAssistant.Tests
 			Thread.Sleep(50);
 		}
 
+		/// <summary>A borderless window at the bottom right, as a tray's edge bar of that width stands.</summary>
+		internal static Form Edge(int width) => App.On(() =>
+		{
+			Form f = new Form { FormBorderStyle = FormBorderStyle.None, StartPosition = FormStartPosition.Manual, ShowInTaskbar = false, TopMost = true };
+			f.Bounds = new Rectangle(GlobalVar.screenW - width, GlobalVar.screenH - 300, width, 300);
+			f.Show();
+			return f;
+		});
+
 		[Fact]
 		public void TrayDoubleClickSlidesTheBarInBesideTheOverlayAndAClickOnTheOverlaySlidesItOut()
 		{
@@ -74,13 +83,7 @@ namespace SuperAssistant.Tests
 			Settled();
 			int saved = Settings.Default.SiderBarWeight;
 			RightFloatingButton button = GlobalVar.rightFloatingButton;
-			Form edge = App.On(() =>
-			{
-				Form f = new Form { FormBorderStyle = FormBorderStyle.None, StartPosition = FormStartPosition.Manual, ShowInTaskbar = false, TopMost = true };
-				f.Bounds = new Rectangle(GlobalVar.screenW - 120, GlobalVar.screenH - 300, 120, 300);
-				f.Show();
-				return f;
-			});
+			Form edge = Edge(120);
 			try
 			{
 				App.Until(() => button.Visible && button.Bounds == new Rectangle(GlobalVar.screenW - 120, 0, 120, 120));

@@ -110,14 +110,20 @@ namespace SuperAssistant.Tests
 			NotifyIcon mouse = App.On(() => App.Field<NotifyIcon>(App.Bar, "quickMouseIcon"));
 			FileSystemWatcher watcher = App.On(() => App.Field<FileSystemWatcher>(App.Field<BootCenter>(App.Bar, "mBootCenter"), "m_watcher"));
 			object picture = GlobalVar.rightFloatingButton.BackgroundImage;
+			// Windows Forms under Mono is safe only on the bar's thread, where the picture must be set.
+			Thread ui = App.On(() => Thread.CurrentThread), setOn = null;
+			EventHandler seen = (s, e) => setOn = Thread.CurrentThread;
+			GlobalVar.rightFloatingButton.BackgroundImageChanged += seen;
 			try
 			{
 				File.WriteAllText(App.SettingsXml, xml.Replace("<n1294>1</n1294>", "<n1294>0</n1294>"));
 				App.Until(() => !mouse.Visible && !File.Exists(shortcut) && watcher.EnableRaisingEvents);
 				Assert.NotSame(picture, GlobalVar.rightFloatingButton.BackgroundImage);
+				Assert.Same(ui, setOn);
 			}
 			finally
 			{
+				GlobalVar.rightFloatingButton.BackgroundImageChanged -= seen;
 				File.Delete(shortcut);
 				File.WriteAllText(App.SettingsXml, xml);
 			}

@@ -251,7 +251,7 @@ namespace SuperAssistant.ScreenKeyBoard {
 
         /// <summary>
         /// The stored GamePadSettings value works as a first-run marker. If it still equals string
-        /// 4064, ApplyDefaultLayout builds and saves the defaults and the marker becomes string
+        /// 4064 (or is empty, as Mono saves it), ApplyDefaultLayout builds and saves the defaults and the marker becomes string
         /// 4070; otherwise LoadLayout restores the saved layout. After that the six edit-mode tool
         /// buttons are placed, key buttons get their press handlers, and captions are refreshed
         /// from KeyText.
@@ -259,7 +259,9 @@ namespace SuperAssistant.ScreenKeyBoard {
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void GamePad_Load(object e, EventArgs f) {
             string gamePadSettings = StringResources.StringTable.Lookup(4064);
-            if (Settings.Default.GamePadSettings == gamePadSettings) {
+            // Mono's settings provider saves a string setting still at its default as an empty
+            // value, so after any save an untouched marker reads back empty, not string 4064.
+            if (Settings.Default.GamePadSettings == gamePadSettings || string.IsNullOrEmpty(Settings.Default.GamePadSettings)) {
                 ApplyDefaultLayout();
                 Settings.Default.GamePadSettings = StringResources.StringTable.Lookup(4070);
                 Settings.Default.Save();

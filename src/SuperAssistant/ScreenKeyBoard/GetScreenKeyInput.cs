@@ -439,9 +439,12 @@ namespace SuperAssistant.ScreenKeyBoard
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void textBox1_KeyDown(object e, KeyEventArgs f)
         {
+            // Mono's KeyValue carries the modifier bits (Ctrl gives 131089, Windows 17), so the
+            // key's own code is taken from KeyCode.
+            int keyValue = (int)f.KeyCode;
             // Key value 0xe7 only clears the text. It is not added to keylist, and keylist keeps
             // its earlier entries.
-            if (f.KeyValue == 0xe7)
+            if (keyValue == 0xe7)
             {
                 this.textBox1.Text = null;
             }
@@ -449,14 +452,14 @@ namespace SuperAssistant.ScreenKeyBoard
             {
                 // Every other key is recorded, so the dictionary lookup below runs for each key
                 // value that reaches the text box.
-                this.keylist.Add(f.KeyValue);
+                this.keylist.Add(keyValue);
                 if (this.keylist.Count == 1)
                 {
-                    this.textBox1.Text = this.asshole.dictionary[f.KeyValue];
+                    this.textBox1.Text = this.asshole.dictionary[keyValue];
                 }
                 else
                 {
-                    this.textBox1.Text = this.textBox1.Text + "+" + this.asshole.dictionary[f.KeyValue];
+                    this.textBox1.Text = this.textBox1.Text + "+" + this.asshole.dictionary[keyValue];
                 }
             }
         }
