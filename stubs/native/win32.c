@@ -211,6 +211,18 @@ int UnregisterHotKey(long hwnd, int id)
 	return s != NULL;
 }
 
+/* ---- user32: keyboard ---- */
+
+/* The toggle bit (1) of a lock key, from the X server's locked modifiers: Caps Lock (20) only. */
+short GetKeyState(int vk)
+{
+	XkbStateRec state = { 0 };
+	BEGIN_X
+	XkbGetState(dpy, XkbUseCoreKbd, &state);
+	END_X
+	return vk == 20 && (state.locked_mods & LockMask) ? 1 : 0;
+}
+
 /* ---- user32: windows ---- */
 
 /* Windows' matching: a null class or title matches any; names compare without case; an empty

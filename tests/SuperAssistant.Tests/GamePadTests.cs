@@ -39,6 +39,7 @@ namespace SuperAssistant.Tests
 			GamePad g = Opened();
 			try
 			{
+				Assert.True(ToolTests.CapsLockOn());
 				TransButton shoot = App.Field<TransButton>(g, "btnShoot");
 				TouchPanel panel = g.FIREPanel;
 				Assert.Equal(Screen.PrimaryScreen.Bounds, App.On(() => g.Bounds));
@@ -52,13 +53,16 @@ namespace SuperAssistant.Tests
 				Point docked = App.On(() => shoot.Location);
 				Click(App.Field<TransButton>(g, "btnSave"));
 				Assert.False(App.On(() => g.NowEDITMode));
+				Assert.True(ToolTests.CapsLockOn());
 				// Alt+4 closes the pad with a notice; what was saved is on disk and comes back at the next Alt+4.
 				App.Hotkey(104);
 				Assert.True(App.On(() => g.IsDisposed));
 				Assert.Equal("8148", App.Notice());
+				Assert.False(ToolTests.CapsLockOn());
 				App.On(() => Settings.Default.Reload());
 				App.Hotkey(104);
 				GamePad g2 = Opened();
+				Assert.True(ToolTests.CapsLockOn());
 				Assert.NotSame(g, g2);
 				TransButton shoot2 = App.Field<TransButton>(g2, "btnShoot");
 				Assert.Same(g2.FIREPanel, App.On(() => shoot2.Parent));

@@ -17,7 +17,7 @@ namespace SuperAssistant.Tests
 	[Collection("app")]
 	public class ToolTests
 	{
-		// The X display, to read what the stand-ins set there: screen saver, mouse keys, window opacity.
+		// The X display, to read what the stand-ins set there: screen saver, mouse keys, Caps Lock, window opacity.
 		[DllImport("libX11")] static extern IntPtr XOpenDisplay(IntPtr name);
 		[DllImport("libX11")] static extern IntPtr XDefaultRootWindow(IntPtr d);
 		[DllImport("libX11")] static extern int XForceScreenSaver(IntPtr d, int mode);
@@ -28,6 +28,7 @@ namespace SuperAssistant.Tests
 		[DllImport("libX11")] static extern int XGetWindowProperty(IntPtr d, IntPtr w, IntPtr prop, IntPtr offset, IntPtr length, bool delete, IntPtr type, out IntPtr actualType, out int format, out IntPtr n, out IntPtr after, out IntPtr data);
 		[DllImport("libX11")] static extern IntPtr XkbAllocKeyboard();
 		[DllImport("libX11")] static extern int XkbGetControls(IntPtr d, IntPtr which, IntPtr desc);
+		[DllImport("libX11")] static extern bool XkbGetState(IntPtr d, uint device, byte[] state);
 		[DllImport("libXss.so.1")] static extern IntPtr XScreenSaverAllocInfo();
 		[DllImport("libXss.so.1")] static extern int XScreenSaverQueryInfo(IntPtr d, IntPtr drawable, IntPtr info);
 		static readonly IntPtr X = XOpenDisplay(IntPtr.Zero);
@@ -44,6 +45,13 @@ namespace SuperAssistant.Tests
 			IntPtr desc = XkbAllocKeyboard();
 			XkbGetControls(X, (IntPtr)(1L << 31), desc); // XkbControlsEnabledMask
 			return (Marshal.ReadInt32(Marshal.ReadIntPtr(desc, 16), 12) & 0x10) != 0; // ctrls->enabled_ctrls & XkbMouseKeysMask
+		}
+
+		internal static bool CapsLockOn()
+		{
+			byte[] state = new byte[18];
+			XkbGetState(X, 0x100, state); // XkbUseCoreKbd
+			return (state[9] & 2) != 0; // locked_mods & LockMask
 		}
 
 		static Wlan.Dot11RadioState Radio => new WlanClient().Interfaces[0].RadioState.PhyRadioState[0].dot11SoftwareRadioState;

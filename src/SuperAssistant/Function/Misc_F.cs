@@ -51,6 +51,9 @@ namespace SuperAssistant.Function
         [DllImport("user32.dll", SetLastError = true)]
         public static extern bool SystemParametersInfo(uint uiAction, uint uiParam, IntPtr pvParam, uint fWinIni);
 
+        [DllImport("user32.dll")]
+        public static extern short GetKeyState(int nVirtKey);
+
         /// <summary>
         /// Reads the primary screen size only once, so it does not follow later resolution changes.
         /// </summary>
@@ -216,9 +219,13 @@ namespace SuperAssistant.Function
             return (int)nRight - (int)nLeft ;
         }
 
+        /// <summary>
+        /// Reads the keyboard's own toggle bit: Mono's Control.IsKeyLocked answers only from the key
+        /// events its own windows received, and the pad never holds the focus.
+        /// </summary>
         public static bool CapsLockStatus()
         {
-            return System.Windows.Forms.Control.IsKeyLocked(System.Windows.Forms.Keys.CapsLock);
+            return (GetKeyState(20) & 1) != 0;
         }
 
         /// <summary>
