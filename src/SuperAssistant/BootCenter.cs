@@ -165,7 +165,17 @@ namespace SuperAssistant
             // ms delay gives the writer time to finish before the XML is read.
             m_watcher.EnableRaisingEvents = false;
             await Task.Delay(200);
-            ReloadSettings();
+            try
+            {
+                ReloadSettings();
+            }
+            catch (Exception ex) when (ex is IOException || ex is XmlException)
+            {
+                // A file still locked by its writer, or not yet well-formed, is passed over: the
+                // watch goes on, and the next write is read.
+                m_watcher.EnableRaisingEvents = true;
+                return;
+            }
             // Applied on the bar's thread: under Mono, setting the picture and the tray icons
             // from this pool thread meets the UI thread inside Windows Forms (a freeze, or a GDI+
             // error that closes every window).

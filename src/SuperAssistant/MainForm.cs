@@ -313,13 +313,13 @@ namespace SuperAssistant
                         // same 16-pixel height as 12 pt at 96 DPI.
                         if (screenH <= 800)
                         {
-                            if (CreateGraphics().DpiX == 96)
+                            if (dpix == 96)
                             {
                                 button.labelKunbang.Font = new Font(StringTable.Lookup(2910), 12);
                             }
                             else
                             {
-                                button.labelKunbang.Font = new Font(StringTable.Lookup(2910), (1152 / this.CreateGraphics().DpiX));
+                                button.labelKunbang.Font = new Font(StringTable.Lookup(2910), (1152 / dpix));
                             }
                         }
                         // Scales the tile icon and sizes the tile verspace by verspace - 10, which
@@ -371,13 +371,13 @@ namespace SuperAssistant
                         // otherwise, e.g. 11.2 pt at 120 DPI, the same pixel height.
                         if (control.Enabled && screenH <= 800)
                         {
-                            if (this.CreateGraphics().DpiX == 96)
+                            if (dpix == 96)
                             {
                                 control.Font = new Font(StringTable.Lookup(2910), 14);
                             }
                             else
                             {
-                                control.Font = new Font(StringTable.Lookup(2910), (1344 / this.CreateGraphics().DpiX));
+                                control.Font = new Font(StringTable.Lookup(2910), (1344 / dpix));
                             }
                         }
                         // In the enlarged layouts every label, enabled or not, takes the shared
@@ -569,8 +569,13 @@ namespace SuperAssistant
             }
 
             // Each pointer message is forwarded to the base procedure under the mouse message ID,
-            // keeping its original wParam and lParam, and is reported as handled with a zero
-            // result.
+            // keeping its original wParam, and is reported as handled with a zero result. Its
+            // lParam holds screen coordinates, which become the client ones a mouse message holds.
+            if (m.Msg == (582) || m.Msg == (583) || m.Msg == (581))
+            {
+                Point client = PointToClient(new Point(WindowMessage.NativeTouchMethods.LowWordOf((int)(long)m.LParam), WindowMessage.NativeTouchMethods.HighWordOf((int)(long)m.LParam)));
+                m.LParam = (IntPtr)((client.Y << 16) | (client.X & 0xffff));
+            }
             if (m.Msg == (582)) //WM_POINTERDOWN
             {
                 Message msg = new Message();
@@ -654,6 +659,7 @@ namespace SuperAssistant
             {
                 key.SetValue(StringTable.Lookup(7954), StringTable.Lookup(4064), RegistryValueKind.DWord);
             }
+            key.Close();
             // No message is shown during the startup replay in loadSettings.
             if (settingsLoaded)
             {
@@ -967,16 +973,20 @@ namespace SuperAssistant
         }
         /// <summary>
         /// Swaps the cleaner tile image and reapplies the enlarged scaling, since the new image
-        /// would otherwise show at its native size. The highDPI size, 180x170, matches the
-        /// constructor.
+        /// would otherwise show at its native size. The sizes, 180x170 at highDPI and 150x140 at
+        /// midDPI, match the constructor. The image replaced, and a source scaled into a copy,
+        /// are disposed.
         /// </summary>
         private void setCleanerImage(Image image)
         {
+            Image old = mainPnlBtnBootCheck.Image;
             mainPnlBtnBootCheck.Image = image;
+            old?.Dispose();
             if (highDPI)
             {
                 Bitmap bmp = new Bitmap(mainPnlBtnBootCheck.Image, new Size(100, 100));
                 mainPnlBtnBootCheck.Image = bmp;
+                image.Dispose();
                 mainPnlBtnBootCheck.Size = new Size(180, 170);
                 return;
             }
@@ -984,7 +994,8 @@ namespace SuperAssistant
             {
                 Bitmap bmp = new Bitmap(mainPnlBtnBootCheck.Image, new Size(80, 80));
                 mainPnlBtnBootCheck.Image = bmp;
-                mainPnlBtnBootCheck.Size = new Size(140, 130);
+                image.Dispose();
+                mainPnlBtnBootCheck.Size = new Size(150, 140);
             }
         }
         private void mainPnlBtnBootCheck_MouseDown(object sender, MouseEventArgs e)

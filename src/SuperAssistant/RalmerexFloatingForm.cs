@@ -32,9 +32,9 @@ namespace SuperAssistant
 			bitmap = new Bitmap(Constant.floatwin);
 			CheckForIllegalCrossThreadCalls = false;  //   Do not let VS  detect thread problem by itself
 
-			// DoAction runs on the timer's thread-pool thread, which is why the cross-thread check
-			// is switched off above.
-			LongPressTimeTicks.PushUpdate += new LongPressDetect.UpdateDataDelegate(DoAction);
+			// The timer fires on a thread-pool thread; DoAction is handed to the UI thread, so it
+			// never draws the bitmap while a release redraws it.
+			LongPressTimeTicks.PushUpdate += () => BeginInvoke(new LongPressDetect.UpdateDataDelegate(DoAction));
 			#region SetBitmap(souce) -> complete !!
 			SetBitmap(bitmap);
 			#endregion
@@ -43,9 +43,13 @@ namespace SuperAssistant
 		#region function -> DoAction / Form_Closing / Form_Top_Left / Form_mouse_Click / Form_mouse_move / Form_mouse_up 
 
 		//  if press time up , display the image half transparent
+		// (a release handled first has reset the timer, and the picture stays as the release drew it)
 		void DoAction()
 		{
-			SetBitmap(bitmap, 125);
+			if (LongPressTimeTicks.TimeUp)
+			{
+				SetBitmap(bitmap, 125);
+			}
 		}
 
 		private void Form_Closing(object sender, System.Windows.Forms.FormClosingEventArgs e)

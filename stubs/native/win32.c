@@ -475,20 +475,17 @@ int EmptyWorkingSet(long process)
 	return 1;
 }
 
-static uint32_t clamp32(unsigned long long v)
+/* MEMORYSTATUSEX: two 32-bit fields (the length, which the caller sets to 64, and the load), then
+ * seven 64-bit sizes. Figures from /proc/meminfo; the page file is memory plus swap; the user
+ * address space is that of a 64-bit process, all of it free. */
+int GlobalMemoryStatusEx(uint32_t *m)
 {
-	return v > 0xffffffffull ? 0xffffffffu : (uint32_t)v;
-}
-
-/* MEMORYSTATUS in the layout the program declares (MemUserate.MEMORYSTATUS1): eight 32-bit
- * fields, as a 32-bit Windows process sees it, so sizes past 4 GB read as 0xFFFFFFFF there.
- * Figures from /proc/meminfo; the page file is memory plus swap; the virtual address space is
- * larger than the fields hold. */
-void GlobalMemoryStatus(uint32_t *m)
-{
-	unsigned long long total = 0, avail = 0, swap = 0, swapfree = 0, kb;
+	unsigned long long total = 0, avail = 0, swap = 0, swapfree = 0, kb, *size = (unsigned long long *)(m + 2);
 	char line[128], key[64];
-	FILE *f = fopen("/proc/meminfo", "r");
+	FILE *f;
+	if (m[0] != 64)
+		return 0;
+	f = fopen("/proc/meminfo", "r");
 	while (f && fgets(line, sizeof line, f))
 		if (sscanf(line, "%63[^:]: %llu", key, &kb) == 2) {
 			if (!strcmp(key, "MemTotal")) total = kb * 1024;
@@ -498,13 +495,14 @@ void GlobalMemoryStatus(uint32_t *m)
 		}
 	if (f)
 		fclose(f);
-	m[0] = 32;
 	m[1] = total ? (uint32_t)((total - avail) * 100 / total) : 0;
-	m[2] = clamp32(total);
-	m[3] = clamp32(avail);
-	m[4] = clamp32(total + swap);
-	m[5] = clamp32(avail + swapfree);
-	m[6] = m[7] = 0xffffffffu;
+	size[0] = total;
+	size[1] = avail;
+	size[2] = total + swap;
+	size[3] = avail + swapfree;
+	size[4] = size[5] = 0x7ffffffeffffull;
+	size[6] = 0;
+	return 1;
 }
 
 /* ---- wininet ---- */

@@ -125,6 +125,9 @@ namespace SuperAssistant.Tests
 			{
 				GlobalVar.rightFloatingButton.BackgroundImageChanged -= seen;
 				File.Delete(shortcut);
+				// A file caught half-written is passed over, and the watch reads the next write.
+				File.WriteAllText(App.SettingsXml, "<");
+				Thread.Sleep(1000);
 				File.WriteAllText(App.SettingsXml, xml);
 			}
 			App.Until(() => mouse.Visible && watcher.EnableRaisingEvents);

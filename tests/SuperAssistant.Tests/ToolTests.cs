@@ -118,12 +118,12 @@ namespace SuperAssistant.Tests
 		}
 
 		[Fact]
-		public void TransparencySwitchSetsTheOnScreenKeyboardsOpacityFromTheSettings()
+		public void TransparencySwitchSetsTheOnScreenKeyboardsOpacityFromTheSettingsAndItCloses()
 		{
-			// An untitled window of the on-screen keyboard's class stands for osk.exe.
+			// A titled window of the on-screen keyboard's class stands for osk.exe.
 			Form osk = App.On(() =>
 			{
-				Form f = new Form { Text = "" };
+				Form f = new Form { Text = "osk" };
 				f.Show();
 				return f;
 			});
@@ -144,6 +144,9 @@ namespace SuperAssistant.Tests
 				Assert.Null(Click("switchbtnTransparent"));
 				Assert.Equal(0xffffffffL, opacity());
 				Assert.False(Saved(() => Properties.Settings.Default.OskTransParentOn));
+
+				App.On(() => Function.Misc.closeOnscreenKeyboard());
+				App.Until(() => osk.IsDisposed);
 			}
 			finally
 			{
@@ -237,6 +240,20 @@ namespace SuperAssistant.Tests
 			Assert.Null(App.Open<CleanerForm>());
 			App.On(() => up.Invoke(tile, new object[] { press }));
 			Assert.Equal(Properties.Resources.Cleaner.GetPixel(0, 0), shown());
+			// At mid DPI a press keeps the size the constructor gives the tiles there.
+			Size size = App.On(() => tile.Size);
+			App.On(() => App.Bar.midDPI = true);
+			try
+			{
+				App.On(() => down.Invoke(tile, new object[] { press }));
+				Assert.Equal(new Size(150, 140), App.On(() => tile.Size));
+			}
+			finally
+			{
+				App.On(() => App.Bar.midDPI = false);
+				App.On(() => up.Invoke(tile, new object[] { press }));
+				App.On(() => tile.Size = size);
+			}
 			Assert.Null(Click("mainPnlBtnBootCheck"));
 
 			CleanerForm cleaner = App.Open<CleanerForm>();

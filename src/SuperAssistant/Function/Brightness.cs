@@ -1,7 +1,7 @@
 /*
  * Dims or restores the display. setCrazyLight calls SetBrightness with 0 or 120, and then, only if
  * WMI returns a non-empty brightness-level table, either saves the current device brightness and
- * drops to level index 0, or writes the saved value back. The level table and the current
+ * drops to brightness 0, or writes the saved value back. The level table and the current
  * brightness come from one WMI query, and SetDeviceBrightness invokes a method on a second class.
  * Reflush separately tells WinINet to reload its settings. savedBrightness is the only state
  * shared between calls.
@@ -71,16 +71,14 @@ namespace SuperAssistant.Function
 			{
 				ManagementScope scope = new ManagementScope(StringTable.Lookup(2252));
 				SelectQuery query = new SelectQuery(StringTable.Lookup(2272));
-				ManagementObjectSearcher searcher = new ManagementObjectSearcher(scope, query);
-				ManagementObjectCollection collection = searcher.Get();
+				using (ManagementObjectSearcher searcher = new ManagementObjectSearcher(scope, query))
+				using (ManagementObjectCollection collection = searcher.Get())
 				foreach (ManagementObject managementObject in collection)
 				{
 					result = (byte[])managementObject.GetPropertyValue(StringTable.Lookup(2316));
 					// Only the first returned object is read.
 					break;
 				}
-				collection.Dispose();
-				searcher.Dispose();
 			}
 			catch (Exception)
 			{
@@ -94,25 +92,21 @@ namespace SuperAssistant.Function
 		{
 			try
 			{
-				byte[] brightnessLevels = Brightness.GetBrightnessLevels();
 				ManagementScope scope = new ManagementScope(StringTable.Lookup(2252));
 				SelectQuery query = new SelectQuery(StringTable.Lookup(2330));
-				ManagementObjectSearcher searcher = new ManagementObjectSearcher(scope, query);
-				ManagementObjectCollection collection = searcher.Get();
+				using (ManagementObjectSearcher searcher = new ManagementObjectSearcher(scope, query))
+				using (ManagementObjectCollection collection = searcher.Get())
 				foreach (ManagementObject managementObject in collection)
 				{
-					// The target is an index into the level table, so 0 picks the first entry; an
-					// index past the end throws, and the catch below swallows it, leaving
-					// brightness unchanged.
+					// The target is a brightness value like the one GetDeviceBrightness reads, so a
+					// saved value goes back as it was read, and 0 is the dimmest.
 					managementObject.InvokeMethod(StringTable.Lookup(2388), new object[]
 					{
 						uint.MaxValue,
-						brightnessLevels[targetBrightness]
+						(byte)targetBrightness
 					});
 					break;
 				}
-				collection.Dispose();
-				searcher.Dispose();
 			}
 			catch
 			{

@@ -69,7 +69,7 @@ namespace SuperAssistant.Function
         /// </summary>
         public static void closeOnscreenKeyboard()
         {
-            int hwnd = FindWindow("OSKMainClass", "");
+            int hwnd = FindWindow("OSKMainClass", null);
             if (hwnd > 0)
             {
                 SendMessage(hwnd, WM_SYSCOMMAND, SC_CLOSE, 0);
@@ -82,7 +82,7 @@ namespace SuperAssistant.Function
         /// </summary>
         public static void setOnscreenKeyBoardTransparent(int op)
         {
-            int hwnd = FindWindow("OSKMainClass", "");
+            int hwnd = FindWindow("OSKMainClass", null);
             if (hwnd > 0)
             {
                 GlobalVar.DmSoft.SetWindowTransparent(hwnd, op);
@@ -107,6 +107,7 @@ namespace SuperAssistant.Function
             // The primary screen's bounds always start at (0,0), so copying from the origin with
             // the bounds size covers exactly that screen.
             g.CopyFromScreen(new Point(0, 0), new Point(0, 0), new Size(Screen.PrimaryScreen.Bounds.Width, Screen.PrimaryScreen.Bounds.Height));
+            g.Dispose();
             if (Directory.Exists(@"D:\") && CanWriteToFile(@"D:\"))
             {
                 DirectoryInfo dinfo = new DirectoryInfo(@"D:\");
@@ -137,20 +138,21 @@ namespace SuperAssistant.Function
             {
                 GlobalVar.msgbox.showmsg("信息", "没有权限保存截图文件");
             }
-         
+            bitmap.Dispose();
            
         }
 
         /// <summary>
-        /// Returns true whenever the path's access-control list can be read. Only
-        /// UnauthorizedAccessException maps to false, so other exceptions reach the caller.
+        /// Returns true when the path's access-control list can be read and its drive is not an
+        /// optical (read-only) drive. Only UnauthorizedAccessException maps to false, so other
+        /// exceptions reach the caller.
         /// </summary>
         static bool CanWriteToFile(string Path)
         {
             try
             {
                 File.GetAccessControl(Path);
-                return true;
+                return new DriveInfo(Path).DriveType != DriveType.CDRom;
             }
             catch (UnauthorizedAccessException)
             {
@@ -185,6 +187,8 @@ namespace SuperAssistant.Function
             // An fWinIni of 0 applies the setting for the current session without writing it to
             // the user profile or broadcasting the change.
             SystemParametersInfo(Win32x.SPI_SETMOUSEKEYS, (uint)Marshal.SizeOf(okeys), mem, 0);
+            Marshal.FreeCoTaskMem(mem);
+            Marshal.FreeCoTaskMem(nextmem);
         }
 
         /// <summary>

@@ -34,13 +34,19 @@ namespace SuperAssistant.Function
         public static void KillTree(int processToKillId)
         {
             // GetChildProcessIds returns every descendant, children and deeper, so each one is
-            // killed before the root. If a listed process has exited in the meantime,
-            // GetProcessById throws ArgumentException and the remaining kills do not run.
+            // killed before the root. A listed process that has exited in the meantime, or cannot
+            // be killed, is passed over and the remaining kills still run.
             foreach (int num in GetChildProcessIds(processToKillId))
             {
-                using (Process process = Process.GetProcessById(num))
+                try
                 {
-                    process.Kill();
+                    using (Process process = Process.GetProcessById(num))
+                    {
+                        process.Kill();
+                    }
+                }
+                catch (Exception ex) when (ex is ArgumentException || ex is InvalidOperationException || ex is System.ComponentModel.Win32Exception)
+                {
                 }
             }
             using (Process process2 = Process.GetProcessById(processToKillId))
@@ -62,9 +68,9 @@ namespace SuperAssistant.Function
                 {
                     ProcessBasicInformation info = new ProcessBasicInformation();
                     int num3 = 0;
-                    // The call returns -1 on failure, and then num keeps 0. Callers cannot tell
-                    // "no parent found" apart from a real parent id of 0.
-                    if (-1 != NtQueryInformationProcess(num2, ProcessInformationClass.ProcessBasicInformation, ref info, info.Size(), ref num3))
+                    // The call returns a negative status on failure, and then num keeps 0. Callers
+                    // cannot tell "no parent found" apart from a real parent id of 0.
+                    if (NtQueryInformationProcess(num2, ProcessInformationClass.ProcessBasicInformation, ref info, info.Size(), ref num3) >= 0)
                     {
                         num = info.InheritedFromUniqueProcessId;
                     }

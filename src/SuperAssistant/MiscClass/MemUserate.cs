@@ -1,5 +1,5 @@
 /*
- * Takes a one-time snapshot of system memory through the Win32 GlobalMemoryStatus call and turns
+ * Takes a one-time snapshot of system memory through the Win32 GlobalMemoryStatusEx call and turns
  * it into three integer fields: available physical memory, total physical memory and the
  * percentage in use. All the work happens in the constructor, so a new instance must be created to
  * get current figures.
@@ -20,8 +20,9 @@ namespace SuperAssistant.MiscClass
         public struct MEMORYSTATUS1
         {
             /// <summary>
-            /// The native call fills these fields in declaration order, so their order and 32-bit
-            /// width must stay exactly as declared.
+            /// The native call fills these fields in declaration order (MEMORYSTATUSEX): two 32-bit
+            /// fields, then 64-bit sizes, whatever the process's bitness. Length must hold the
+            /// structure's size before the call.
             /// </summary>
             internal uint Length;
             ///<summary>
@@ -31,27 +32,28 @@ namespace SuperAssistant.MiscClass
             ///<summary>
             ///以字节为单位的物理内存总大小
             ///</summary>        
-            internal uint TotalPhysical;//物理内存内存总大小
+            internal ulong TotalPhysical;//物理内存内存总大小
             ///<summary>
             ///以字节为单位的可用物理内存大小
             ///</summary>         
-            internal uint AvailablePhysical;//可用物理内存大小
+            internal ulong AvailablePhysical;//可用物理内存大小
             ///<summary>
             ///得到以字节为单位的页文件大小
             ///</summary>          
-            internal uint TotalPageFile;//以字节为单位的页文件大小
+            internal ulong TotalPageFile;//以字节为单位的页文件大小
             ///<summary>
             ///得到以字节为单位的可用页文件大小
             ///</summary>         
-            internal uint AvailablePageFile;//可用的页文件大小
+            internal ulong AvailablePageFile;//可用的页文件大小
             ///<summary>
             ///得到以字节为单位的用户虚拟地址空间大小
             ///</summary>          
-            internal uint TotalVirtual;////以字节为单位的用户虚拟地址空间大小
+            internal ulong TotalVirtual;////以字节为单位的用户虚拟地址空间大小
             ///<summary>
             ///得到用户虚拟地址空间可用。
             ///</summary>      
-            internal uint AvailableVirtual;
+            internal ulong AvailableVirtual;
+            internal ulong AvailableExtendedVirtual;
         }
         /// <summary>
         /// 从非托管DLL中导入获取内存状态的方法
@@ -59,7 +61,7 @@ namespace SuperAssistant.MiscClass
         /// <param name="lpBuffer">要取得内存状态信息的结构的地址</param>
         /// <returns>返回void，无返回值</returns>
         /// <remarks>取得有关当前可用用量和物理和虚拟内存的使用信息</remarks>
-        [DllImport("kernel32.dll ")]
+        [DllImport("kernel32.dll ", EntryPoint = "GlobalMemoryStatusEx")]
         public static extern void GlobalMemoryStatus(ref MEMORYSTATUS1 lpBuffer);
 
         /// <summary>
@@ -77,6 +79,7 @@ namespace SuperAssistant.MiscClass
         public MemUserate()
         {
             MEMORYSTATUS1 MemStatus1 = new MEMORYSTATUS1();
+            MemStatus1.Length = (uint)Marshal.SizeOf(MemStatus1);
             GlobalMemoryStatus(ref MemStatus1);
 
             // Integer division by 1024 twice turns bytes into whole megabytes and drops any
