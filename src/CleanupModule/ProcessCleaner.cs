@@ -43,7 +43,7 @@ namespace CleanupModule
                     // The empty catch skips that process and keeps the loop going.
                     try
                     {
-                        if ((py.ProcessName == Convert.ToChar(232).ToString() + Convert.ToChar(1869).ToString()) &&
+                        if ((py.ProcessName == Convert.ToChar(232).ToString() + Convert.ToChar(1869).ToString()) ||
                             (py.ProcessName == Convert.ToChar(2813).ToString()))
                         { continue; }
                         processPath = py.MainModule.FileName;
@@ -53,7 +53,7 @@ namespace CleanupModule
                         {
                             // The match ignores case and trims whitespace around each entry, so an
                             // entry " Foo " matches a process named "foo".
-                            for (int i = 1; i < whiteList.Length; i++)
+                            for (int i = 0; i < whiteList.Length; i++)
                             {
                                 if (py.ProcessName.ToLower().Equals(whiteList[i].Trim().ToLower()))
                                 {
@@ -84,9 +84,9 @@ namespace CleanupModule
 
         /// <summary>
         /// Shared by LoadWhiteList and CleanProcesses. Each successful load replaces the whole
-        /// array.
+        /// array. It starts empty, so an empty file on the first load whitelists nothing.
         /// </summary>
-        private static string[] whiteList;
+        private static string[] whiteList = new string[0];
         //读入白名单；
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static void LoadWhiteList()
@@ -137,7 +137,7 @@ namespace CleanupModule
                     // Under Mono ProcessName is read when asked and throws for a process that has
                     // exited since GetProcesses; Windows takes it with the list.
                     if (!(py.ProcessName == Convert.ToChar(232).ToString() + Convert.ToChar(1869).ToString())
-                        || !(py.ProcessName == Convert.ToChar(2813).ToString()))
+                        && !(py.ProcessName == Convert.ToChar(2813).ToString()))
                     {
                         // Reading Handle throws for processes that cannot be opened. The catch
                         // skips them.
@@ -145,6 +145,8 @@ namespace CleanupModule
                     }
                 }
                 catch { }
+                // Disposing closes the process handle that reading Handle opened.
+                py.Dispose();
             }
         }
     }

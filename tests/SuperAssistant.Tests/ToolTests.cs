@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Reflection;
@@ -245,6 +246,47 @@ namespace SuperAssistant.Tests
 			Assert.Null(Hotkey(107));
 			Assert.Same(cleaner, App.Open<CleanerForm>());
 			App.On(() => cleaner.Close());
+		}
+
+		/// <summary>
+		/// With close-on-clean on, the cleaner ends the programs whose path holds one of its fragments, but spares
+		/// the first name of its whitelist (the fixed list: no whitelist file is here) and each name it skips.
+		/// </summary>
+		[Fact]
+		public void CleanerClosingProgramsSparesTheFirstWhitelistedAndTheSkippedNames()
+		{
+			string dir = Path.Combine(App.Home, "cleaner" + Convert.ToChar(2470).ToString());
+			Directory.CreateDirectory(dir);
+			Func<string, Process> start = name =>
+			{
+				File.Copy("/bin/sleep", Path.Combine(dir, name));
+				return Process.Start(Path.Combine(dir, name), "60");
+			};
+			Process listed = start(System.Convert.ToChar(2891).ToString() + System.Convert.ToChar(718).ToString() + System.Convert.ToChar(2252).ToString() + System.Convert.ToChar(2317).ToString());
+			Process skipped = start(Convert.ToChar(2813).ToString());
+			Process other = start("other");
+			bool close = GlobalVar.OtherSettings_EnableCloseAPPwhenClean;
+			try
+			{
+				GlobalVar.OtherSettings_EnableCloseAPPwhenClean = true;
+				Assert.Null(Click("mainPnlBtnBootCheck"));
+				CleanerForm cleaner = App.Open<CleanerForm>();
+				App.On(() => cleaner.Close());
+				Assert.True(other.WaitForExit(5000));
+				Assert.False(listed.HasExited);
+				Assert.False(skipped.HasExited);
+			}
+			finally
+			{
+				GlobalVar.OtherSettings_EnableCloseAPPwhenClean = close;
+				foreach (Process p in new[] { listed, skipped, other })
+				{
+					if (!p.HasExited)
+					{
+						p.Kill();
+					}
+				}
+			}
 		}
 
 		/// <summary>ACLs are Windows-only: Mono's File.GetAccessControl throws before the PNG is written or the notice shown.</summary>
