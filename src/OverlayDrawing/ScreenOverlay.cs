@@ -198,6 +198,8 @@ namespace OverlayDrawing
 		[DllImport("user32.dll", ExactSpelling = true, CharSet = CharSet.Auto)]
 		private static extern IntPtr GetDCEx(IntPtr hWnd, IntPtr clipRegion, int flags);
 		[DllImport("user32.dll")]
+		private static extern int ReleaseDC(IntPtr hWnd, IntPtr hDC);
+		[DllImport("user32.dll")]
 		public static extern bool InvalidateRect(IntPtr hWnd, IntPtr rect, bool erase);
 		/// <summary>
 		/// Centres the string both ways in a rectangle covering the image and draws it in white
@@ -218,19 +220,23 @@ namespace OverlayDrawing
 			// the centre moves 5 pixels left. On a 200-pixel-wide image the text then centres at x
 			// = 95.
 			Rectangle r = new Rectangle(Point.Empty, new Size(image.Width - (GlobalVar.UnnormalDPI ? 10 : 0), image.Height));
-			graphics.DrawString(text, new Font(font.FontFamily, font.Size), Brushes.White, r, stringFormat);
+			Font textFont = new Font(font.FontFamily, font.Size);
+			graphics.DrawString(text, textFont, Brushes.White, r, stringFormat);
+			textFont.Dispose();
+			stringFormat.Dispose();
 			graphics.Dispose();
 		}
 		/// <summary>
 		/// Gets the desktop window and calls GetDCEx on it. It then calls RedrawWindow with a
-		/// zeroed NativeRect and UpdateNow before drawing onto the surface of hWnd.
+		/// zeroed NativeRect and UpdateNow before drawing onto the surface of hWnd, and releases
+		/// that device context at the end.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static void DrawOverlayText(string value, IntPtr hWnd)
 		{
 			Screen primaryScreen = Screen.PrimaryScreen;
 			IntPtr intPtr = ScreenOverlay.GetDesktopWindow();
-			ScreenOverlay.GetDCEx(intPtr, System.IntPtr.Zero, 1027);
+			IntPtr desktopDC = ScreenOverlay.GetDCEx(intPtr, System.IntPtr.Zero, 1027);
 			ScreenOverlay.NativeRect nativeRect = default(ScreenOverlay.NativeRect);
 			ScreenOverlay.RedrawWindow(intPtr, ref nativeRect, System.IntPtr.Zero, ScreenOverlay.RedrawFlags.UpdateNow);
 			Graphics graphics = Graphics.FromHwnd(hWnd);
@@ -242,12 +248,17 @@ namespace OverlayDrawing
 			// The banner grows with character count. For a 5-character message on a 1920x1080
 			// screen, x = 960 - (5 / 2) * 20 = 920 after integer division, y = 1080 - 500 = 580,
 			// width 135 and height 35, with a corner radius of 7.
-			ScreenOverlay.FillRoundedRect(graphics, brush, new Rectangle(primaryScreen.Bounds.Width / 2 - text.Length / 2 * 20, primaryScreen.Bounds.Height - 500, text.Length * 27, 35), 7);
+			Rectangle banner = new Rectangle(primaryScreen.Bounds.Width / 2 - text.Length / 2 * 20, primaryScreen.Bounds.Height - 500, text.Length * 27, 35);
+			ScreenOverlay.FillRoundedRect(graphics, brush, banner, 7);
 			graphics.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAliasGridFit;
 			// Draws the message in OrangeRed at 19 points, using a font family name from the
-			// string table, starting at the origin of the surface of hWnd.
-			graphics.DrawString(text, new Font(StringResources.StringTable.Lookup(2910), 19f, FontStyle.Regular), Brushes.OrangeRed, new PointF(0f, 0f));
+			// string table, inside the banner.
+			Font font = new Font(StringResources.StringTable.Lookup(2910), 19f, FontStyle.Regular);
+			graphics.DrawString(text, font, Brushes.OrangeRed, banner);
+			font.Dispose();
+			brush.Dispose();
 			graphics.Dispose();
+			ScreenOverlay.ReleaseDC(intPtr, desktopDC);
 		}
 		/// <summary>
 		/// Outlines the same rounded shape that FillRoundedRect fills, and disposes the path as

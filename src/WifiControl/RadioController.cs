@@ -3,8 +3,8 @@
  * EnsureWifiRadioState changes only the first wireless interface, and only when its software radio
  * state differs from the one requested. It returns false and shows a message when no interface
  * exists. SetBluetoothMode sets the primary Bluetooth radio's mode through 32feet.NET and shows a
- * message when the stack does not support that. WriteRadioInfo writes the adapter's address, mode,
- * name, versions, device class and manufacturers to any TextWriter.
+ * message when the stack does not support that or no adapter is found. WriteRadioInfo writes the
+ * adapter's address, mode, name, versions, device class and manufacturers to any TextWriter.
  */
 using System;
 using System.Linq;
@@ -72,10 +72,10 @@ namespace WifiControl
                 // Discoverable, despite the parameter's name.
                 BluetoothRadio.PrimaryRadio.Mode = shutdown;
             }
-            catch (NotSupportedException)
+            catch (Exception ex) when (ex is NotSupportedException || ex is NullReferenceException)
             {
-                // Only NotSupportedException is handled here. Any other exception reaches the
-                // caller.
+                // NotSupportedException, or NullReferenceException when no adapter is found and
+                // PrimaryRadio is null, is handled here. Any other exception reaches the caller.
                 MessageBox.Show(Convert.ToChar(247).ToString() + Convert.ToChar(975).ToString() + Convert.ToChar(355).ToString() + Convert.ToChar(3073).ToString() + Convert.ToChar(3109).ToString() + Convert.ToChar(2171).ToString() + Convert.ToChar(1307).ToString() + Convert.ToChar(3018).ToString() + Convert.ToChar(3022).ToString() + Convert.ToChar(2832).ToString() + Convert.ToChar(136).ToString() + Convert.ToChar(2832).ToString() + Convert.ToChar(136).ToString());
             }
             

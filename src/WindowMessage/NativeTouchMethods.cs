@@ -742,7 +742,7 @@ namespace WindowMessage
 
             if (GetCursorInfo(ref cursorInfo))
             {
-                if (CursorState.Suppressed == cursorInfo.Flags)
+                if (CursorState.Showing == cursorInfo.Flags)
                     return true;
             }
 
