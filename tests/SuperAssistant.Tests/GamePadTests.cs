@@ -169,6 +169,29 @@ namespace SuperAssistant.Tests
 		}
 
 		[Fact]
+		public void TheKeyInputsShiftCtrlEscAndDelButtonsRecordTheirOwnKeys()
+		{
+			GamePad g = OpenFresh(() => App.Call(App.Bar, "quickJoyIcon_Click", null, EventArgs.Empty));
+			try
+			{
+				Click(App.Field<TransButton>(g, "btnMenu"));
+				Click(App.Field<TransButton>(g, "btnShoot"));
+				GetScreenKeyInput input = App.Open<GetScreenKeyInput>();
+				foreach (string name in new[] { "buttonShift", "buttonCtrl", "buttonEsc", "buttonDel" })
+				{
+					Click(App.Field<Button>(input, name));
+				}
+				int[] keys = { 16, 17, 27, 46 };
+				Assert.Equal(keys, App.On(() => input.keylist.ToArray()));
+				Assert.Equal(string.Join("+", keys.Select(k => input.asshole.dictionary[k])), App.On(() => App.Field<TextBox>(input, "textBox1").Text));
+			}
+			finally
+			{
+				CloseAll();
+			}
+		}
+
+		[Fact]
 		public void APresetRunsUpToCopyingTheSettingsFileWhichMonoKeepsInAnotherFolder()
 		{
 			GamePad g = OpenFresh(() => App.Call(App.Bar, "quickJoyIcon_Click", null, EventArgs.Empty));

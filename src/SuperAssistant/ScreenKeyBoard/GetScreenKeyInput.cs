@@ -86,17 +86,17 @@ namespace SuperAssistant.ScreenKeyBoard
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void buttonShift_Click(object e, EventArgs f)
         {
-            this.keylist.Add(17);
+            this.keylist.Add(0x10);
             // The first code sets the text with no separator, and later codes append "+" and their
-            // name. Pressing this button and then the Up button shows dictionary[17] + "+" +
+            // name. Pressing this button and then the Up button shows dictionary[0x10] + "+" +
             // dictionary[0x26].
             if (this.keylist.Count == 1)
             {
-                this.textBox1.Text = this.asshole.dictionary[17];
+                this.textBox1.Text = this.asshole.dictionary[0x10];
             }
             else
             {
-                this.textBox1.Text = this.textBox1.Text + "+" + this.asshole.dictionary[17];
+                this.textBox1.Text = this.textBox1.Text + "+" + this.asshole.dictionary[0x10];
             }
             // Returns focus to the text box so that later physical keystrokes keep reaching
             // textBox1_KeyDown.
@@ -364,14 +364,14 @@ namespace SuperAssistant.ScreenKeyBoard
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void buttonEsc_Click(object e, EventArgs f)
         {
-            this.keylist.Add(9);
+            this.keylist.Add(0x1b);
             if (this.keylist.Count == 1)
             {
-                this.textBox1.Text = this.asshole.dictionary[9];
+                this.textBox1.Text = this.asshole.dictionary[0x1b];
             }
             else
             {
-                this.textBox1.Text = this.textBox1.Text + "+" + this.asshole.dictionary[9];
+                this.textBox1.Text = this.textBox1.Text + "+" + this.asshole.dictionary[0x1b];
             }
             this.textBox1.Focus();
         }
@@ -379,14 +379,14 @@ namespace SuperAssistant.ScreenKeyBoard
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void buttonCtrl_Click(object e, EventArgs f)
         {
-            this.keylist.Add(0x10);
+            this.keylist.Add(0x11);
             if (this.keylist.Count == 1)
             {
-                this.textBox1.Text = this.asshole.dictionary[0x10];
+                this.textBox1.Text = this.asshole.dictionary[0x11];
             }
             else
             {
-                this.textBox1.Text = this.textBox1.Text + "+" + this.asshole.dictionary[0x10];
+                this.textBox1.Text = this.textBox1.Text + "+" + this.asshole.dictionary[0x11];
             }
             this.textBox1.Focus();
         }
@@ -409,14 +409,14 @@ namespace SuperAssistant.ScreenKeyBoard
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void buttonDel_Click(object e, EventArgs f)
         {
-            this.keylist.Add(0x1b);
+            this.keylist.Add(0x2e);
             if (this.keylist.Count == 1)
             {
-                this.textBox1.Text = this.asshole.dictionary[0x1b];
+                this.textBox1.Text = this.asshole.dictionary[0x2e];
             }
             else
             {
-                this.textBox1.Text = this.textBox1.Text + "+" + this.asshole.dictionary[0x1b];
+                this.textBox1.Text = this.textBox1.Text + "+" + this.asshole.dictionary[0x2e];
             }
             this.textBox1.Focus();
         }
