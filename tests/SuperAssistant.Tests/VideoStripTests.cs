@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
 using SuperAssistant;
@@ -15,6 +16,11 @@ namespace SuperAssistant.Tests
 	[Collection("app")]
 	public class VideoStripTests : IDisposable
 	{
+		[DllImport("libX11")] static extern IntPtr XOpenDisplay(IntPtr name);
+		[DllImport("libX11")] static extern int XSetInputFocus(IntPtr d, IntPtr focus, int revertTo, IntPtr time);
+		[DllImport("libX11")] static extern int XSync(IntPtr d, bool discard);
+		static readonly IntPtr X = XOpenDisplay(IntPtr.Zero);
+
 		readonly List<string> keys = new List<string>();
 		readonly Form target;
 		readonly TextBox box = new TextBox();
@@ -46,7 +52,6 @@ namespace SuperAssistant.Tests
 					strip.CallUnLockAPI();
 					strip.Close();
 				}
-				// Closing the strip leaves its layer (ScreenKeyboard.components is null, so Dispose skips block.Close).
 				block?.Close();
 				target.Close();
 			});
@@ -121,6 +126,23 @@ namespace SuperAssistant.Tests
 			App.Hotkey(108);
 			App.Until(() => strip.IsDisposed);
 			Assert.Equal("8024", App.Notice());
+			// The strip's layer closes with it.
+			Assert.True(App.On(() => block.IsDisposed));
+		}
+
+		[Fact]
+		public void LockPressedWhileTheStripIsTheForegroundWindowLocksOntoTheWindowItClicks()
+		{
+			Open();
+			// Focus follows the pointer (PointerRoot, as with no window manager): on the lock button, the strip is the foreground window.
+			XSetInputFocus(X, (IntPtr)1, 1, IntPtr.Zero);
+			XSync(X, false);
+			Point p = App.On(() => Button("lockButton").PointToScreen(new Point(20, 40)));
+			GlobalVar.DmSoft.MoveTo(p.X, p.Y);
+			Assert.Equal(App.On(() => (int)strip.Handle), GlobalVar.DmSoft.GetForegroundWindow());
+			// The strip clicks at (300, 300), on the player, and locks onto it.
+			Lock();
+			Assert.Equal(App.On(() => target.Handle), App.Field<IntPtr>(strip, "targetWindow"));
 		}
 
 		[Fact]
@@ -148,7 +170,11 @@ namespace SuperAssistant.Tests
 			Open();
 			Lock();
 			Assert.Equal(0.8, App.On(() => strip.Opacity), 2);
+			// The hide timer's change of the strip (its opacity restyles the window) runs on the UI thread.
+			List<Thread> restyled = new List<Thread>();
+			App.On(() => strip.StyleChanged += (s, e) => restyled.Add(Thread.CurrentThread));
 			App.Until(() => strip.Opacity == 0, 5000);
+			Assert.Equal(new[] { App.On(() => Thread.CurrentThread) }, App.On(() => restyled.ToArray()));
 			// Idle: the layer now covers the whole screen, strip included.
 			Assert.Equal(Screen.PrimaryScreen.Bounds, App.On(() => block.Bounds));
 			Tap();

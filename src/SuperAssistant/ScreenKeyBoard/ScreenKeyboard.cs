@@ -96,7 +96,8 @@ namespace SuperAssistant.ScreenKeyBoard
 			ActivateHook();
 			block = new Block(this);
 			block.Show();
-			hideTimer.Elapsed += new System.Timers.ElapsedEventHandler(hideTimer_Elapsed);
+			// The timer fires on a pool thread; its handler changes this form and the block, so it runs on the UI thread.
+			hideTimer.Elapsed += (s, e) => BeginInvoke(new System.Timers.ElapsedEventHandler(hideTimer_Elapsed), s, e);
 			hideTimer.AutoReset = false;
 			hideTimer.Enabled = true;
 			Width = screenWidth;
@@ -237,12 +238,13 @@ namespace SuperAssistant.ScreenKeyBoard
 		public void CallLockAPI()
 		{
 			// When the foreground window is the strip or block itself, a click at (300, 300) is
-			// made before the rectangle is read.
+			// made and the foreground window read again before the rectangle is read.
 			targetWindow = (IntPtr)dmSoft.GetForegroundWindow();
 			if (targetWindow == block.Handle || targetWindow == Handle)
 			{
 				dmSoft.MoveTo(300, 300);
 				dmSoft.LeftClick();
+				targetWindow = (IntPtr)dmSoft.GetForegroundWindow();
 			}
 			object left, top, right, bottom;
 			dmSoft.GetWindowRect((int)targetWindow, out left, out top, out right, out bottom);
@@ -448,10 +450,10 @@ namespace SuperAssistant.ScreenKeyBoard
 		[MethodImplAttribute(MethodImplOptions.NoInlining)]
 		protected override void Dispose(bool disposing)
 		{
-			// The hook and the block form are released only when components is non-null.
-			if (disposing && components != null)
+			// The hook and the block form are released whether or not components was assigned.
+			if (disposing)
 			{
-				components.Dispose();
+				components?.Dispose();
 				Deactivates();
 				if (block != null)
 				{
