@@ -235,6 +235,15 @@ namespace SuperAssistant.Tests
 				Assert.True(App.On(() => z.Width) > button.Width);
 				Click(App.Field<TransButton>(g, "btnScrollDown"));
 				Assert.Equal(panel, App.On(() => g.FIREPanel.Size));
+				// Zooming out stops at a tenth of the size, and zooming in goes on from there.
+				for (int i = 0; i < 11; i++)
+				{
+					Click(App.Field<TransButton>(g, "btnScrollDown"));
+				}
+				Size tenth = App.On(() => g.FIREPanel.Size);
+				Assert.True(tenth.Width > 0 && tenth.Width <= panel.Width / 10 && App.On(() => z.Width) > 0, tenth + " " + App.On(() => z.Size));
+				Click(App.Field<TransButton>(g, "btnScrollUp"));
+				Assert.True(App.On(() => g.FIREPanel.Width) > tenth.Width);
 				Click(App.Field<TransButton>(g, "btnReset"));
 				GamePad g2 = Opened();
 				Assert.True(App.On(() => g.IsDisposed && g2.NowEDITMode));

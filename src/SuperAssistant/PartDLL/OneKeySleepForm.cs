@@ -75,9 +75,9 @@ namespace SuperAssistant.PartDLL
                 this.timer_CallWorkStationLock.Enabled = false;
                 this.timer_CallWorkStationLock.Stop();
                 // The radio is turned back on before the form closes, and the returned value is
-                // ignored.
+                // ignored. The close runs on the form's UI thread, not this pool thread.
                 WifiControl.RadioController.EnsureWifiRadioState(true);
-                base.Close();
+                base.BeginInvoke(new Action(base.Close));
             }
         }
 

@@ -64,7 +64,8 @@ namespace SuperAssistant.PartDLL
             {
                 a = 0.10f;
             }
-            if(!go)
+            // Zooming out stops at a factor of one step (0.10), so the size never reaches zero.
+            if(!go && size > 0.15f)
             {
                 a=-0.10f;
             }
@@ -94,7 +95,10 @@ namespace SuperAssistant.PartDLL
                     c.Height = (int)(c.Height * newscaleheight);
                     if (c is Button)
                     {
+                        Font oldFont = c.Font;
                         c.Font = new Font(c.Font.FontFamily, c.Font.Size * newscalewidth);
+                        // A font the button only takes from the panel stays; its own replaced font is freed.
+                        if (oldFont != this.Font) oldFont.Dispose();
                     }
                     c.Left = (int)(c.Left * newscalewidth);
                     c.Top = (int)(c.Top * newscaleheight);
@@ -147,7 +151,7 @@ namespace SuperAssistant.PartDLL
                 {
                     a = 0.10f;
                 }
-                if (e.Delta < 0)
+                if (e.Delta < 0 && size > 0.15f)
                 {
                     a = -0.10f;
                 }
@@ -174,7 +178,10 @@ namespace SuperAssistant.PartDLL
                         c.Height = (int)(c.Height * newscaleheight);
                         if (c is Button)
                         {
+                            Font oldFont = c.Font;
                             c.Font = new Font(c.Font.FontFamily, c.Font.Size * newscalewidth);
+                            // A font the button only takes from the panel stays; its own replaced font is freed.
+                            if (oldFont != this.Font) oldFont.Dispose();
                         }
                         c.Left = (int)(c.Left * newscalewidth);
                         c.Top = (int)(c.Top * newscaleheight);

@@ -235,9 +235,10 @@ namespace SuperAssistant.PartDLL
                             }
                         }
                         #region 很搓的检测方法
-                        // Nothing shown here sets isTouchMove back to false. After the first touch
-                        // message, OnMouseDown takes its start point from stretch_Point and
-                        // OnMouseMove skips its mouse drag path.
+                        // isTouchMove holds while this message is handled: the OnMouseDown called
+                        // below takes its start point from stretch_Point and OnMouseMove skips its
+                        // mouse drag path. It is cleared after the switch, so later mouse input
+                        // takes the mouse paths again.
                         isTouchMove = true;//触控移动
                         // LParam carries the contact position in screen coordinates, low word X
                         // and high word Y. PointToClient then gives the point relative to this
@@ -305,6 +306,7 @@ namespace SuperAssistant.PartDLL
                                 OnMouseMove(new MouseEventArgs(MouseButtons.Left, 0, clientpoint.X, clientpoint.Y, 0));//移动
                                 break;
                         }
+                        isTouchMove = false;
                         // Marks the pointer message as handled; the base class is not called for
                         // it.
                         m.Result = IntPtr.Zero; //处理消息已经得到相应结果
@@ -528,11 +530,17 @@ namespace SuperAssistant.PartDLL
         {
             // Shows the given image scaled to the button at resting alpha. _FullOpcityImage is
             // then rebuilt from SourceBitmap, without text, for the next press.
-            pf.SetBitmap(ImageDEAL.KiResizeImage(png, this.Size.Width, this.Size.Height), autoOpacity);
+            // SetBitmap copies the image into the overlay, so the scaled image and the replaced
+            // _FullOpcityImage are disposed here.
+            using (Bitmap face = ImageDEAL.KiResizeImage(png, this.Size.Width, this.Size.Height))
+            {
+                pf.SetBitmap(face, autoOpacity);
+            }
             if (SourceBitmap == null)
             {
                 SourceBitmap = new Bitmap(_image);
             }
+            _FullOpcityImage?.Dispose();
             _FullOpcityImage = ImageDEAL.KiResizeImage(SourceBitmap, this.Size.Width, this.Size.Height);
         }
         /// <summary>

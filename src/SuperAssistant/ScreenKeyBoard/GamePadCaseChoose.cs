@@ -93,7 +93,7 @@ namespace SuperAssistant.ScreenKeyBoard
 					File.Copy(this._path + StringResources.StringTable.Lookup(4180), this._path + StringResources.StringTable.Lookup(4148) + inputButton.Tag + StringResources.StringTable.Lookup(4162));
 					File.Move(this._path + StringResources.StringTable.Lookup(4180), this._path + StringResources.StringTable.Lookup(4148) + Settings.Default.CaseTag + StringResources.StringTable.Lookup(4162));
 					File.Move(this._path + StringResources.StringTable.Lookup(4148) + inputButton.Tag + StringResources.StringTable.Lookup(4162), this._path + StringResources.StringTable.Lookup(4180));
-					Settings.Default.Upgrade();
+					Settings.Default.Reload();
 					Settings.Default.CaseTag = inputButton.Tag.ToString();
 					Settings.Default.Save();
 					GlobalVar.MainSiderBar.resetGamePad(true);
@@ -111,9 +111,9 @@ namespace SuperAssistant.ScreenKeyBoard
 				{
 					File.Move(this._path + StringResources.StringTable.Lookup(4180), this._path + StringResources.StringTable.Lookup(4148) + Settings.Default.CaseTag + StringResources.StringTable.Lookup(4162));
 					File.Move(this._path + StringResources.StringTable.Lookup(4148) + inputButton.Tag + StringResources.StringTable.Lookup(4162), this._path + StringResources.StringTable.Lookup(4180));
-					// Upgrade runs before the new CaseTag is assigned, so it cannot overwrite that
-					// value.
-					Settings.Default.Upgrade();
+					// Reload reads the settings from the file that now has the active name; it runs
+					// before the new CaseTag is assigned, so it cannot overwrite that value.
+					Settings.Default.Reload();
 					Settings.Default.CaseTag = inputButton.Tag.ToString();
 					Settings.Default.Save();
 				}
