@@ -35,6 +35,8 @@ namespace SuperAssistant.PartDLL
         {
             if (!this.ON)
             {
+                // Each picture here is this button's own copy, so a replaced one is disposed.
+                this.Image.Dispose();
                 this.Image = SuperAssistant.Properties.Resources.SWITCH_ON;
                 this.ON = true;
 
@@ -43,27 +45,32 @@ namespace SuperAssistant.PartDLL
                 if (GlobalVar.MainSiderBar.highDPI)
                 {
                     Bitmap bit = new Bitmap(this.Image, new Size(120, 30));
+                    this.Image.Dispose();
                     this.Image = (Image)bit;
                 }
                 else if (GlobalVar.MainSiderBar.midDPI)
                 {
                     Bitmap bit = new Bitmap(this.Image, new Size(100, 25));
+                    this.Image.Dispose();
                     this.Image = (Image)bit;
                 }
             }
             else
             {
+                this.Image.Dispose();
                 this.Image = SuperAssistant.Properties.Resources.SWITCH_OFF;
                 this.ON = false;
 
                 if (GlobalVar.MainSiderBar.highDPI)
                 {
                     Bitmap bit = new Bitmap(this.Image, new Size(120, 30));
+                    this.Image.Dispose();
                     this.Image = (Image)bit;
                 }
                 else if (GlobalVar.MainSiderBar.midDPI)
                 {
                     Bitmap bit = new Bitmap(this.Image, new Size(100, 25));
+                    this.Image.Dispose();
                     this.Image = (Image)bit;
                 }
             }

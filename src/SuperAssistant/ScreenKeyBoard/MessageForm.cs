@@ -107,9 +107,9 @@ namespace SuperAssistant.ScreenKeyBoard
             get
             {
                     CreateParams p = base.CreateParams;
-                    // ORs one extended-style bit into the styles the window handle is created
-                    // with, so it only takes effect when a handle is made.
-                    p.ExStyle |= 0x00080000;
+                    // ORs the no-activate extended style into the styles the window handle is
+                    // created with, so it only takes effect when a handle is made.
+                    p.ExStyle |= 0x08000000;
                     return p;
                 
             }
@@ -231,8 +231,9 @@ namespace SuperAssistant.ScreenKeyBoard
                 {
                     components.Dispose();
                 }
-                // Releases the global hook along with the components.
+                // Releases the global hook and the notice timer along with the components.
                 this.Deactivate();
+                this.timer.Dispose();
             }
             base.Dispose(disposing);
         }
