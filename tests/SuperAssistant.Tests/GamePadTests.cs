@@ -169,6 +169,29 @@ namespace SuperAssistant.Tests
 		}
 
 		[Fact]
+		public void TheKeyInputsShiftCtrlEscAndDelButtonsRecordTheirOwnKeys()
+		{
+			GamePad g = OpenFresh(() => App.Call(App.Bar, "quickJoyIcon_Click", null, EventArgs.Empty));
+			try
+			{
+				Click(App.Field<TransButton>(g, "btnMenu"));
+				Click(App.Field<TransButton>(g, "btnShoot"));
+				GetScreenKeyInput input = App.Open<GetScreenKeyInput>();
+				foreach (string name in new[] { "buttonShift", "buttonCtrl", "buttonEsc", "buttonDel" })
+				{
+					Click(App.Field<Button>(input, name));
+				}
+				int[] keys = { 16, 17, 27, 46 };
+				Assert.Equal(keys, App.On(() => input.keylist.ToArray()));
+				Assert.Equal(string.Join("+", keys.Select(k => input.asshole.dictionary[k])), App.On(() => App.Field<TextBox>(input, "textBox1").Text));
+			}
+			finally
+			{
+				CloseAll();
+			}
+		}
+
+		[Fact]
 		public void APresetRunsUpToCopyingTheSettingsFileWhichMonoKeepsInAnotherFolder()
 		{
 			GamePad g = OpenFresh(() => App.Call(App.Bar, "quickJoyIcon_Click", null, EventArgs.Empty));
@@ -212,6 +235,15 @@ namespace SuperAssistant.Tests
 				Assert.True(App.On(() => z.Width) > button.Width);
 				Click(App.Field<TransButton>(g, "btnScrollDown"));
 				Assert.Equal(panel, App.On(() => g.FIREPanel.Size));
+				// Zooming out stops at a tenth of the size, and zooming in goes on from there.
+				for (int i = 0; i < 11; i++)
+				{
+					Click(App.Field<TransButton>(g, "btnScrollDown"));
+				}
+				Size tenth = App.On(() => g.FIREPanel.Size);
+				Assert.True(tenth.Width > 0 && tenth.Width <= panel.Width / 10 && App.On(() => z.Width) > 0, tenth + " " + App.On(() => z.Size));
+				Click(App.Field<TransButton>(g, "btnScrollUp"));
+				Assert.True(App.On(() => g.FIREPanel.Width) > tenth.Width);
 				Click(App.Field<TransButton>(g, "btnReset"));
 				GamePad g2 = Opened();
 				Assert.True(App.On(() => g.IsDisposed && g2.NowEDITMode));
