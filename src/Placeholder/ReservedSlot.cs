@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 
 namespace Placeholder
 {
-	// Token: 0x0200021E RID: 542
 	internal class ReservedSlot
 	{
 	}

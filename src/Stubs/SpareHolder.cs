@@ -1,6 +1,5 @@
 namespace Stubs
 {
-	// Token: 0x0200021F RID: 543
 	internal class SpareHolder
 	{
 	}

@@ -17,18 +17,14 @@ using StringResources;
 
 namespace SuperAssistant.Function
 {
-	// Token: 0x02000040 RID: 64
 	public static partial class Brightness
 	{
-		// Token: 0x060001FA RID: 506
 		[DllImport("gdi32.dll")]
 		private static extern unsafe bool SetDeviceGammaRamp(int hDC, void* ramp);
 
-		// Token: 0x06000201 RID: 513
 		[DllImport("wininet.dll", SetLastError = true)]
 		private static extern bool InternetSetOption(IntPtr hInternet, int option, IntPtr buffer, int bufferLength);
 
-		// Token: 0x06000202 RID: 514 RVA: 0x00011B8C File Offset: 0x0000FD8C
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static void setCrazyLight(bool _value)
 		{
@@ -61,7 +57,6 @@ namespace SuperAssistant.Function
 			}
 		}
 
-		// Token: 0x06000203 RID: 515 RVA: 0x00011C20 File Offset: 0x0000FE20
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static byte[] GetBrightnessLevels()
 		{
@@ -86,7 +81,6 @@ namespace SuperAssistant.Function
 			return result;
 		}
 
-		// Token: 0x06000204 RID: 516 RVA: 0x00011CB4 File Offset: 0x0000FEB4
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static void SetDeviceBrightness(int targetBrightness)
 		{
@@ -113,7 +107,6 @@ namespace SuperAssistant.Function
 			}
 		}
 
-		// Token: 0x06000205 RID: 517 RVA: 0x00011D8C File Offset: 0x0000FF8C
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static int GetDeviceBrightness()
 		{
@@ -134,7 +127,6 @@ namespace SuperAssistant.Function
 			return (int)result;
 		}
 
-		// Token: 0x06000206 RID: 518 RVA: 0x00011E1C File Offset: 0x0000FFC1C
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static void Reflush()
 		{
@@ -155,10 +147,8 @@ namespace SuperAssistant.Function
 			}
 		}
 
-		// Token: 0x04000151 RID: 337
 		private static int lastLevel = 0;
 
-		// Token: 0x04000152 RID: 338
 		private static int savedBrightness = 50;
 	}
 }

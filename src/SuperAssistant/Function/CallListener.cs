@@ -17,10 +17,8 @@ using StringResources;
 
 namespace SuperAssistant.Function
 {
-	// Token: 0x02000037 RID: 55
 	public class CallListener
 	{
-		// Token: 0x06000181 RID: 385 RVA: 0x0000B67C File Offset: 0x0000987C
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public CallListener()
 		{
@@ -41,7 +39,6 @@ namespace SuperAssistant.Function
 			this.StopListener();
 		}
 
-		// Token: 0x06000182 RID: 386 RVA: 0x0000B710 File Offset: 0x00009910
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void StartListener()
 		{
@@ -50,7 +47,6 @@ namespace SuperAssistant.Function
 			this.sidebarShown = false;
 		}
 
-		// Token: 0x06000183 RID: 387 RVA: 0x0000B731 File Offset: 0x00009931
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void StopListener()
 		{
@@ -59,7 +55,6 @@ namespace SuperAssistant.Function
 			this.sidebarShown = false;
 		}
 
-		// Token: 0x06000184 RID: 388 RVA: 0x0000B74C File Offset: 0x0000994C
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void OnMouseWindowCheck(object sender, EventArgs args)
 		{
@@ -82,7 +77,6 @@ namespace SuperAssistant.Function
 			}
 		}
 
-		// Token: 0x06000185 RID: 389 RVA: 0x0000B7AC File Offset: 0x000099AC
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void OnRightEdgeCheck(object sender, EventArgs args)
 		{
@@ -127,7 +121,6 @@ namespace SuperAssistant.Function
 			}
 		}
 
-		// Token: 0x06000186 RID: 390 RVA: 0x0000B8A0 File Offset: 0x00009AA0
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private int GetWindowWidth(int hwnd)
 		{
@@ -141,7 +134,6 @@ namespace SuperAssistant.Function
 			return (int)right - (int)left;
 		}
 
-		// Token: 0x06000187 RID: 391 RVA: 0x0000B8D0 File Offset: 0x00009AD0
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private int GetWindowHeight(int hwnd)
 		{
@@ -153,31 +145,22 @@ namespace SuperAssistant.Function
 			return (int)bottom - (int)top;
 		}
 
-		// Token: 0x0400012A RID: 298
 		private CDmSoft dmSoft;
 
-		// Token: 0x0400012B RID: 299
 		private int savedSidebarWidth;
 
-		// Token: 0x0400012C RID: 300
 		private int currentWidth;
 
-		// Token: 0x0400012D RID: 301
 		private Timer listenTimer;
 
-		// Token: 0x0400012E RID: 302
 		private int lastWindow;
 
-		// Token: 0x0400012F RID: 303
 		private Timer delayTimer;
 
-		// Token: 0x04000130 RID: 304
 		private int delayCount;
 
-		// Token: 0x04000131 RID: 305
 		private bool sidebarShown;
 
-		// Token: 0x04000132 RID: 306
 		private int sidebarWindow;
 	}
 }

@@ -13,10 +13,8 @@ using SuperAssistant.Properties;
 
 namespace SuperAssistant.PartDLL
 {
-    // Token: 0x02000052 RID: 82
     public class DismissOverlay : Form
     {
-        // Token: 0x06000730 RID: 1840 RVA: 0x00017808 File Offset: 0x00015A08
         public DismissOverlay()
         {
             this.m_overlayX = GlobalVar.screenW;
@@ -33,7 +31,6 @@ namespace SuperAssistant.PartDLL
             base.Hide();
         }
 
-        // Token: 0x06000731 RID: 1841 RVA: 0x000178D8 File Offset: 0x00015AD8
         public void showOverlay(bool vis)
         {
             if (vis)
@@ -55,7 +52,6 @@ namespace SuperAssistant.PartDLL
             }
         }
 
-        // Token: 0x06000732 RID: 1842 RVA: 0x0001794C File Offset: 0x00015B4C
         private void HideOverlayIfActive(object sender, EventArgs e)
         {
             if (GlobalVar.EnableLeftCharm)
@@ -72,7 +68,6 @@ namespace SuperAssistant.PartDLL
             GlobalVar.MainSiderBar.callshow(false);
         }
 
-        // Token: 0x1700025E RID: 606
         // (get) Token: 0x06000734 RID: 1844 RVA: 0x000179BC File Offset: 0x00015BBC
         protected override CreateParams CreateParams
         {
@@ -86,7 +81,6 @@ namespace SuperAssistant.PartDLL
             }
         }
 
-        // Token: 0x06000735 RID: 1845 RVA: 0x000179F8 File Offset: 0x00015BF8
         protected override void Dispose(bool disposing)
         {
             if (disposing && this.container__0 != null)
@@ -96,7 +90,6 @@ namespace SuperAssistant.PartDLL
             base.Dispose(disposing);
         }
 
-        // Token: 0x06000736 RID: 1846 RVA: 0x00017A24 File Offset: 0x00015C24
         private void InitializeComponent()
         {
             this.SuspendLayout();
@@ -113,13 +106,10 @@ namespace SuperAssistant.PartDLL
             base.ResumeLayout(false);
         }
 
-        // Token: 0x040003FF RID: 1023
         private int m_overlayX;
 
-        // Token: 0x04000400 RID: 1024
         private int m_overlayYes;
 
-        // Token: 0x04000401 RID: 1025
         private IContainer container__0;
     }
 }

@@ -15,26 +15,20 @@ using System.Windows.Forms;
 
 namespace SuperAssistant.PartDLL
 {
-    // Token: 0x02000059 RID: 89
     public class OneKeySleepForm : Form
     {
-        // Token: 0x0600074B RID: 1867
         [DllImport("user32.dll")]
         private static extern void keybd_event(byte bVk, byte bScan, uint dwFlags, int dwExtraInfo);
 
-        // Token: 0x0600074F RID: 1871
         [DllImport("user32.dll", CharSet = CharSet.Auto)]
         private static extern IntPtr SendMessage(IntPtr hWnd, uint Msg, IntPtr wParam, IntPtr lParam);
 
-        // Token: 0x06000753 RID: 1875
         [DllImport("User32")]
         public static extern IntPtr SendMessage(IntPtr hWnd, uint wMsg, uint wParam, int lParam);
 
-        // Token: 0x06000754 RID: 1876
         [DllImport("user32.dll")]
         public static extern bool LockWorkStation();
 
-        // Token: 0x06000758 RID: 1880 RVA: 0x00017F94 File Offset: 0x00016194
         public OneKeySleepForm()
         {
             this.InitializeComponent();
@@ -56,13 +50,11 @@ namespace SuperAssistant.PartDLL
             this.runstop();
         }
 
-        // Token: 0x06000759 RID: 1881 RVA: 0x00018060 File Offset: 0x00016260
         private void titleform_Click(object sender, EventArgs e)
         {
             base.Close();
         }
 
-        // Token: 0x0600075A RID: 1882 RVA: 0x0001806C File Offset: 0x0001626C
         private void CallWorkStationLock(object sender, EventArgs e)
         {
             // With a one-second interval and a start value of 10, the radio comes back about ten
@@ -81,7 +73,6 @@ namespace SuperAssistant.PartDLL
             }
         }
 
-        // Token: 0x0600075B RID: 1883 RVA: 0x000180E0 File Offset: 0x000162E0
         private void runstop()
         {
             // An lParam of 2 is the SC_MONITORPOWER argument that asks the display to power off;
@@ -114,7 +105,6 @@ namespace SuperAssistant.PartDLL
             }
         }
 
-        // Token: 0x0600075E RID: 1886 RVA: 0x00018244 File Offset: 0x00016444
         protected override void Dispose(bool disposing)
         {
             if (disposing && this.container__0 != null)
@@ -124,7 +114,6 @@ namespace SuperAssistant.PartDLL
             base.Dispose(disposing);
         }
 
-        // Token: 0x0600075F RID: 1887 RVA: 0x00018270 File Offset: 0x00016470
         private void InitializeComponent()
         {
             this.SuspendLayout();
@@ -146,18 +135,14 @@ namespace SuperAssistant.PartDLL
         /// </summary>
         public const uint WM_SYSCOMMAND = 274U;
 
-        // Token: 0x0400046D RID: 1133
         public const uint SC_MONITORPOWER = 61808U;
 
         private System.Timers.Timer timer_CallWorkStationLock;
 
-        // Token: 0x04000470 RID: 1136
         private int countdown_wifioff = 10;
 
-        // Token: 0x04000471 RID: 1137
         private Thread thread_opennetwork;
 
-        // Token: 0x04000472 RID: 1138
         private IContainer container__0;
     }
 }
