@@ -257,7 +257,7 @@ namespace SuperAssistant.ScreenKeyBoard {
         /// from KeyText.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void GamePad_Load(object e, EventArgs f) {
+        private void GamePad_Load(object sender, EventArgs e) {
             string gamePadSettings = StringResources.StringTable.Lookup(4064);
             // Mono's settings provider saves a string setting still at its default as an empty
             // value, so after any save an untouched marker reads back empty, not string 4064.
@@ -972,7 +972,7 @@ namespace SuperAssistant.ScreenKeyBoard {
         /// doSitting(true) on every button in FIREPanel and on the form.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void EnterEditMode(object e, EventArgs f) {
+        private void EnterEditMode(object sender, EventArgs e) {
             if (keyInput.Visible || controlsHidden) {
                 return;
             }
@@ -1011,8 +1011,8 @@ namespace SuperAssistant.ScreenKeyBoard {
         /// remaining presses continue later on the UI thread.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private async void KeyButton_MouseDown(object e, MouseEventArgs f) {
-            var pressedButton = e as TransButton;
+        private async void KeyButton_MouseDown(object sender, MouseEventArgs e) {
+            var pressedButton = sender as TransButton;
             if (pressedButton == null) {
                 return;
             }
@@ -1034,8 +1034,8 @@ namespace SuperAssistant.ScreenKeyBoard {
         /// with no delay, through this form's dmSoft. Movable buttons send nothing.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void KeyButton_MouseUp(object e, MouseEventArgs f) {
-            var tb = e as TransButton;
+        private void KeyButton_MouseUp(object sender, MouseEventArgs e) {
+            var tb = sender as TransButton;
             if (tb == null) {
                 return;
             }
@@ -1055,8 +1055,8 @@ namespace SuperAssistant.ScreenKeyBoard {
         /// keyInput to capture a new binding.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void KeyButton_Click(object e, EventArgs f) {
-            var clickButton = e as TransButton;
+        private void KeyButton_Click(object sender, EventArgs e) {
+            var clickButton = sender as TransButton;
             selectedButton = clickButton;
             if (NowEDITMode) {
                 keyInput.getInput();
@@ -1118,7 +1118,7 @@ namespace SuperAssistant.ScreenKeyBoard {
         /// enters edit mode.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void btnMenu_Click(object e, EventArgs f) {
+        private void btnMenu_Click(object sender, EventArgs e) {
             if (_tempNowHiding) {
                 _tempNowHiding = false;
                 return;
@@ -1210,7 +1210,7 @@ namespace SuperAssistant.ScreenKeyBoard {
         /// message shown depends on whether that form exists.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void btnLock_Click(object e, EventArgs f) {
+        private void btnLock_Click(object sender, EventArgs e) {
             if (_tempLock) {
                 _tempLock = false;
                 return;
@@ -1367,7 +1367,7 @@ namespace SuperAssistant.ScreenKeyBoard {
         /// Leaves edit mode before saving, so the stored layout is what the user arranged.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void btnSave_Click(object e, EventArgs f) {
+        private void btnSave_Click(object sender, EventArgs e) {
             editmode(false);
             SaveLayout();
         }
@@ -1376,7 +1376,7 @@ namespace SuperAssistant.ScreenKeyBoard {
         /// Restores the enlarged window first, because OnClosed, which Close triggers, doesn't.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void btnExit_Click(object e, EventArgs f) {
+        private void btnExit_Click(object sender, EventArgs e) {
             if (isSettingFullScreen) {
                 setFullScreen(false);
             }
@@ -1387,7 +1387,7 @@ namespace SuperAssistant.ScreenKeyBoard {
         /// Whenever the panel moves, calls doSitting(true) on each of its children.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void FIREPanel_Move(object e, EventArgs f) {
+        private void FIREPanel_Move(object sender, EventArgs e) {
             foreach (Control ctl in FIREPanel.Controls) {
                 if (ctl is TransButton) {
                     var transButton = (TransButton)ctl;
@@ -1404,17 +1404,17 @@ namespace SuperAssistant.ScreenKeyBoard {
         /// direction.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void btnScrollUp_Click(object e, EventArgs f) {
+        private void btnScrollUp_Click(object sender, EventArgs e) {
             FIREPanel.doscroll(true);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void btnScrollDown_Click(object e, EventArgs f) {
+        private void btnScrollDown_Click(object sender, EventArgs e) {
             FIREPanel.doscroll(false);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void btnZ_Click(object e, EventArgs f) {
+        private void btnZ_Click(object sender, EventArgs e) {
         }
 
         /// <summary>
@@ -1423,7 +1423,7 @@ namespace SuperAssistant.ScreenKeyBoard {
         /// past a restart only after SaveLayout runs.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void joyStick_Click(object e, EventArgs f) {
+        private void joyStick_Click(object sender, EventArgs e) {
             FIREPanel.Focus();
             if (NowEDITMode) {
                 if (joyStick.isWASDMode) {
@@ -1442,7 +1442,7 @@ namespace SuperAssistant.ScreenKeyBoard {
         /// Performs the same toggle for joyStick2, using the same strings.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void joyStick2_Click(object e, EventArgs f) {
+        private void joyStick2_Click(object sender, EventArgs e) {
             FIREPanel.Focus();
             if (NowEDITMode) {
                 if (joyStick2.isWASDMode) {
@@ -1458,7 +1458,7 @@ namespace SuperAssistant.ScreenKeyBoard {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void GamePad_Click(object e, EventArgs f) {
+        private void GamePad_Click(object sender, EventArgs e) {
         }
 
         /// <summary>
@@ -1468,7 +1468,7 @@ namespace SuperAssistant.ScreenKeyBoard {
         /// gray key, so later touches pass through to the window below.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void GamePad_MouseDown(object e, MouseEventArgs f) {
+        private void GamePad_MouseDown(object sender, MouseEventArgs e) {
             if (!NowEDITMode && islock && !enableMouseWhenLock) {
                 btnLock.Opacity = 200;
                 btnLock.doSitting(true);
@@ -1485,7 +1485,7 @@ namespace SuperAssistant.ScreenKeyBoard {
         /// GamePad_MouseDown.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void GamePad_MouseUp(object e, MouseEventArgs f) {
+        private void GamePad_MouseUp(object sender, MouseEventArgs e) {
             if (!NowEDITMode && islock && !enableMouseWhenLock) {
                 btnLock.Opacity = 80;
                 btnLock.doSitting(true);
@@ -1497,7 +1497,7 @@ namespace SuperAssistant.ScreenKeyBoard {
         /// Resetting is delegated to the sidebar form held in GlobalVar.MainSiderBar.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void btnReset_Click(object e, EventArgs f) {
+        private void btnReset_Click(object sender, EventArgs e) {
             GlobalVar.MainSiderBar.resetGamePad(true);
         }
 
@@ -1506,7 +1506,7 @@ namespace SuperAssistant.ScreenKeyBoard {
         /// closing it doesn't break later clicks.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void btnCase_Click(object e, EventArgs f) {
+        private void btnCase_Click(object sender, EventArgs e) {
             if (caseChooser == null || caseChooser.IsDisposed) {
                 caseChooser = new GamePadCaseChoose(this);
             }
@@ -1519,7 +1519,7 @@ namespace SuperAssistant.ScreenKeyBoard {
         /// SendAltEnter.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void btnLock_LongPress(object e) {
+        private void btnLock_LongPress(object sender) {
             if (NowEDITMode) {
                 return;
             }
@@ -1547,7 +1547,7 @@ namespace SuperAssistant.ScreenKeyBoard {
         /// btnMenu_Click. Either way the form is brought to the top.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void btnMenu_LongPress(object e) {
+        private void btnMenu_LongPress(object sender) {
             if (NowEDITMode) {
                 return;
             }
@@ -1598,14 +1598,14 @@ namespace SuperAssistant.ScreenKeyBoard {
         /// In edit mode a click only shows a message, since mouse buttons take no key binding.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void btnLeftMouse_Click(object e, EventArgs f) {
+        private void btnLeftMouse_Click(object sender, EventArgs e) {
             if (NowEDITMode) {
                 GlobalVar.msgbox.showmsg(StringResources.StringTable.Lookup(5080), StringResources.StringTable.Lookup(13066));
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void btnRightMouse_Click(object e, EventArgs f) {
+        private void btnRightMouse_Click(object sender, EventArgs e) {
             if (NowEDITMode) {
                 GlobalVar.msgbox.showmsg(StringResources.StringTable.Lookup(5080), StringResources.StringTable.Lookup(13100));
             }
@@ -1616,14 +1616,14 @@ namespace SuperAssistant.ScreenKeyBoard {
         /// btnLeftMouse_MouseUp sends the matching release.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void btnLeftMouse_MouseDown(object e, MouseEventArgs f) {
+        private void btnLeftMouse_MouseDown(object sender, MouseEventArgs e) {
             if (!btnLeftMouse.Moveable) {
                 GlobalVar.DmSoft.LeftDown();
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void btnLeftMouse_MouseUp(object e, MouseEventArgs f) {
+        private void btnLeftMouse_MouseUp(object sender, MouseEventArgs e) {
             if (!btnLeftMouse.Moveable) {
                 GlobalVar.DmSoft.LeftUp();
             }
@@ -1634,14 +1634,14 @@ namespace SuperAssistant.ScreenKeyBoard {
         /// btnRightMouse_MouseUp.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void btnRightMouse_MouseDown(object e, MouseEventArgs f) {
+        private void btnRightMouse_MouseDown(object sender, MouseEventArgs e) {
             if (!btnRightMouse.Moveable) {
                 GlobalVar.DmSoft.RightDown();
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void btnRightMouse_MouseUp(object e, MouseEventArgs f) {
+        private void btnRightMouse_MouseUp(object sender, MouseEventArgs e) {
             if (!btnRightMouse.Moveable) {
                 GlobalVar.DmSoft.RightUp();
             }

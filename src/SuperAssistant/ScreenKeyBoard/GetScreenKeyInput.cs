@@ -84,7 +84,7 @@ namespace SuperAssistant.ScreenKeyBoard
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void buttonShift_Click(object e, EventArgs f)
+        private void buttonShift_Click(object sender, EventArgs e)
         {
             this.keylist.Add(0x10);
             // The first code sets the text with no separator, and later codes append "+" and their
@@ -104,7 +104,7 @@ namespace SuperAssistant.ScreenKeyBoard
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void buttonUp_Click(object e, EventArgs f)
+        private void buttonUp_Click(object sender, EventArgs e)
         {
             this.keylist.Add(0x26);
             if (this.keylist.Count == 1)
@@ -129,7 +129,7 @@ namespace SuperAssistant.ScreenKeyBoard
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void buttonDown_Click(object e, EventArgs f)
+        private void buttonDown_Click(object sender, EventArgs e)
         {
             this.keylist.Add(40);
             if (this.keylist.Count == 1)
@@ -362,7 +362,7 @@ namespace SuperAssistant.ScreenKeyBoard
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void buttonEsc_Click(object e, EventArgs f)
+        private void buttonEsc_Click(object sender, EventArgs e)
         {
             this.keylist.Add(0x1b);
             if (this.keylist.Count == 1)
@@ -377,7 +377,7 @@ namespace SuperAssistant.ScreenKeyBoard
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void buttonCtrl_Click(object e, EventArgs f)
+        private void buttonCtrl_Click(object sender, EventArgs e)
         {
             this.keylist.Add(0x11);
             if (this.keylist.Count == 1)
@@ -392,7 +392,7 @@ namespace SuperAssistant.ScreenKeyBoard
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void buttonAlt_Click(object e, EventArgs f)
+        private void buttonAlt_Click(object sender, EventArgs e)
         {
             this.keylist.Add(0x12);
             if (this.keylist.Count == 1)
@@ -407,7 +407,7 @@ namespace SuperAssistant.ScreenKeyBoard
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void buttonDel_Click(object e, EventArgs f)
+        private void buttonDel_Click(object sender, EventArgs e)
         {
             this.keylist.Add(0x2e);
             if (this.keylist.Count == 1)
@@ -422,7 +422,7 @@ namespace SuperAssistant.ScreenKeyBoard
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void buttonClear_Click(object e, EventArgs f)
+        private void buttonClear_Click(object sender, EventArgs e)
         {
             // Unlike OK, this leaves the form open so that a new combination can be entered.
             this.keylist.Clear();
@@ -431,17 +431,17 @@ namespace SuperAssistant.ScreenKeyBoard
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void buttonOk_Click(object e, EventArgs f)
+        private void buttonOk_Click(object sender, EventArgs e)
         {
             this.CloseInput();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void textBox1_KeyDown(object e, KeyEventArgs f)
+        private void textBox1_KeyDown(object sender, KeyEventArgs e)
         {
             // Mono's KeyValue carries the modifier bits (Ctrl gives 131089, Windows 17), so the
             // key's own code is taken from KeyCode.
-            int keyValue = (int)f.KeyCode;
+            int keyValue = (int)e.KeyCode;
             // Key value 0xe7 only clears the text. It is not added to keylist, and keylist keeps
             // its earlier entries.
             if (keyValue == 0xe7)
@@ -492,7 +492,7 @@ namespace SuperAssistant.ScreenKeyBoard
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void buttonEnter_Click(object e, EventArgs f)
+        private void buttonEnter_Click(object sender, EventArgs e)
         {
             // Pressing Enter with nothing recorded skips the event and only closes the panel.
             if (this.keylist.Count != 0)
