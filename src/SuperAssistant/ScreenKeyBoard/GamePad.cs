@@ -155,7 +155,7 @@ namespace SuperAssistant.ScreenKeyBoard {
         /// Used once in the constructor to fill captionHeight with metric 4.
         /// </summary>
         [DllImport("user32.dll", EntryPoint = "GetSystemMetrics")]
-        private static extern int GetSystemMetrics(int p0);
+        private static extern int GetSystemMetrics(int nIndex);
 
         /// <summary>
         /// Takes the handle as an int so handles returned by dmSoft can be passed directly.
