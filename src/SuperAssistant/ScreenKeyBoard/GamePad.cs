@@ -1056,8 +1056,7 @@ namespace SuperAssistant.ScreenKeyBoard {
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void KeyButton_Click(object sender, EventArgs e) {
-            var clickButton = sender as TransButton;
-            selectedButton = clickButton;
+            selectedButton = sender as TransButton;
             if (NowEDITMode) {
                 keyInput.getInput();
             }

@@ -125,8 +125,7 @@ namespace SuperAssistant.ScreenKeyBoard
 		public void showcase()
 		{
 			base.Show();
-			bool flag = GlobalVariables.Fpeanl.Controls != null;
-			if (flag)
+			if (GlobalVariables.Fpeanl.Controls != null)
 			{
 				foreach (object obj in GlobalVariables.Fpeanl.Controls)
 				{
@@ -163,14 +162,12 @@ namespace SuperAssistant.ScreenKeyBoard
 			foreach (object obj in this._father.Controls)
 			{
 				Control control = (Control)obj;
-				bool flag = control.Name != StringResources.StringTable.Lookup(4212);
-				if (flag)
+				if (control.Name != StringResources.StringTable.Lookup(4212))
 				{
 					control.Visible = true;
 				}
 			}
-			bool flag2 = GlobalVariables.Fpeanl.Controls != null;
-			if (flag2)
+			if (GlobalVariables.Fpeanl.Controls != null)
 			{
 				foreach (object obj2 in GlobalVariables.Fpeanl.Controls)
 				{
@@ -188,8 +185,7 @@ namespace SuperAssistant.ScreenKeyBoard
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override void Dispose(bool disposing)
 		{
-			bool flag = disposing && this.components != null;
-			if (flag)
+			if (disposing && this.components != null)
 			{
 				this.components.Dispose();
 			}
