@@ -281,7 +281,7 @@ namespace SuperAssistant.ScreenKeyBoard {
             // on it. Buttons with KeyCode 0 here, such as the tool and mouse buttons, get no key
             // handlers. A button that gets a code later through KeyInput_Injected has none until
             // the form loads again.
-            foreach (object mCtl in Controls) {
+            foreach (Control mCtl in Controls) {
                 if (mCtl is TransButton) {
                     var transButton = (TransButton)mCtl;
                     transButton.Antialiasing = true;
@@ -1126,12 +1126,12 @@ namespace SuperAssistant.ScreenKeyBoard {
                 return;
             }
             if (controlsHidden) {
-                foreach (object mCtl in Controls) {
+                foreach (Control mCtl in Controls) {
                     // The six names compared are the same string-table entries the designer gives
                     // btnCase, btnSave, btnExit, btnReset, btnScrollUp and btnScrollDown, so those
                     // stay hidden. FIREPanel and FamePanel_Move fail both type checks and are left
                     // alone.
-                    if (!(mCtl is TransButton) || ((Control)mCtl).Name == StringResources.StringTable.Lookup(12602) || ((Control)mCtl).Name == StringResources.StringTable.Lookup(12650) || ((Control)mCtl).Name == StringResources.StringTable.Lookup(12686) || ((Control)mCtl).Name == StringResources.StringTable.Lookup(12722) || ((Control)mCtl).Name == StringResources.StringTable.Lookup(12760) || ((Control)mCtl).Name == StringResources.StringTable.Lookup(12802)) {
+                    if (!(mCtl is TransButton) || mCtl.Name == StringResources.StringTable.Lookup(12602) || mCtl.Name == StringResources.StringTable.Lookup(12650) || mCtl.Name == StringResources.StringTable.Lookup(12686) || mCtl.Name == StringResources.StringTable.Lookup(12722) || mCtl.Name == StringResources.StringTable.Lookup(12760) || mCtl.Name == StringResources.StringTable.Lookup(12802)) {
                         if (mCtl is JoyButton) {
                             var joyButton = (JoyButton)mCtl;
                             joyButton.Visible = true;
@@ -1571,8 +1571,8 @@ namespace SuperAssistant.ScreenKeyBoard {
                 GlobalVar.msgbox.showmsg(StringResources.StringTable.Lookup(5080), StringResources.StringTable.Lookup(13054));
             } else {
                 
-                foreach (object mCtl in Controls) {
-                    if (!(mCtl is TransButton) || ((Control)mCtl).Name == StringResources.StringTable.Lookup(12602) || ((Control)mCtl).Name == StringResources.StringTable.Lookup(12650) || ((Control)mCtl).Name == StringResources.StringTable.Lookup(12686) || ((Control)mCtl).Name == StringResources.StringTable.Lookup(12722) || ((Control)mCtl).Name == StringResources.StringTable.Lookup(12760) || ((Control)mCtl).Name == StringResources.StringTable.Lookup(12802)) {
+                foreach (Control mCtl in Controls) {
+                    if (!(mCtl is TransButton) || mCtl.Name == StringResources.StringTable.Lookup(12602) || mCtl.Name == StringResources.StringTable.Lookup(12650) || mCtl.Name == StringResources.StringTable.Lookup(12686) || mCtl.Name == StringResources.StringTable.Lookup(12722) || mCtl.Name == StringResources.StringTable.Lookup(12760) || mCtl.Name == StringResources.StringTable.Lookup(12802)) {
                         if (mCtl is JoyButton) {
                             var joyButton2 = (JoyButton)mCtl;
                             joyButton2.Visible = true;

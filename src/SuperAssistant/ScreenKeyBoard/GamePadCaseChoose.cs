@@ -127,16 +127,14 @@ namespace SuperAssistant.ScreenKeyBoard
 			base.Show();
 			if (GlobalVariables.Fpeanl.Controls != null)
 			{
-				foreach (object obj in GlobalVariables.Fpeanl.Controls)
+				foreach (Control control in GlobalVariables.Fpeanl.Controls)
 				{
-					Control control = (Control)obj;
 					control.Visible = false;
 				}
 			}
-			foreach (object obj2 in this._father.Controls)
+			foreach (Control control in this._father.Controls)
 			{
-				Control control2 = (Control)obj2;
-				control2.Visible = false;
+				control.Visible = false;
 			}
 			this._father.Visible = false;
 			// Lets the hidden controls repaint before the slide begins.
@@ -159,9 +157,8 @@ namespace SuperAssistant.ScreenKeyBoard
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void CloseButton_Click(object sender, EventArgs e)
 		{
-			foreach (object obj in this._father.Controls)
+			foreach (Control control in this._father.Controls)
 			{
-				Control control = (Control)obj;
 				if (control.Name != StringResources.StringTable.Lookup(4212))
 				{
 					control.Visible = true;
@@ -169,10 +166,9 @@ namespace SuperAssistant.ScreenKeyBoard
 			}
 			if (GlobalVariables.Fpeanl.Controls != null)
 			{
-				foreach (object obj2 in GlobalVariables.Fpeanl.Controls)
+				foreach (Control control in GlobalVariables.Fpeanl.Controls)
 				{
-					Control control2 = (Control)obj2;
-					control2.Visible = true;
+					control.Visible = true;
 				}
 			}
 			this._father.Visible = true;
