@@ -992,13 +992,13 @@ namespace SuperAssistant.ScreenKeyBoard {
                     joyButton.doSitting(true);
                 }
             }
-            foreach (Control ctl2 in Controls) {
-                if (ctl2 is TransButton) {
-                    var transButton2 = (TransButton)ctl2;
-                    transButton2.doSitting(true);
-                } else if (ctl2 is JoyButton) {
-                    var joyButton2 = (JoyButton)ctl2;
-                    joyButton2.doSitting(true);
+            foreach (Control ctl in Controls) {
+                if (ctl is TransButton) {
+                    var transButton = (TransButton)ctl;
+                    transButton.doSitting(true);
+                } else if (ctl is JoyButton) {
+                    var joyButton = (JoyButton)ctl;
+                    joyButton.doSitting(true);
                 }
             }
         }
@@ -1291,11 +1291,11 @@ namespace SuperAssistant.ScreenKeyBoard {
                 // right after it; the two steps must stay in this order.
                 foreach (Control cCtl in Controls) {
                     if (cCtl is TransButton) {
-                        var tb2 = (TransButton)cCtl;
-                        tb2.Moveable = true;
+                        var tb = (TransButton)cCtl;
+                        tb.Moveable = true;
                     } else if (cCtl is JoyButton) {
-                        var jb2 = (JoyButton)cCtl;
-                        jb2.Moveable = true;
+                        var jb = (JoyButton)cCtl;
+                        jb.Moveable = true;
                     }
                 }
                 btnSave.Moveable = false;
@@ -1337,15 +1337,15 @@ namespace SuperAssistant.ScreenKeyBoard {
             FIREPanel.Visible = false;
             // This loop shows every form-level button, tool buttons included, and the lines after
             // it hide those again.
-            foreach (Control sCtl2 in Controls) {
-                if (sCtl2 is TransButton) {
-                    var transButton2 = (TransButton)sCtl2;
-                    transButton2.Visible = true;
-                    transButton2.Moveable = false;
-                } else if (sCtl2 is JoyButton) {
-                    var joyButton2 = (JoyButton)sCtl2;
-                    joyButton2.Visible = true;
-                    joyButton2.Moveable = false;
+            foreach (Control mCtl in Controls) {
+                if (mCtl is TransButton) {
+                    var transButton = (TransButton)mCtl;
+                    transButton.Visible = true;
+                    transButton.Moveable = false;
+                } else if (mCtl is JoyButton) {
+                    var joyButton = (JoyButton)mCtl;
+                    joyButton.Visible = true;
+                    joyButton.Moveable = false;
                 }
             }
             btnExit.Visible = false;
@@ -1574,12 +1574,12 @@ namespace SuperAssistant.ScreenKeyBoard {
                 foreach (Control mCtl in Controls) {
                     if (!(mCtl is TransButton) || mCtl.Name == StringResources.StringTable.Lookup(12602) || mCtl.Name == StringResources.StringTable.Lookup(12650) || mCtl.Name == StringResources.StringTable.Lookup(12686) || mCtl.Name == StringResources.StringTable.Lookup(12722) || mCtl.Name == StringResources.StringTable.Lookup(12760) || mCtl.Name == StringResources.StringTable.Lookup(12802)) {
                         if (mCtl is JoyButton) {
-                            var joyButton2 = (JoyButton)mCtl;
-                            joyButton2.Visible = true;
+                            var joyButton = (JoyButton)mCtl;
+                            joyButton.Visible = true;
                         }
                     } else {
-                        var transButton2 = (TransButton)mCtl;
-                        transButton2.Visible = true;
+                        var transButton = (TransButton)mCtl;
+                        transButton.Visible = true;
                     }
                 }
                 Application.DoEvents();

@@ -347,9 +347,9 @@ namespace SuperAssistant.ScreenKeyBoard
                     control.Visible = false;
                 }
             }
-            foreach (Control control2 in this.fatherForm.Controls)
+            foreach (Control control in this.fatherForm.Controls)
             {
-                control2.Visible = false;
+                control.Visible = false;
             }
             this.fatherForm.Visible = false;
             // Processes queued window messages so that the hidden controls and the parent form
@@ -478,9 +478,9 @@ namespace SuperAssistant.ScreenKeyBoard
             }
             if (GlobalVariables.Fpeanl.Controls != null)
             {
-                foreach (Control control2 in GlobalVariables.Fpeanl.Controls)
+                foreach (Control control in GlobalVariables.Fpeanl.Controls)
                 {
-                    control2.Visible = true;
+                    control.Visible = true;
                 }
             }
             this.fatherForm.Visible = true;
