@@ -704,8 +704,8 @@ namespace SuperAssistant
                 Function.Brightness.setCrazyLight(false);
             if (switchbtnNightmode.IsOn)
             {
-                RegistryKey key23 = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(StringTable.Lookup(7690));
-                key23.SetValue(StringTable.Lookup(7954), StringTable.Lookup(4064), RegistryValueKind.DWord);
+                RegistryKey key = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(StringTable.Lookup(7690));
+                key.SetValue(StringTable.Lookup(7954), StringTable.Lookup(4064), RegistryValueKind.DWord);
             }
         }
         /// <summary>
