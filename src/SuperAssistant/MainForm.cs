@@ -578,24 +578,21 @@ namespace SuperAssistant
             }
             if (m.Msg == (582)) //WM_POINTERDOWN
             {
-                Message msg = new Message();
-                msg = m;
+                Message msg = m;
                 msg.Msg = (513); // WM_LBUTTONDOWN
                 base.WndProc(ref msg);
                 m.Result = IntPtr.Zero;
             }
             else if (m.Msg == (583)) //WM_POINTERUP
             {
-                Message msg = new Message();
-                msg = m;
+                Message msg = m;
                 msg.Msg = (514); // WM_LBUTTONUP
                 base.WndProc(ref msg);
                 m.Result = IntPtr.Zero;
             }
             else if (m.Msg == (581)) //WM_POINTERUPDATE
             {
-                Message msg = new Message();
-                msg = m;
+                Message msg = m;
                 msg.Msg = (512); // WM_MOUSEMOVE
                 base.WndProc(ref msg);
                 m.Result = IntPtr.Zero;
