@@ -113,7 +113,7 @@ namespace SuperAssistant
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void CheckScreenOrientation(object e, System.Timers.ElapsedEventArgs f)
+        private void CheckScreenOrientation(object sender, System.Timers.ElapsedEventArgs e)
         {
             ScreenOrientation orientation = System.Windows.Forms.SystemInformation.ScreenOrientation;
             // Same orientation as last tick, so nothing is recomputed and the side bar is not laid
@@ -159,7 +159,7 @@ namespace SuperAssistant
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private async void m_watcher_Changed(object e, System.IO.FileSystemEventArgs f)
+        private async void m_watcher_Changed(object sender, System.IO.FileSystemEventArgs e)
         {
             // One save can raise several Changed events, so events are turned off first. The 200
             // ms delay gives the writer time to finish before the XML is read.
