@@ -68,7 +68,6 @@ namespace SuperAssistant.PartDLL
             GlobalVar.MainSiderBar.callshow(false);
         }
 
-        // (get) Token: 0x06000734 RID: 1844 RVA: 0x000179BC File Offset: 0x00015BBC
         protected override CreateParams CreateParams
         {
             get
