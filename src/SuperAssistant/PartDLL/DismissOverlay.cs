@@ -82,9 +82,9 @@ namespace SuperAssistant.PartDLL
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing && this.container__0 != null)
+            if (disposing && this.components != null)
             {
-                this.container__0.Dispose();
+                this.components.Dispose();
             }
             base.Dispose(disposing);
         }
@@ -109,6 +109,6 @@ namespace SuperAssistant.PartDLL
 
         private int m_overlayYes;
 
-        private IContainer container__0;
+        private IContainer components;
     }
 }

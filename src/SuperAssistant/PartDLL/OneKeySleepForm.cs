@@ -107,9 +107,9 @@ namespace SuperAssistant.PartDLL
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing && this.container__0 != null)
+            if (disposing && this.components != null)
             {
-                this.container__0.Dispose();
+                this.components.Dispose();
             }
             base.Dispose(disposing);
         }
@@ -143,6 +143,6 @@ namespace SuperAssistant.PartDLL
 
         private Thread thread_opennetwork;
 
-        private IContainer container__0;
+        private IContainer components;
     }
 }
