@@ -18,10 +18,10 @@ namespace SuperAssistant.PartDLL
         public DismissOverlay()
         {
             this.m_overlayX = GlobalVar.screenW;
-            this.m_overlayYes = GlobalVar.screenH;
+            this.m_overlayY = GlobalVar.screenH;
             this.InitializeComponent();
             base.Location = new System.Drawing.Point(0, 0);
-            base.Height = this.m_overlayYes;
+            base.Height = this.m_overlayY;
             // The width leaves the sidebar's strip uncovered on the right: with screenW 1920 and
             // SiderBarWeight 300, the overlay spans x = 0 to 1619.
             base.Width = this.m_overlayX - Settings.Default.SiderBarWeight;
@@ -107,7 +107,7 @@ namespace SuperAssistant.PartDLL
 
         private int m_overlayX;
 
-        private int m_overlayYes;
+        private int m_overlayY;
 
         private IContainer components;
     }
