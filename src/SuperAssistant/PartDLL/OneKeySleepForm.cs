@@ -80,8 +80,7 @@ namespace SuperAssistant.PartDLL
             OneKeySleepForm.SendMessage(this.Handle, WM_SYSCOMMAND, new IntPtr(SC_MONITORPOWER), new IntPtr(2));
             if (GlobalVar.OtherSettings_EnableCloseWifiwhenSleep)
             {
-                bool flag = WifiControl.RadioController.EnsureWifiRadioState(false);
-                if (flag)
+                if (WifiControl.RadioController.EnsureWifiRadioState(false))
                 {
                     // AutoReset must be true here because CallWorkStationLock needs ten ticks to
                     // reach zero, not one.
