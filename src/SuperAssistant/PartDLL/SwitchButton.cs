@@ -46,13 +46,13 @@ namespace SuperAssistant.PartDLL
                 {
                     Bitmap bit = new Bitmap(this.Image, new Size(120, 30));
                     this.Image.Dispose();
-                    this.Image = (Image)bit;
+                    this.Image = bit;
                 }
                 else if (GlobalVar.MainSiderBar.midDPI)
                 {
                     Bitmap bit = new Bitmap(this.Image, new Size(100, 25));
                     this.Image.Dispose();
-                    this.Image = (Image)bit;
+                    this.Image = bit;
                 }
             }
             else
@@ -65,13 +65,13 @@ namespace SuperAssistant.PartDLL
                 {
                     Bitmap bit = new Bitmap(this.Image, new Size(120, 30));
                     this.Image.Dispose();
-                    this.Image = (Image)bit;
+                    this.Image = bit;
                 }
                 else if (GlobalVar.MainSiderBar.midDPI)
                 {
                     Bitmap bit = new Bitmap(this.Image, new Size(100, 25));
                     this.Image.Dispose();
-                    this.Image = (Image)bit;
+                    this.Image = bit;
                 }
             }
         }

@@ -461,7 +461,7 @@ namespace SuperAssistant.PartDLL
                 // Precondition: pf and _FullOpcityImage must already exist, which happens only
                 // after OnPaint has built the overlay (Antialiasing on and a BackgroundImage set).
                 // The pressed face is shown at full alpha.
-                pf.SetBitmap(_FullOpcityImage, (byte)(255));
+                pf.SetBitmap(_FullOpcityImage, 255);
             }
             isLocationChanged = false;
             longPressDetect.start();

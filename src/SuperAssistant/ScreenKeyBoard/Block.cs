@@ -128,8 +128,8 @@ public class Block : Form
 			// Messages 582, 581 and 583 are handled as contact down, move and up; the contact id
 			// is the low word of WParam, and X and Y are the low and high words of LParam.
 			touchId = WindowMessage.NativeTouchMethods.GetLowWord(m.WParam);
-			touchX = WindowMessage.NativeTouchMethods.LowWordOf((int)(IntPtr)m.LParam);
-			touchY = WindowMessage.NativeTouchMethods.HighWordOf((int)(IntPtr)m.LParam);
+			touchX = WindowMessage.NativeTouchMethods.LowWordOf((int)m.LParam);
+			touchY = WindowMessage.NativeTouchMethods.HighWordOf((int)m.LParam);
 			switch (m.Msg)
 			{
 			case 582:
@@ -336,12 +336,12 @@ public class Block : Form
 				// A left press inside the strip clears Bit27Flag from the window value at
 				// NegativeTwenty and then sends Reserved7. A press anywhere else sets the flag
 				// again, so the style follows every left press on the desktop.
-				NativeInterop.NativeWindowApi.SetWindowLong(Handle, InputCodes.VirtualKeys.NegativeTwenty, (int)(IntPtr)NativeInterop.NativeWindowApi.GetWindowLong(Handle, InputCodes.VirtualKeys.NegativeTwenty) & ~InputCodes.VirtualKeys.Bit27Flag);
+				NativeInterop.NativeWindowApi.SetWindowLong(Handle, InputCodes.VirtualKeys.NegativeTwenty, (int)NativeInterop.NativeWindowApi.GetWindowLong(Handle, InputCodes.VirtualKeys.NegativeTwenty) & ~InputCodes.VirtualKeys.Bit27Flag);
 				NativeInterop.NativeWindowApi.SendMessage(Handle, InputCodes.VirtualKeys.Reserved7, IntPtr.Zero, IntPtr.Zero);
 			}
 			else
 			{
-				NativeInterop.NativeWindowApi.SetWindowLong(Handle, InputCodes.VirtualKeys.NegativeTwenty, (int)(IntPtr)NativeInterop.NativeWindowApi.GetWindowLong(Handle, InputCodes.VirtualKeys.NegativeTwenty) | InputCodes.VirtualKeys.Bit27Flag);
+				NativeInterop.NativeWindowApi.SetWindowLong(Handle, InputCodes.VirtualKeys.NegativeTwenty, (int)NativeInterop.NativeWindowApi.GetWindowLong(Handle, InputCodes.VirtualKeys.NegativeTwenty) | InputCodes.VirtualKeys.Bit27Flag);
 			}
 		}
 	}

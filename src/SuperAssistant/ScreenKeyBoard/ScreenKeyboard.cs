@@ -140,7 +140,7 @@ namespace SuperAssistant.ScreenKeyBoard
 			{
 				NativeTouchMethods.LowWordOf(m.LParam.ToInt32());
 				NativeTouchMethods.HighWordOf(m.LParam.ToInt32());
-				SendMessage(Handle, 513, 0, (IntPtr)NativeTouchMethods.MakeLong(20, 20));
+				SendMessage(Handle, 513, 0, NativeTouchMethods.MakeLong(20, 20));
 				m.Result = IntPtr.Zero;
 				break;
 			}
@@ -148,7 +148,7 @@ namespace SuperAssistant.ScreenKeyBoard
 			{
 				NativeTouchMethods.LowWordOf(m.LParam.ToInt32());
 				NativeTouchMethods.HighWordOf(m.LParam.ToInt32());
-				SendMessage(Handle, 514, 0, (IntPtr)NativeTouchMethods.MakeLong(20, 20));
+				SendMessage(Handle, 514, 0, NativeTouchMethods.MakeLong(20, 20));
 				m.Result = IntPtr.Zero;
 				break;
 			}
