@@ -17,10 +17,10 @@ namespace SuperAssistant.PartDLL
         /// long press deletegate  ,  to let this method can translate OUT
         public delegate void UpdateDataDelegate(); //负责数据的更新
         public UpdateDataDelegate PushUpdate;
-        public LongPressDetect(double second)
+        public LongPressDetect(double interval)
         {
             // set the interval of timer;
-            m_timer = new System.Timers.Timer(second);
+            m_timer = new System.Timers.Timer(interval);
             m_timer.Elapsed += OntimerEvent;
         }
 
