@@ -145,7 +145,7 @@ namespace SuperAssistant.PartDLL
         /// <summary>
         /// 是否处于按下状态
         /// </summary>
-        bool flag;
+        bool isPressed;
         /// <summary>
         /// 原始长按透明度
         /// </summary>
@@ -290,7 +290,7 @@ namespace SuperAssistant.PartDLL
                                 // Example: start (100,100), Location_Point (10,10), update at
                                 // (105,98) gives Location (15,8), and start becomes (105,98) so
                                 // the next delta is counted from there.
-                                if (longPressDetect.TimeUp && flag && this._Moveable)
+                                if (longPressDetect.TimeUp && isPressed && this._Moveable)
                                 {
                                     end_Point = stretch_Point;//新的位置
                                     location_gam.X = end_Point.X - start_Point.X + Location_Point.X;
@@ -465,7 +465,7 @@ namespace SuperAssistant.PartDLL
             }
             isLocationChanged = false;
             longPressDetect.start();
-            flag = true;
+            isPressed = true;
             // The current opacity is saved so OnMouseUp can restore it after the press forces 255.
             srcOpacity = Opacity;
             Opacity = 255;
@@ -498,7 +498,7 @@ namespace SuperAssistant.PartDLL
         {
             // Mouse drag only. Touch drags are moved in WndProc before OnMouseMove is called, so
             // isTouchMove keeps them from being moved twice.
-            if (longPressDetect.TimeUp && flag && !isTouchMove && this._Moveable)
+            if (longPressDetect.TimeUp && isPressed && !isTouchMove && this._Moveable)
             {
                 end_Point = Control.MousePosition;//新的位置
                 location_gam.X = end_Point.X - start_Point.X + Location_Point.X;
@@ -552,7 +552,7 @@ namespace SuperAssistant.PartDLL
             // Ends the press: stops the drag, resets the timer and long-press flag, restores the
             // saved opacity and shows the face at resting alpha.
             isFullOpcity = false;
-            flag = false;
+            isPressed = false;
             longPressDetect.reset();
             _LongPress = false;
             Opacity = srcOpacity;
