@@ -25,7 +25,7 @@ namespace SuperAssistant.PartDLL
         /// Zoom factor relative to OrginalSize; each step adds or subtracts 0.10, so zooming is
         /// additive, not compounding.
         /// </summary>
-        private float size;
+        private float zoomFactor;
         /// <summary>
         /// A zero width means the base size has not been captured; the first zoom stores the
         /// current size, and every later size is computed from it.
@@ -45,13 +45,13 @@ namespace SuperAssistant.PartDLL
         {
             this.components = null;
 
-            size = 1.0f;
+            zoomFactor = 1.0f;
             OrginalSize = new Size(0, 0);
             InitializeComponent();
    
         }
 
-        public void doscroll(bool go)
+        public void doscroll(bool zoomIn)
         {
             if(OrginalSize.Width==0)
             {
@@ -59,22 +59,22 @@ namespace SuperAssistant.PartDLL
             }
             Size oldsize = this.Size;
 
-            float a = 0;
-            if(go)
+            float step = 0;
+            if(zoomIn)
             {
-                a = 0.10f;
+                step = 0.10f;
             }
             // Zooming out stops at a factor of one step (0.10), so the size never reaches zero.
-            if(!go && size > 0.15f)
+            if(!zoomIn && zoomFactor > 0.15f)
             {
-                a=-0.10f;
+                step=-0.10f;
             }
-            size+=a;
+            zoomFactor+=step;
             
             // Example: a base of 400x300 with the factor going from 1.0 to 1.1 gives 440x330, and
             // children scale by 440/400 = 1.1, so a child at Left 50 moves to 55.
-            this.Width = (int)(OrginalSize.Width * size);
-            this.Height = (int)(OrginalSize.Height * size);
+            this.Width = (int)(OrginalSize.Width * zoomFactor);
+            this.Height = (int)(OrginalSize.Height * zoomFactor);
 
             
 
@@ -146,25 +146,25 @@ namespace SuperAssistant.PartDLL
             {
                 Size oldsize = this.Size;
 
-                float a = 0;
+                float step = 0;
                 if (e.Delta > 0)
                 {
-                    a = 0.10f;
+                    step = 0.10f;
                 }
-                if (e.Delta < 0 && size > 0.15f)
+                if (e.Delta < 0 && zoomFactor > 0.15f)
                 {
-                    a = -0.10f;
+                    step = -0.10f;
                 }
-                size += a;
+                zoomFactor += step;
 
                 // Dividing e.X by the old factor gives the cursor offset in unscaled units, and
                 // multiplying by the new factor gives its offset after the zoom. Example: e.X 100,
                 // factor going from 1.0 to 1.1 and cursor screen X 500 give Left 500 - 110 = 390.
-                this.Left = (int)((Control.MousePosition.X) - (int)((e.X) / (size - a)) * size);
-                this.Top = (int)((Control.MousePosition.Y) - (int)((e.Y) / (size - a))* size);
+                this.Left = (int)((Control.MousePosition.X) - (int)((e.X) / (zoomFactor - step)) * zoomFactor);
+                this.Top = (int)((Control.MousePosition.Y) - (int)((e.Y) / (zoomFactor - step))* zoomFactor);
 
-                this.Width = (int)(OrginalSize.Width * size);
-                this.Height = (int)(OrginalSize.Height * size);
+                this.Width = (int)(OrginalSize.Width * zoomFactor);
+                this.Height = (int)(OrginalSize.Height * zoomFactor);
                 Size newsize = this.Size;
 
                 float newscalewidth = (float)newsize.Width / (float)oldsize.Width;
