@@ -210,7 +210,7 @@ namespace SuperAssistant.PartDLL
                
                 // The frame is placed over the panel first, so the first move offsets it from the
                 // panel's own location.
-                periodtimer();
+                showMoveFrame();
                 MouseStillDown = true;
                 StartPoint = Control.MousePosition;
 
@@ -219,7 +219,7 @@ namespace SuperAssistant.PartDLL
             base.OnMouseDown(e);
         }
 
-        private void periodtimer()
+        private void showMoveFrame()
         {
             ismoving = true;
 
