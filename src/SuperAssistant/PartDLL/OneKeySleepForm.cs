@@ -40,11 +40,11 @@ namespace SuperAssistant.PartDLL
             this.Width = width;
             // The timer is created stopped and non-repeating, and only runstop switches it on,
             // after the radio has been turned off.
-            this.timer_CallWorkStationLock = new System.Timers.Timer(1000.0);
-            this.timer_CallWorkStationLock.Elapsed += this.CallWorkStationLock;
-            this.timer_CallWorkStationLock.AutoReset = false;
-            this.timer_CallWorkStationLock.Enabled = false;
-            this.timer_CallWorkStationLock.Stop();
+            this.timer_CountDownWifiOff = new System.Timers.Timer(1000.0);
+            this.timer_CountDownWifiOff.Elapsed += this.CountDownWifiOff;
+            this.timer_CountDownWifiOff.AutoReset = false;
+            this.timer_CountDownWifiOff.Enabled = false;
+            this.timer_CountDownWifiOff.Stop();
             // This runs inside the constructor, so the monitor is already off, and the form may
             // already be closed, before the caller gets the instance.
             this.runstop();
@@ -55,7 +55,7 @@ namespace SuperAssistant.PartDLL
             base.Close();
         }
 
-        private void CallWorkStationLock(object sender, EventArgs e)
+        private void CountDownWifiOff(object sender, EventArgs e)
         {
             // With a one-second interval and a start value of 10, the radio comes back about ten
             // seconds after runstop starts the timer; System.Timers.Timer raises these ticks on
@@ -63,9 +63,9 @@ namespace SuperAssistant.PartDLL
             this.countdown_wifioff--;
             if (this.countdown_wifioff == 0)
             {
-                this.timer_CallWorkStationLock.AutoReset = false;
-                this.timer_CallWorkStationLock.Enabled = false;
-                this.timer_CallWorkStationLock.Stop();
+                this.timer_CountDownWifiOff.AutoReset = false;
+                this.timer_CountDownWifiOff.Enabled = false;
+                this.timer_CountDownWifiOff.Stop();
                 // The radio is turned back on before the form closes, and the returned value is
                 // ignored. The close runs on the form's UI thread, not this pool thread.
                 WifiControl.RadioController.EnsureWifiRadioState(true);
@@ -82,11 +82,11 @@ namespace SuperAssistant.PartDLL
             {
                 if (WifiControl.RadioController.EnsureWifiRadioState(false))
                 {
-                    // AutoReset must be true here because CallWorkStationLock needs ten ticks to
+                    // AutoReset must be true here because CountDownWifiOff needs ten ticks to
                     // reach zero, not one.
-                    this.timer_CallWorkStationLock.AutoReset = true;
-                    this.timer_CallWorkStationLock.Enabled = true;
-                    this.timer_CallWorkStationLock.Start();
+                    this.timer_CountDownWifiOff.AutoReset = true;
+                    this.timer_CountDownWifiOff.Enabled = true;
+                    this.timer_CountDownWifiOff.Start();
                     // This blocks the thread running the constructor for five seconds while the
                     // timer keeps counting on its own threads.
                     Thread.Sleep(5000);
@@ -136,7 +136,7 @@ namespace SuperAssistant.PartDLL
 
         public const uint SC_MONITORPOWER = 61808U;
 
-        private System.Timers.Timer timer_CallWorkStationLock;
+        private System.Timers.Timer timer_CountDownWifiOff;
 
         private int countdown_wifioff = 10;
 
