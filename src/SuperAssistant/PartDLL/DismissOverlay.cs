@@ -18,10 +18,10 @@ namespace SuperAssistant.PartDLL
         public DismissOverlay()
         {
             this.m_overlayX = GlobalVar.screenW;
-            this.m_overlayYes = GlobalVar.screenH;
+            this.m_overlayY = GlobalVar.screenH;
             this.InitializeComponent();
             base.Location = new System.Drawing.Point(0, 0);
-            base.Height = this.m_overlayYes;
+            base.Height = this.m_overlayY;
             // The width leaves the sidebar's strip uncovered on the right: with screenW 1920 and
             // SiderBarWeight 300, the overlay spans x = 0 to 1619.
             base.Width = this.m_overlayX - Settings.Default.SiderBarWeight;
@@ -68,7 +68,6 @@ namespace SuperAssistant.PartDLL
             GlobalVar.MainSiderBar.callshow(false);
         }
 
-        // (get) Token: 0x06000734 RID: 1844 RVA: 0x000179BC File Offset: 0x00015BBC
         protected override CreateParams CreateParams
         {
             get
@@ -83,9 +82,9 @@ namespace SuperAssistant.PartDLL
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing && this.container__0 != null)
+            if (disposing && this.components != null)
             {
-                this.container__0.Dispose();
+                this.components.Dispose();
             }
             base.Dispose(disposing);
         }
@@ -108,8 +107,8 @@ namespace SuperAssistant.PartDLL
 
         private int m_overlayX;
 
-        private int m_overlayYes;
+        private int m_overlayY;
 
-        private IContainer container__0;
+        private IContainer components;
     }
 }
