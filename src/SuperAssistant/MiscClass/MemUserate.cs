@@ -17,7 +17,7 @@ namespace SuperAssistant.MiscClass
         /// <summary>
         /// 非托管程序中的物理内存结构体类型
         /// </summary>
-        public struct MEMORYSTATUS1
+        public struct MEMORYSTATUSEX
         {
             /// <summary>
             /// The native call fills these fields in declaration order (MEMORYSTATUSEX): two 32-bit
@@ -61,8 +61,8 @@ namespace SuperAssistant.MiscClass
         /// <param name="lpBuffer">要取得内存状态信息的结构的地址</param>
         /// <returns>返回void，无返回值</returns>
         /// <remarks>取得有关当前可用用量和物理和虚拟内存的使用信息</remarks>
-        [DllImport("kernel32.dll ", EntryPoint = "GlobalMemoryStatusEx")]
-        public static extern void GlobalMemoryStatus(ref MEMORYSTATUS1 lpBuffer);
+        [DllImport("kernel32.dll ")]
+        public static extern void GlobalMemoryStatusEx(ref MEMORYSTATUSEX lpBuffer);
 
         /// <summary>
         /// All three fields are set once by the constructor. The two sizes are in megabytes, not
@@ -78,18 +78,18 @@ namespace SuperAssistant.MiscClass
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public MemUserate()
         {
-            MEMORYSTATUS1 MemStatus1 = new MEMORYSTATUS1();
-            MemStatus1.Length = (uint)Marshal.SizeOf(MemStatus1);
-            GlobalMemoryStatus(ref MemStatus1);
+            MEMORYSTATUSEX memStatus = new MEMORYSTATUSEX();
+            memStatus.Length = (uint)Marshal.SizeOf(memStatus);
+            GlobalMemoryStatusEx(ref memStatus);
 
             // Integer division by 1024 twice turns bytes into whole megabytes and drops any
             // remainder. For example, 2,147,483,648 bytes gives 2048, and 1,500,000 bytes gives
             // 1464 KB and then 1 MB.
-            useinfo = Convert.ToInt32(MemStatus1.AvailablePhysical / 1024 / 1024);
-            allinfo = Convert.ToInt32(MemStatus1.TotalPhysical / 1024 / 1024);
+            useinfo = Convert.ToInt32(memStatus.AvailablePhysical / 1024 / 1024);
+            allinfo = Convert.ToInt32(memStatus.TotalPhysical / 1024 / 1024);
             // MemoryLoad is already a percentage from 0 to 100, so it is only converted, not
             // scaled.
-            userate = Convert.ToInt32(MemStatus1.MemoryLoad);
+            userate = Convert.ToInt32(memStatus.MemoryLoad);
         }
     }
 
