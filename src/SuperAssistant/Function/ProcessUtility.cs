@@ -36,11 +36,11 @@ namespace SuperAssistant.Function
             // GetChildProcessIds returns every descendant, children and deeper, so each one is
             // killed before the root. A listed process that has exited in the meantime, or cannot
             // be killed, is passed over and the remaining kills still run.
-            foreach (int num in GetChildProcessIds(processToKillId))
+            foreach (int childId in GetChildProcessIds(processToKillId))
             {
                 try
                 {
-                    using (Process process = Process.GetProcessById(num))
+                    using (Process process = Process.GetProcessById(childId))
                     {
                         process.Kill();
                     }
@@ -49,40 +49,40 @@ namespace SuperAssistant.Function
                 {
                 }
             }
-            using (Process process2 = Process.GetProcessById(processToKillId))
+            using (Process process = Process.GetProcessById(processToKillId))
             {
-                process2.Kill();
+                process.Kill();
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static int GetParentProcessId(int processId)
         {
-            int num = 0;
+            int parentId = 0;
             // A handle value of 0 means OpenProcess failed (for example the process is gone or
             // access is denied). In that case the method returns 0 without querying.
-            int num2 = OpenProcess(ProcessAccessRights.QueryInformation, false, processId);
-            if (num2 != 0)
+            int processHandle = OpenProcess(ProcessAccessRights.QueryInformation, false, processId);
+            if (processHandle != 0)
             {
                 try
                 {
                     ProcessBasicInformation info = new ProcessBasicInformation();
-                    int num3 = 0;
-                    // The call returns a negative status on failure, and then num keeps 0. Callers
-                    // cannot tell "no parent found" apart from a real parent id of 0.
-                    if (NtQueryInformationProcess(num2, ProcessInformationClass.ProcessBasicInformation, ref info, info.Size(), ref num3) >= 0)
+                    int returnLength = 0;
+                    // The call returns a negative status on failure, and then parentId keeps 0.
+                    // Callers cannot tell "no parent found" apart from a real parent id of 0.
+                    if (NtQueryInformationProcess(processHandle, ProcessInformationClass.ProcessBasicInformation, ref info, info.Size(), ref returnLength) >= 0)
                     {
-                        num = info.InheritedFromUniqueProcessId;
+                        parentId = info.InheritedFromUniqueProcessId;
                     }
                 }
                 finally
                 {
                     // Runs whether or not the query succeeded, so the handle from OpenProcess is
                     // always released.
-                    CloseHandle(num2);
+                    CloseHandle(processHandle);
                 }
             }
-            return num;
+            return parentId;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -110,37 +110,37 @@ namespace SuperAssistant.Function
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static void RefreshTrayArea()
         {
-            IntPtr hWnd = FindWindow(StringResources.StringTable.Lookup(0x1b66), (string) null);
+            IntPtr trayWindow = FindWindow(StringResources.StringTable.Lookup(0x1b66), (string) null);
             // Each FindWindowEx searches the children of the previous handle. If any step finds
             // nothing it returns IntPtr.Zero, and the next search then uses that zero handle as
             // its parent.
-            IntPtr hwndParent = FindWindowEx(hWnd, IntPtr.Zero, StringResources.StringTable.Lookup(0x1b84), (string) null);
-            IntPtr ptr3 = FindWindowEx(hwndParent, IntPtr.Zero, StringResources.StringTable.Lookup(0x1ba2), (string) null);
-            IntPtr lpszWindow = FindWindowEx(ptr3, IntPtr.Zero, StringResources.StringTable.Lookup(0x1bb6), StringResources.StringTable.Lookup(0x1bd8));
+            IntPtr trayNotifyWindow = FindWindowEx(trayWindow, IntPtr.Zero, StringResources.StringTable.Lookup(0x1b84), (string) null);
+            IntPtr sysPager = FindWindowEx(trayNotifyWindow, IntPtr.Zero, StringResources.StringTable.Lookup(0x1ba2), (string) null);
+            IntPtr notificationArea = FindWindowEx(sysPager, IntPtr.Zero, StringResources.StringTable.Lookup(0x1bb6), StringResources.StringTable.Lookup(0x1bd8));
             // Up to four window names are tried in order under the same class. The first match
             // ends the search.
-            if (lpszWindow == IntPtr.Zero)
+            if (notificationArea == IntPtr.Zero)
             {
-                lpszWindow = FindWindowEx(ptr3, IntPtr.Zero, StringResources.StringTable.Lookup(0x1bb6), StringResources.StringTable.Lookup(0x1be4));
+                notificationArea = FindWindowEx(sysPager, IntPtr.Zero, StringResources.StringTable.Lookup(0x1bb6), StringResources.StringTable.Lookup(0x1be4));
             }
-            if (lpszWindow == IntPtr.Zero)
+            if (notificationArea == IntPtr.Zero)
             {
-                lpszWindow = FindWindowEx(ptr3, IntPtr.Zero, StringResources.StringTable.Lookup(0x1bb6), StringResources.StringTable.Lookup(0x1c0a));
-                if (lpszWindow == IntPtr.Zero)
+                notificationArea = FindWindowEx(sysPager, IntPtr.Zero, StringResources.StringTable.Lookup(0x1bb6), StringResources.StringTable.Lookup(0x1c0a));
+                if (notificationArea == IntPtr.Zero)
                 {
-                    lpszWindow = FindWindowEx(ptr3, IntPtr.Zero, StringResources.StringTable.Lookup(0x1bb6), StringResources.StringTable.Lookup(0x1c20));
+                    notificationArea = FindWindowEx(sysPager, IntPtr.Zero, StringResources.StringTable.Lookup(0x1bb6), StringResources.StringTable.Lookup(0x1c20));
                 }
                 // This second window is swept only when neither of the first two names matched. It
                 // uses a different top-level class and its own pair of names.
-                IntPtr ptr5 = FindWindow(StringResources.StringTable.Lookup(0x1c62), (string) null);
-                IntPtr ptr6 = FindWindowEx(ptr5, IntPtr.Zero, StringResources.StringTable.Lookup(0x1bb6), StringResources.StringTable.Lookup(0x1c96));
-                if (ptr6 == IntPtr.Zero)
+                IntPtr overflowWindow = FindWindow(StringResources.StringTable.Lookup(0x1c62), (string) null);
+                IntPtr overflowArea = FindWindowEx(overflowWindow, IntPtr.Zero, StringResources.StringTable.Lookup(0x1bb6), StringResources.StringTable.Lookup(0x1c96));
+                if (overflowArea == IntPtr.Zero)
                 {
-                    ptr6 = FindWindowEx(ptr5, IntPtr.Zero, StringResources.StringTable.Lookup(0x1bb6), StringResources.StringTable.Lookup(0x1ca6));
+                    overflowArea = FindWindowEx(overflowWindow, IntPtr.Zero, StringResources.StringTable.Lookup(0x1bb6), StringResources.StringTable.Lookup(0x1ca6));
                 }
-                RefreshWindow(ptr6);
+                RefreshWindow(overflowArea);
             }
-            RefreshWindow(lpszWindow);
+            RefreshWindow(notificationArea);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
