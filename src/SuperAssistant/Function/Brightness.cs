@@ -124,7 +124,7 @@ namespace SuperAssistant.Function
 			}
 			collection.Dispose();
 			searcher.Dispose();
-			return (int)result;
+			return result;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

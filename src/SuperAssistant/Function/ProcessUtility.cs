@@ -110,12 +110,12 @@ namespace SuperAssistant.Function
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static void RefreshTrayArea()
         {
-            IntPtr trayWindow = FindWindow(StringResources.StringTable.Lookup(0x1b66), (string) null);
+            IntPtr trayWindow = FindWindow(StringResources.StringTable.Lookup(0x1b66), null);
             // Each FindWindowEx searches the children of the previous handle. If any step finds
             // nothing it returns IntPtr.Zero, and the next search then uses that zero handle as
             // its parent.
-            IntPtr trayNotifyWindow = FindWindowEx(trayWindow, IntPtr.Zero, StringResources.StringTable.Lookup(0x1b84), (string) null);
-            IntPtr sysPager = FindWindowEx(trayNotifyWindow, IntPtr.Zero, StringResources.StringTable.Lookup(0x1ba2), (string) null);
+            IntPtr trayNotifyWindow = FindWindowEx(trayWindow, IntPtr.Zero, StringResources.StringTable.Lookup(0x1b84), null);
+            IntPtr sysPager = FindWindowEx(trayNotifyWindow, IntPtr.Zero, StringResources.StringTable.Lookup(0x1ba2), null);
             IntPtr notificationArea = FindWindowEx(sysPager, IntPtr.Zero, StringResources.StringTable.Lookup(0x1bb6), StringResources.StringTable.Lookup(0x1bd8));
             // Up to four window names are tried in order under the same class. The first match
             // ends the search.
@@ -132,7 +132,7 @@ namespace SuperAssistant.Function
                 }
                 // This second window is swept only when neither of the first two names matched. It
                 // uses a different top-level class and its own pair of names.
-                IntPtr overflowWindow = FindWindow(StringResources.StringTable.Lookup(0x1c62), (string) null);
+                IntPtr overflowWindow = FindWindow(StringResources.StringTable.Lookup(0x1c62), null);
                 IntPtr overflowArea = FindWindowEx(overflowWindow, IntPtr.Zero, StringResources.StringTable.Lookup(0x1bb6), StringResources.StringTable.Lookup(0x1c96));
                 if (overflowArea == IntPtr.Zero)
                 {
