@@ -63,8 +63,7 @@ namespace SuperAssistant.Function
 			if (!this.sidebarShown)
 			{
 				int mousePointWindow = this.dmSoft.GetMousePointWindow();
-				bool flag = this.dmSoft.GetWindowClass(mousePointWindow) == StringTable.Lookup(2556);
-				if (flag)
+				if (this.dmSoft.GetWindowClass(mousePointWindow) == StringTable.Lookup(2556))
 				{
 					GlobalVar.MainSiderBar.callshow(true);
 					this.sidebarShown = true;
@@ -83,23 +82,19 @@ namespace SuperAssistant.Function
 			// Samples the window under the bottom-right corner pixel; ticks where that window is
 			// this application's own main form are ignored.
 			int pointWindow = this.dmSoft.GetPointWindow(GlobalVar.screenW - 1, GlobalVar.screenH - 1);
-			bool flag = pointWindow == GlobalVar.MainFormHandle;
-			if (!flag)
+			if (pointWindow != GlobalVar.MainFormHandle)
 			{
 				this.currentWidth = this.GetWindowWidth(pointWindow);
 				// A new window that is 86, 120 or 155 wide counts as a match; lastWindow is not
 				// updated on this branch, so the button is requested on every tick while hascall
 				// is false.
-				bool flag2 = pointWindow != this.lastWindow && (this.currentWidth == 86 || this.currentWidth == 120 || this.currentWidth == 155);
-				if (flag2)
+				if (pointWindow != this.lastWindow && (this.currentWidth == 86 || this.currentWidth == 120 || this.currentWidth == 155))
 				{
-					bool hascall = GlobalVar.rightFloatingButton.hascall;
-					if (!hascall)
+					if (!GlobalVar.rightFloatingButton.hascall)
 					{
 						// Compares against the width read at construction; for example, saved 86
 						// and current 120 stores and saves 120.
-						bool flag3 = this.savedSidebarWidth != this.currentWidth;
-						if (flag3)
+						if (this.savedSidebarWidth != this.currentWidth)
 						{
 							Settings.Default.SiderBarWeight = this.currentWidth;
 							Settings.Default.Save();
@@ -111,8 +106,7 @@ namespace SuperAssistant.Function
 				{
 					// Any non-matching window hides the button and becomes lastWindow, so that
 					// same window will not match again until another has been seen.
-					bool flag4 = GlobalVar.rightFloatingButton.hascall;
-					if (flag4)
+					if (GlobalVar.rightFloatingButton.hascall)
 					{
 						GlobalVar.rightFloatingButton.callshow_btn(false);
 					}
