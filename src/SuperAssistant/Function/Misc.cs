@@ -315,8 +315,7 @@ namespace SuperAssistant.Function
                 h = 30;
             }
 
-            Size s = new Size(w, h);
-            return s;
+            return new Size(w, h);
         }
 
         /// <summary>
