@@ -110,37 +110,37 @@ namespace SuperAssistant.Function
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static void RefreshTrayArea()
         {
-            IntPtr trayWindow = FindWindow(StringResources.StringTable.Lookup(0x1b66), null);
+            IntPtr topWindow = FindWindow(StringResources.StringTable.Lookup(0x1b66), null);
             // Each FindWindowEx searches the children of the previous handle. If any step finds
             // nothing it returns IntPtr.Zero, and the next search then uses that zero handle as
             // its parent.
-            IntPtr trayNotifyWindow = FindWindowEx(trayWindow, IntPtr.Zero, StringResources.StringTable.Lookup(0x1b84), null);
-            IntPtr sysPager = FindWindowEx(trayNotifyWindow, IntPtr.Zero, StringResources.StringTable.Lookup(0x1ba2), null);
-            IntPtr notificationArea = FindWindowEx(sysPager, IntPtr.Zero, StringResources.StringTable.Lookup(0x1bb6), StringResources.StringTable.Lookup(0x1bd8));
+            IntPtr childWindow = FindWindowEx(topWindow, IntPtr.Zero, StringResources.StringTable.Lookup(0x1b84), null);
+            IntPtr grandchildWindow = FindWindowEx(childWindow, IntPtr.Zero, StringResources.StringTable.Lookup(0x1ba2), null);
+            IntPtr refreshTarget = FindWindowEx(grandchildWindow, IntPtr.Zero, StringResources.StringTable.Lookup(0x1bb6), StringResources.StringTable.Lookup(0x1bd8));
             // Up to four window names are tried in order under the same class. The first match
             // ends the search.
-            if (notificationArea == IntPtr.Zero)
+            if (refreshTarget == IntPtr.Zero)
             {
-                notificationArea = FindWindowEx(sysPager, IntPtr.Zero, StringResources.StringTable.Lookup(0x1bb6), StringResources.StringTable.Lookup(0x1be4));
+                refreshTarget = FindWindowEx(grandchildWindow, IntPtr.Zero, StringResources.StringTable.Lookup(0x1bb6), StringResources.StringTable.Lookup(0x1be4));
             }
-            if (notificationArea == IntPtr.Zero)
+            if (refreshTarget == IntPtr.Zero)
             {
-                notificationArea = FindWindowEx(sysPager, IntPtr.Zero, StringResources.StringTable.Lookup(0x1bb6), StringResources.StringTable.Lookup(0x1c0a));
-                if (notificationArea == IntPtr.Zero)
+                refreshTarget = FindWindowEx(grandchildWindow, IntPtr.Zero, StringResources.StringTable.Lookup(0x1bb6), StringResources.StringTable.Lookup(0x1c0a));
+                if (refreshTarget == IntPtr.Zero)
                 {
-                    notificationArea = FindWindowEx(sysPager, IntPtr.Zero, StringResources.StringTable.Lookup(0x1bb6), StringResources.StringTable.Lookup(0x1c20));
+                    refreshTarget = FindWindowEx(grandchildWindow, IntPtr.Zero, StringResources.StringTable.Lookup(0x1bb6), StringResources.StringTable.Lookup(0x1c20));
                 }
                 // This second window is swept only when neither of the first two names matched. It
                 // uses a different top-level class and its own pair of names.
-                IntPtr overflowWindow = FindWindow(StringResources.StringTable.Lookup(0x1c62), null);
-                IntPtr overflowArea = FindWindowEx(overflowWindow, IntPtr.Zero, StringResources.StringTable.Lookup(0x1bb6), StringResources.StringTable.Lookup(0x1c96));
-                if (overflowArea == IntPtr.Zero)
+                IntPtr secondTopWindow = FindWindow(StringResources.StringTable.Lookup(0x1c62), null);
+                IntPtr secondRefreshTarget = FindWindowEx(secondTopWindow, IntPtr.Zero, StringResources.StringTable.Lookup(0x1bb6), StringResources.StringTable.Lookup(0x1c96));
+                if (secondRefreshTarget == IntPtr.Zero)
                 {
-                    overflowArea = FindWindowEx(overflowWindow, IntPtr.Zero, StringResources.StringTable.Lookup(0x1bb6), StringResources.StringTable.Lookup(0x1ca6));
+                    secondRefreshTarget = FindWindowEx(secondTopWindow, IntPtr.Zero, StringResources.StringTable.Lookup(0x1bb6), StringResources.StringTable.Lookup(0x1ca6));
                 }
-                RefreshWindow(overflowArea);
+                RefreshWindow(secondRefreshTarget);
             }
-            RefreshWindow(notificationArea);
+            RefreshWindow(refreshTarget);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
