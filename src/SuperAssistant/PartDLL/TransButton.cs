@@ -365,9 +365,9 @@ namespace SuperAssistant.PartDLL
         /// <summary>
         /// 松开
         /// </summary>
+        /// <param name="sender"></param>
         /// <param name="e"></param>
-        /// <param name="f"></param>
-        private void up(object e, MouseEventArgs f)
+        private void up(object sender, MouseEventArgs e)
         {
             // Overlay mouse events are relayed through here. Each handler first lifts the gamepad
             // window to the top, then passes the overlay's event arguments unchanged to this
@@ -375,31 +375,31 @@ namespace SuperAssistant.PartDLL
             GlobalVar.gamepad.TopMost = true;
             GlobalVar.gamepad.BringToFront();
 
-            this.OnMouseUp(f);
+            this.OnMouseUp(e);
         }
         /// <summary>
         /// 移动
         /// </summary>
+        /// <param name="sender"></param>
         /// <param name="e"></param>
-        /// <param name="f"></param>
-        private void moves(object e, MouseEventArgs f)
+        private void moves(object sender, MouseEventArgs e)
         {
             GlobalVar.gamepad.TopMost = true;
             GlobalVar.gamepad.BringToFront();
-            this.OnMouseMove(f);
+            this.OnMouseMove(e);
         }
         /// <summary>
         /// 按下
         /// </summary>
+        /// <param name="sender"></param>
         /// <param name="e"></param>
-        /// <param name="f"></param>
-        private void down(object e, MouseEventArgs f)
+        private void down(object sender, MouseEventArgs e)
         {
             GlobalVar.gamepad.TopMost = true;
             GlobalVar.gamepad.BringToFront();
      
             
-            this.OnMouseDown(f);
+            this.OnMouseDown(e);
         }
         /// <summary>
         /// 解析组合键
@@ -772,9 +772,9 @@ namespace SuperAssistant.PartDLL
         /// <summary>
         /// 窗体移动联动
         /// </summary>
+        /// <param name="sender"></param>
         /// <param name="e"></param>
-        /// <param name="f"></param>
-        private void Panel_Move(object e, EventArgs f)
+        private void Panel_Move(object sender, EventArgs e)
         {
             // Location minus (Left,Top) is (0,0), so this puts the overlay at the button's
             // top-left corner in screen coordinates. It also runs whenever the overlay form itself
