@@ -12,7 +12,7 @@ using Xunit;
 
 namespace SuperAssistant.Tests
 {
-	/// <summary>The on-screen gamepad (job 7). Each test closes what it opened.</summary>
+	/// <summary>The on-screen gamepad. Each test closes what it opened.</summary>
 	[Collection("app")]
 	public class GamePadTests
 	{
