@@ -16,7 +16,6 @@ using SuperAssistant.Function;
 using SuperAssistant;
 using System.Timers;
 using System.Xml;
-using System.Runtime.CompilerServices;
 using SuperAssistant.ScreenKeyBoard;
 using SuperAssistant.DMInput;
 using SuperAssistant.PartDLL;
@@ -46,7 +45,6 @@ namespace SuperAssistant
         /// </summary>
         private int screenWidth;
         private int screenHeight;
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public BootCenter(MainForm _miansider)
         {
             this.isLandscapeOrientation = true;
@@ -112,7 +110,6 @@ namespace SuperAssistant
 
 
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void CheckScreenOrientation(object sender, System.Timers.ElapsedEventArgs e)
         {
             ScreenOrientation orientation = System.Windows.Forms.SystemInformation.ScreenOrientation;
@@ -158,7 +155,6 @@ namespace SuperAssistant
             GlobalVar.MainSiderBar.BeginInvoke(new EventHandler(GlobalVar.MainSiderBar.SystemEvents_DisplaySettingsChanged), null, null);
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private async void m_watcher_Changed(object sender, System.IO.FileSystemEventArgs e)
         {
             // One save can raise several Changed events, so events are turned off first. The 200
@@ -192,7 +188,6 @@ namespace SuperAssistant
         /// <summary>
         /// 重新加载设置信息
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void ReloadSettings()
         {
             // The settings path comes from the string table with environment variables expanded,

@@ -5,14 +5,12 @@
 namespace SuperAssistant.Function
 {
     using System;
-    using System.Runtime.CompilerServices;
 
     public class AudioNotificationEventArgs : EventArgs
     {
         private double masterVolume;
         private bool muted;
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public AudioNotificationEventArgs()
         {
         }
@@ -22,20 +20,16 @@ namespace SuperAssistant.Function
         /// </summary>
         public double MasterVolume
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get => 
                 this.masterVolume;
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set => 
                 this.masterVolume = value;
         }
 
         public bool Muted
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get => 
                 this.muted;
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set => 
                 this.muted = value;
         }

@@ -3,7 +3,6 @@
  * every channel in proportion, so 0 gives half the output and 120 a little under full.
  */
 using System;
-using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
 namespace SuperAssistant.Function
@@ -16,7 +15,6 @@ namespace SuperAssistant.Function
 		[DllImport("user32.dll")]
 		private static extern int ReleaseDC(IntPtr hWnd, int hDC);
 
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static unsafe void SetBrightness(int level)
 		{
 			// Three 256-entry tables, red then green then blue, each entry i * (level + 128)

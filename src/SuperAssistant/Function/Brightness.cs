@@ -10,7 +10,6 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Management;
-using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using SuperAssistant;
 using StringResources;
@@ -25,7 +24,6 @@ namespace SuperAssistant.Function
 		[DllImport("wininet.dll", SetLastError = true)]
 		private static extern bool InternetSetOption(IntPtr hInternet, int option, IntPtr buffer, int bufferLength);
 
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static void setCrazyLight(bool _value)
 		{
 			if (_value)
@@ -57,7 +55,6 @@ namespace SuperAssistant.Function
 			}
 		}
 
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static byte[] GetBrightnessLevels()
 		{
 			// Stays empty when the query throws or returns no objects.
@@ -81,7 +78,6 @@ namespace SuperAssistant.Function
 			return result;
 		}
 
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static void SetDeviceBrightness(int targetBrightness)
 		{
 			try
@@ -107,7 +103,6 @@ namespace SuperAssistant.Function
 			}
 		}
 
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static int GetDeviceBrightness()
 		{
 			ManagementScope scope = new ManagementScope(StringTable.Lookup(2252));
@@ -127,7 +122,6 @@ namespace SuperAssistant.Function
 			return result;
 		}
 
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static void Reflush()
 		{
 			try

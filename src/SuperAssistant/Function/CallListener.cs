@@ -7,7 +7,6 @@
  * instance.
  */
 using System;
-using System.Runtime.CompilerServices;
 using System.Timers;
 
 using SuperAssistant;
@@ -19,7 +18,6 @@ namespace SuperAssistant.Function
 {
 	public class CallListener
 	{
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public CallListener()
 		{
 			this.dmSoft = new CDmSoft();
@@ -39,7 +37,6 @@ namespace SuperAssistant.Function
 			this.StopListener();
 		}
 
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void StartListener()
 		{
 			this.listenTimer.Enabled = true;
@@ -47,7 +44,6 @@ namespace SuperAssistant.Function
 			this.sidebarShown = false;
 		}
 
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void StopListener()
 		{
 			this.listenTimer.Enabled = false;
@@ -55,7 +51,6 @@ namespace SuperAssistant.Function
 			this.sidebarShown = false;
 		}
 
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void OnMouseWindowCheck(object sender, EventArgs args)
 		{
 			// This is one-shot: after the sidebar is shown, the next tick stops the timer, and
@@ -76,7 +71,6 @@ namespace SuperAssistant.Function
 			}
 		}
 
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void OnRightEdgeCheck(object sender, EventArgs args)
 		{
 			// Samples the window under the bottom-right corner pixel; ticks where that window is
@@ -115,7 +109,6 @@ namespace SuperAssistant.Function
 			}
 		}
 
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private int GetWindowWidth(int hwnd)
 		{
 			object left;
@@ -128,7 +121,6 @@ namespace SuperAssistant.Function
 			return (int)right - (int)left;
 		}
 
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private int GetWindowHeight(int hwnd)
 		{
 			object left;

@@ -8,7 +8,6 @@
 namespace SuperAssistant.Function
 {
     using System.Collections.Generic;
-    using System.Runtime.CompilerServices;
 
     public class KeyBoardASS
     {
@@ -19,7 +18,6 @@ namespace SuperAssistant.Function
         /// </summary>
         public Dictionary<int, string> dictionary;
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public KeyBoardASS()
         {
             // Dictionary.Add throws ArgumentException on a key it already holds, so each code

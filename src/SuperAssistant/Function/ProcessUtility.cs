@@ -10,7 +10,6 @@ namespace SuperAssistant.Function
     using System;
     using System.Collections;
     using System.Diagnostics;
-    using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
     public partial class ProcessUtility
@@ -30,7 +29,6 @@ namespace SuperAssistant.Function
         [DllImport("user32.dll", EntryPoint="SendMessage")]
         public static extern IntPtr SendMessage(IntPtr hWnd, uint msg, int wParam, int lParam);
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public static void KillTree(int processToKillId)
         {
             // GetChildProcessIds returns every descendant, children and deeper, so each one is
@@ -55,7 +53,6 @@ namespace SuperAssistant.Function
             }
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public static int GetParentProcessId(int processId)
         {
             int parentId = 0;
@@ -85,7 +82,6 @@ namespace SuperAssistant.Function
             return parentId;
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public static int[] GetChildProcessIds(int parentProcessId)
         {
             // Takes a fresh snapshot of all processes at every level of recursion. A tree of depth
@@ -107,7 +103,6 @@ namespace SuperAssistant.Function
             return (int[]) list.ToArray(typeof(int));
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public static void RefreshTrayArea()
         {
             IntPtr topWindow = FindWindow(StringResources.StringTable.Lookup(0x1b66), null);
@@ -143,7 +138,6 @@ namespace SuperAssistant.Function
             RefreshWindow(refreshTarget);
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private static void RefreshWindow(IntPtr hWnd)
         {
             RECT rect;
@@ -162,7 +156,6 @@ namespace SuperAssistant.Function
             }
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public ProcessUtility()
         {
         }
@@ -184,7 +177,6 @@ namespace SuperAssistant.Function
             /// Returns 6 × 4 = 24 bytes, the buffer length passed to the query. It must change if
             /// fields are added, removed or widened.
             /// </summary>
-            [MethodImpl(MethodImplOptions.NoInlining)]
             public int Size() => 
                 24;
         }

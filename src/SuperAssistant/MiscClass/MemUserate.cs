@@ -75,7 +75,6 @@ namespace SuperAssistant.MiscClass
         /// 解析内存状态类的构造函数
         /// </summary>
         /// <remarks>将非托管的MEMORYSTATUS结构体类型转化为CLR Int32数据类型，以便于C#语言应用程序。</remarks>
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public MemUserate()
         {
             MEMORYSTATUSEX memStatus = new MEMORYSTATUSEX();

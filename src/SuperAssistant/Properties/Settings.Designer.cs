@@ -7,7 +7,6 @@ namespace SuperAssistant.Properties {
         private static Settings defaultInstance = ((Settings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new Settings())));
         
         public static Settings Default {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return defaultInstance;
             }
@@ -17,11 +16,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("0,0")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public string StartPosition {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((string)(this[StringResources.StringTable.Lookup(15342)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(15342)] = value;
             }
@@ -31,11 +28,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public string GamePadSettings {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((string)(this[StringResources.StringTable.Lookup(15372)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(15372)] = value;
             }
@@ -44,11 +39,9 @@ namespace SuperAssistant.Properties {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public int btn_shoot_keycode {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((int)(this[StringResources.StringTable.Lookup(15406)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(15406)] = value;
             }
@@ -58,11 +51,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("0")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public int btn_load_keycode {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((int)(this[StringResources.StringTable.Lookup(15444)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(15444)] = value;
             }
@@ -71,11 +62,9 @@ namespace SuperAssistant.Properties {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public int btn_Z_keycode {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((int)(this[StringResources.StringTable.Lookup(15480)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(15480)] = value;
             }
@@ -84,11 +73,9 @@ namespace SuperAssistant.Properties {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public int btn_X_keycode {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((int)(this[StringResources.StringTable.Lookup(15510)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(15510)] = value;
             }
@@ -97,11 +84,9 @@ namespace SuperAssistant.Properties {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public int btn_C_keycode {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((int)(this[StringResources.StringTable.Lookup(15540)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(15540)] = value;
             }
@@ -110,11 +95,9 @@ namespace SuperAssistant.Properties {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public int btn_J_keycode {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((int)(this[StringResources.StringTable.Lookup(15570)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(15570)] = value;
             }
@@ -123,11 +106,9 @@ namespace SuperAssistant.Properties {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public int btn_K_keycode {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((int)(this[StringResources.StringTable.Lookup(15600)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(15600)] = value;
             }
@@ -136,11 +117,9 @@ namespace SuperAssistant.Properties {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public int btn_L_keycode {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((int)(this[StringResources.StringTable.Lookup(15630)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(15630)] = value;
             }
@@ -149,11 +128,9 @@ namespace SuperAssistant.Properties {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public int btn_UP_keycode {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((int)(this[StringResources.StringTable.Lookup(15660)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(15660)] = value;
             }
@@ -162,11 +139,9 @@ namespace SuperAssistant.Properties {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public int btn_ENTER_keycode {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((int)(this[StringResources.StringTable.Lookup(15692)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(15692)] = value;
             }
@@ -175,11 +150,9 @@ namespace SuperAssistant.Properties {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public int btn_ESC_keycode {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((int)(this[StringResources.StringTable.Lookup(15730)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(15730)] = value;
             }
@@ -189,11 +162,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public string btn_Z_keytext {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((string)(this[StringResources.StringTable.Lookup(15764)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(15764)] = value;
             }
@@ -203,11 +174,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public string btn_X_keytext {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((string)(this[StringResources.StringTable.Lookup(15794)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(15794)] = value;
             }
@@ -217,11 +186,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public string btn_C_keytext {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((string)(this[StringResources.StringTable.Lookup(15824)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(15824)] = value;
             }
@@ -231,11 +198,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public string btn_J_keytext {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((string)(this[StringResources.StringTable.Lookup(15854)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(15854)] = value;
             }
@@ -245,11 +210,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public string btn_K_keytext {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((string)(this[StringResources.StringTable.Lookup(15884)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(15884)] = value;
             }
@@ -259,11 +222,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public string btn_L_keytext {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((string)(this[StringResources.StringTable.Lookup(15914)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(15914)] = value;
             }
@@ -273,11 +234,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public string btn_ENTER_keytext {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((string)(this[StringResources.StringTable.Lookup(15944)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(15944)] = value;
             }
@@ -287,11 +246,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public string btn_ESC_keytext {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((string)(this[StringResources.StringTable.Lookup(15982)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(15982)] = value;
             }
@@ -301,11 +258,9 @@ namespace SuperAssistant.Properties {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public string btn_LOAD_keytext {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((string)(this[StringResources.StringTable.Lookup(16016)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(16016)] = value;
             }
@@ -315,11 +270,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public string btn_SHOOT_keytext {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((string)(this[StringResources.StringTable.Lookup(16052)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(16052)] = value;
             }
@@ -328,11 +281,9 @@ namespace SuperAssistant.Properties {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public global::System.Drawing.Point btn_Z_LOCALTION {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((global::System.Drawing.Point)(this[StringResources.StringTable.Lookup(16090)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(16090)] = value;
             }
@@ -341,11 +292,9 @@ namespace SuperAssistant.Properties {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public global::System.Drawing.Point btn_K_LOCALTION {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((global::System.Drawing.Point)(this[StringResources.StringTable.Lookup(16124)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(16124)] = value;
             }
@@ -354,11 +303,9 @@ namespace SuperAssistant.Properties {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public global::System.Drawing.Point btn_L_LOCALTION {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((global::System.Drawing.Point)(this[StringResources.StringTable.Lookup(16158)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(16158)] = value;
             }
@@ -367,11 +314,9 @@ namespace SuperAssistant.Properties {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public global::System.Drawing.Point btn_J_LOCALTION {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((global::System.Drawing.Point)(this[StringResources.StringTable.Lookup(16192)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(16192)] = value;
             }
@@ -380,11 +325,9 @@ namespace SuperAssistant.Properties {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public global::System.Drawing.Point btn_X_LOCALTION {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((global::System.Drawing.Point)(this[StringResources.StringTable.Lookup(16226)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(16226)] = value;
             }
@@ -393,11 +336,9 @@ namespace SuperAssistant.Properties {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public global::System.Drawing.Point btn_C_LOCALTION {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((global::System.Drawing.Point)(this[StringResources.StringTable.Lookup(16260)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(16260)] = value;
             }
@@ -406,11 +347,9 @@ namespace SuperAssistant.Properties {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public global::System.Drawing.Point btn_ESC_LOCALTION {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((global::System.Drawing.Point)(this[StringResources.StringTable.Lookup(16294)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(16294)] = value;
             }
@@ -419,11 +358,9 @@ namespace SuperAssistant.Properties {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public global::System.Drawing.Point btn_ENTER_LOCALTION {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((global::System.Drawing.Point)(this[StringResources.StringTable.Lookup(16332)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(16332)] = value;
             }
@@ -432,11 +369,9 @@ namespace SuperAssistant.Properties {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public global::System.Drawing.Point btn_LOAD_LOCALTION {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((global::System.Drawing.Point)(this[StringResources.StringTable.Lookup(16374)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(16374)] = value;
             }
@@ -445,11 +380,9 @@ namespace SuperAssistant.Properties {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public global::System.Drawing.Point btn_SHOOT_LOCALTION {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((global::System.Drawing.Point)(this[StringResources.StringTable.Lookup(16414)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(16414)] = value;
             }
@@ -458,11 +391,9 @@ namespace SuperAssistant.Properties {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public global::System.Drawing.Size btn_Z_SIZE {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((global::System.Drawing.Size)(this[StringResources.StringTable.Lookup(16456)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(16456)] = value;
             }
@@ -472,11 +403,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("0, 0")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public global::System.Drawing.Size btn_X_SIZE {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((global::System.Drawing.Size)(this[StringResources.StringTable.Lookup(16480)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(16480)] = value;
             }
@@ -485,11 +414,9 @@ namespace SuperAssistant.Properties {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public global::System.Drawing.Point btn_UP_LOCALTION {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((global::System.Drawing.Point)(this[StringResources.StringTable.Lookup(16504)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(16504)] = value;
             }
@@ -499,11 +426,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("")]
         public string btn_UP_keytext {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((string)(this[StringResources.StringTable.Lookup(16540)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(16540)] = value;
             }
@@ -513,11 +438,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("90, 90")]
         public global::System.Drawing.Size btn_C_SIZE {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((global::System.Drawing.Size)(this[StringResources.StringTable.Lookup(16572)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(16572)] = value;
             }
@@ -527,11 +450,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("90, 90")]
         public global::System.Drawing.Size btn_J_SIZE {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((global::System.Drawing.Size)(this[StringResources.StringTable.Lookup(16596)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(16596)] = value;
             }
@@ -541,11 +462,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("90, 90")]
         public global::System.Drawing.Size btn_K_SIZE {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((global::System.Drawing.Size)(this[StringResources.StringTable.Lookup(16620)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(16620)] = value;
             }
@@ -555,11 +474,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("90, 90")]
         public global::System.Drawing.Size btn_L_SIZE {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((global::System.Drawing.Size)(this[StringResources.StringTable.Lookup(16644)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(16644)] = value;
             }
@@ -569,11 +486,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("90, 90")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public global::System.Drawing.Size btn_UP_SIZE {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((global::System.Drawing.Size)(this[StringResources.StringTable.Lookup(16668)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(16668)] = value;
             }
@@ -583,11 +498,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("90, 90")]
         public global::System.Drawing.Size btn_ESC_SIZE {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((global::System.Drawing.Size)(this[StringResources.StringTable.Lookup(16694)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(16694)] = value;
             }
@@ -597,11 +510,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("90, 90")]
         public global::System.Drawing.Size btn_ENTER_SIZE {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((global::System.Drawing.Size)(this[StringResources.StringTable.Lookup(16722)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(16722)] = value;
             }
@@ -611,11 +522,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("110, 110")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public global::System.Drawing.Size btn_SHOOT_SIZE {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((global::System.Drawing.Size)(this[StringResources.StringTable.Lookup(16754)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(16754)] = value;
             }
@@ -625,11 +534,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("110, 110")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public global::System.Drawing.Size btn_LOAD_SIZE {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((global::System.Drawing.Size)(this[StringResources.StringTable.Lookup(16786)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(16786)] = value;
             }
@@ -639,11 +546,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("499, 269")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public global::System.Drawing.Size btn_JOY_SIZE {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((global::System.Drawing.Size)(this[StringResources.StringTable.Lookup(16816)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(16816)] = value;
             }
@@ -653,11 +558,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("19, 9")]
         public global::System.Drawing.Point btn_JOY_LOCALTION {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((global::System.Drawing.Point)(this[StringResources.StringTable.Lookup(16844)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(16844)] = value;
             }
@@ -667,11 +570,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public string btn_JOY_keytext {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((string)(this[StringResources.StringTable.Lookup(16882)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(16882)] = value;
             }
@@ -681,11 +582,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("False")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public bool btn_Z_IsCombina {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((bool)(this[StringResources.StringTable.Lookup(16916)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(16916)] = value;
             }
@@ -695,11 +594,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("False")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public bool btn_X_IsCombina {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((bool)(this[StringResources.StringTable.Lookup(16950)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(16950)] = value;
             }
@@ -709,11 +606,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("False")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public bool btn_C_IsCombina {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((bool)(this[StringResources.StringTable.Lookup(16984)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(16984)] = value;
             }
@@ -723,11 +618,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("False")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public bool btn_J_IsCombina {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((bool)(this[StringResources.StringTable.Lookup(17018)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(17018)] = value;
             }
@@ -737,11 +630,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("False")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public bool btn_K_IsCombina {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((bool)(this[StringResources.StringTable.Lookup(17052)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(17052)] = value;
             }
@@ -751,11 +642,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("False")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public bool btn_L_IsCombina {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((bool)(this[StringResources.StringTable.Lookup(17086)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(17086)] = value;
             }
@@ -765,11 +654,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("False")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public bool btn_ESC_IsCombina {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((bool)(this[StringResources.StringTable.Lookup(17120)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(17120)] = value;
             }
@@ -779,11 +666,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("False")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public bool btn_ENTER_IsCombina {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((bool)(this[StringResources.StringTable.Lookup(17158)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(17158)] = value;
             }
@@ -793,11 +678,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("False")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public bool btn_UP_IsCombina {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((bool)(this[StringResources.StringTable.Lookup(17200)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(17200)] = value;
             }
@@ -807,11 +690,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("False")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public bool btn_LOAD_IsCombina {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((bool)(this[StringResources.StringTable.Lookup(17236)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(17236)] = value;
             }
@@ -821,11 +702,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("False")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public bool btn_SHOOT_IsCombina {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((bool)(this[StringResources.StringTable.Lookup(17276)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(17276)] = value;
             }
@@ -835,11 +714,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public string btn_Z_combinaString {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((string)(this[StringResources.StringTable.Lookup(17318)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(17318)] = value;
             }
@@ -849,11 +726,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public string btn_X_combinaString {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((string)(this[StringResources.StringTable.Lookup(17360)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(17360)] = value;
             }
@@ -863,11 +738,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public string btn_C_combinaString {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((string)(this[StringResources.StringTable.Lookup(17402)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(17402)] = value;
             }
@@ -877,11 +750,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public string btn_UP_combinaString {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((string)(this[StringResources.StringTable.Lookup(17444)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(17444)] = value;
             }
@@ -891,11 +762,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public string btn_J_combinaString {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((string)(this[StringResources.StringTable.Lookup(17488)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(17488)] = value;
             }
@@ -905,11 +774,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public string btn_K_combinaString {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((string)(this[StringResources.StringTable.Lookup(17530)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(17530)] = value;
             }
@@ -919,11 +786,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public string btn_L_combinaString {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((string)(this[StringResources.StringTable.Lookup(17572)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(17572)] = value;
             }
@@ -933,11 +798,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public string btn_ESC_combinaString {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((string)(this[StringResources.StringTable.Lookup(17614)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(17614)] = value;
             }
@@ -947,11 +810,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public string btn_ENTER_combinaString {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((string)(this[StringResources.StringTable.Lookup(17660)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(17660)] = value;
             }
@@ -961,11 +822,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public string btn_SHOOT_combinaString {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((string)(this[StringResources.StringTable.Lookup(17710)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(17710)] = value;
             }
@@ -975,11 +834,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public string btn_LOAD_combinaString {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((string)(this[StringResources.StringTable.Lookup(17760)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(17760)] = value;
             }
@@ -989,11 +846,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("True")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public bool btn_Z_isINFirePael {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((bool)(this[StringResources.StringTable.Lookup(17808)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(17808)] = value;
             }
@@ -1003,11 +858,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("True")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public bool btn_X_isINFirePael {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((bool)(this[StringResources.StringTable.Lookup(17848)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(17848)] = value;
             }
@@ -1017,11 +870,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("True")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public bool btn_C_isINFirePael {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((bool)(this[StringResources.StringTable.Lookup(17888)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(17888)] = value;
             }
@@ -1031,11 +882,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("True")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public bool btn_J_isINFirePael {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((bool)(this[StringResources.StringTable.Lookup(17928)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(17928)] = value;
             }
@@ -1045,11 +894,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("True")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public bool btn_K_isINFirePael {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((bool)(this[StringResources.StringTable.Lookup(17968)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(17968)] = value;
             }
@@ -1059,11 +906,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("True")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public bool btn_L_isINFirePael {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((bool)(this[StringResources.StringTable.Lookup(18008)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(18008)] = value;
             }
@@ -1073,11 +918,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("True")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public bool btn_UP_isINFirePael {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((bool)(this[StringResources.StringTable.Lookup(18048)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(18048)] = value;
             }
@@ -1087,11 +930,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("True")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public bool btn_ESC_isINFirePael {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((bool)(this[StringResources.StringTable.Lookup(18090)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(18090)] = value;
             }
@@ -1101,11 +942,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("True")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public bool btn_ENTER_isINFirePael {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((bool)(this[StringResources.StringTable.Lookup(18134)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(18134)] = value;
             }
@@ -1115,11 +954,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("False")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public bool btn_SHOOT_isINFirePael {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((bool)(this[StringResources.StringTable.Lookup(18182)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(18182)] = value;
             }
@@ -1129,11 +966,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("False")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public bool btn_LOAD_isINFirePael {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((bool)(this[StringResources.StringTable.Lookup(18230)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(18230)] = value;
             }
@@ -1143,11 +978,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("549, 214")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public global::System.Drawing.Size FirePanel_Size {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((global::System.Drawing.Size)(this[StringResources.StringTable.Lookup(18276)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(18276)] = value;
             }
@@ -1157,11 +990,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("340, 2")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public global::System.Drawing.Point FirePanel_Location {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((global::System.Drawing.Point)(this[StringResources.StringTable.Lookup(18308)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(18308)] = value;
             }
@@ -1171,11 +1002,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("452, 706")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public global::System.Drawing.Point btn_menu_Location {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((global::System.Drawing.Point)(this[StringResources.StringTable.Lookup(18348)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(18348)] = value;
             }
@@ -1185,11 +1014,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("452, 706")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public global::System.Drawing.Point btn_lock_Location {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((global::System.Drawing.Point)(this[StringResources.StringTable.Lookup(18386)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(18386)] = value;
             }
@@ -1199,11 +1026,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("False")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public bool JOY_ISWASDMODE {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((bool)(this[StringResources.StringTable.Lookup(18424)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(18424)] = value;
             }
@@ -1213,11 +1038,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("False")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public bool JOY_isINFirePael {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((bool)(this[StringResources.StringTable.Lookup(18456)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(18456)] = value;
             }
@@ -1227,11 +1050,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("0")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public int SiderBarWeight {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((int)(this[StringResources.StringTable.Lookup(18492)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(18492)] = value;
             }
@@ -1241,11 +1062,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("False")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public bool nightModeOn {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((bool)(this[StringResources.StringTable.Lookup(18524)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(18524)] = value;
             }
@@ -1255,11 +1074,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("False")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public bool CrazyLightOn {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((bool)(this[StringResources.StringTable.Lookup(18550)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(18550)] = value;
             }
@@ -1269,11 +1086,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("False")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public bool OskTransParentOn {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((bool)(this[StringResources.StringTable.Lookup(18578)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(18578)] = value;
             }
@@ -1283,11 +1098,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("1")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public string CaseTag {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((string)(this[StringResources.StringTable.Lookup(18614)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(18614)] = value;
             }
@@ -1297,11 +1110,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("False")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public bool btn_shift_IsCombina {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((bool)(this[StringResources.StringTable.Lookup(18632)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(18632)] = value;
             }
@@ -1311,11 +1122,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("False")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public bool btn_alt_IsCombina {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((bool)(this[StringResources.StringTable.Lookup(18674)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(18674)] = value;
             }
@@ -1325,11 +1134,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("True")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public bool btn_alt_isINFirePael {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((bool)(this[StringResources.StringTable.Lookup(18712)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(18712)] = value;
             }
@@ -1339,11 +1146,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("True")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public bool btn_shift_isINFirePael {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((bool)(this[StringResources.StringTable.Lookup(18756)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(18756)] = value;
             }
@@ -1353,11 +1158,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("0")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public int btn_alt_keycode {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((int)(this[StringResources.StringTable.Lookup(18804)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(18804)] = value;
             }
@@ -1367,11 +1170,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("0")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public int btn_shift_keycode {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((int)(this[StringResources.StringTable.Lookup(18838)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(18838)] = value;
             }
@@ -1381,11 +1182,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public string btn_alt_keytext {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((string)(this[StringResources.StringTable.Lookup(18876)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(18876)] = value;
             }
@@ -1395,11 +1194,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public string btn_shift_keytext {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((string)(this[StringResources.StringTable.Lookup(18910)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(18910)] = value;
             }
@@ -1409,11 +1206,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("0, 0")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public global::System.Drawing.Point btn_alt_LOCALTION {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((global::System.Drawing.Point)(this[StringResources.StringTable.Lookup(18948)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(18948)] = value;
             }
@@ -1423,11 +1218,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("0, 0")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public global::System.Drawing.Point btn_shift_LOCALTION {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((global::System.Drawing.Point)(this[StringResources.StringTable.Lookup(18986)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(18986)] = value;
             }
@@ -1437,11 +1230,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("0, 0")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public global::System.Drawing.Size btn_alt_SIZE {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((global::System.Drawing.Size)(this[StringResources.StringTable.Lookup(19028)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(19028)] = value;
             }
@@ -1451,11 +1242,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("0, 0")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public global::System.Drawing.Size btn_shift_SIZE {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((global::System.Drawing.Size)(this[StringResources.StringTable.Lookup(19056)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(19056)] = value;
             }
@@ -1465,11 +1254,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public string btn_alt_combinaString {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((string)(this[StringResources.StringTable.Lookup(19088)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(19088)] = value;
             }
@@ -1479,11 +1266,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public string btn_shift_combinaString {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((string)(this[StringResources.StringTable.Lookup(19134)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(19134)] = value;
             }
@@ -1493,11 +1278,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("499, 269")]
         public global::System.Drawing.Size btn_JOY2_SIZE {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((global::System.Drawing.Size)(this[StringResources.StringTable.Lookup(19184)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(19184)] = value;
             }
@@ -1507,11 +1290,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("19, 10")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public global::System.Drawing.Point btn_JOY2_LOCALTION {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((global::System.Drawing.Point)(this[StringResources.StringTable.Lookup(19214)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(19214)] = value;
             }
@@ -1521,11 +1302,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("False")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public bool JOY2_ISWASDMODE {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((bool)(this[StringResources.StringTable.Lookup(19254)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(19254)] = value;
             }
@@ -1535,11 +1314,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("False")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public bool JOY2_isINFirePael {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((bool)(this[StringResources.StringTable.Lookup(19288)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(19288)] = value;
             }
@@ -1548,11 +1325,9 @@ namespace SuperAssistant.Properties {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public int btn_U_keycode {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((int)(this[StringResources.StringTable.Lookup(19326)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(19326)] = value;
             }
@@ -1561,11 +1336,9 @@ namespace SuperAssistant.Properties {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public int btn_I_keycode {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((int)(this[StringResources.StringTable.Lookup(19356)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(19356)] = value;
             }
@@ -1574,11 +1347,9 @@ namespace SuperAssistant.Properties {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public int btn_O_keycode {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((int)(this[StringResources.StringTable.Lookup(19386)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(19386)] = value;
             }
@@ -1588,11 +1359,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("0")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public int btn_M_keycode {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((int)(this[StringResources.StringTable.Lookup(19416)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(19416)] = value;
             }
@@ -1602,11 +1371,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("0")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public int btn_N_keycode {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((int)(this[StringResources.StringTable.Lookup(19446)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(19446)] = value;
             }
@@ -1616,11 +1383,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("0")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public int btn_H_keycode {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((int)(this[StringResources.StringTable.Lookup(19476)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(19476)] = value;
             }
@@ -1630,11 +1395,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("0")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public int btn_F1_keycode {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((int)(this[StringResources.StringTable.Lookup(19506)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(19506)] = value;
             }
@@ -1644,11 +1407,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("0")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public int btn_F2_keycode {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((int)(this[StringResources.StringTable.Lookup(19538)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(19538)] = value;
             }
@@ -1658,11 +1419,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("0")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public int btn_F3_keycode {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((int)(this[StringResources.StringTable.Lookup(19570)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(19570)] = value;
             }
@@ -1672,11 +1431,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public string btn_U_keytext {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((string)(this[StringResources.StringTable.Lookup(19602)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(19602)] = value;
             }
@@ -1686,11 +1443,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public string btn_I_keytext {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((string)(this[StringResources.StringTable.Lookup(19632)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(19632)] = value;
             }
@@ -1700,11 +1455,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public string btn_O_keytext {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((string)(this[StringResources.StringTable.Lookup(19662)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(19662)] = value;
             }
@@ -1714,11 +1467,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public string btn_H_keytext {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((string)(this[StringResources.StringTable.Lookup(19692)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(19692)] = value;
             }
@@ -1728,11 +1479,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public string btn_M_keytext {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((string)(this[StringResources.StringTable.Lookup(19722)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(19722)] = value;
             }
@@ -1742,11 +1491,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public string btn_N_keytext {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((string)(this[StringResources.StringTable.Lookup(19752)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(19752)] = value;
             }
@@ -1756,11 +1503,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public string btn_F1_keytext {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((string)(this[StringResources.StringTable.Lookup(19782)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(19782)] = value;
             }
@@ -1770,11 +1515,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public string btn_F2_keytext {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((string)(this[StringResources.StringTable.Lookup(19814)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(19814)] = value;
             }
@@ -1784,11 +1527,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public string btn_F3_keytext {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((string)(this[StringResources.StringTable.Lookup(19846)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(19846)] = value;
             }
@@ -1798,11 +1539,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("0, 0")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public global::System.Drawing.Point btn_U_LOCALTION {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((global::System.Drawing.Point)(this[StringResources.StringTable.Lookup(19878)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(19878)] = value;
             }
@@ -1812,11 +1551,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("0, 0")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public global::System.Drawing.Point btn_I_LOCALTION {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((global::System.Drawing.Point)(this[StringResources.StringTable.Lookup(19912)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(19912)] = value;
             }
@@ -1826,11 +1563,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("0, 0")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public global::System.Drawing.Point btn_O_LOCALTION {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((global::System.Drawing.Point)(this[StringResources.StringTable.Lookup(19946)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(19946)] = value;
             }
@@ -1840,11 +1575,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("0, 0")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public global::System.Drawing.Point btn_H_LOCALTION {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((global::System.Drawing.Point)(this[StringResources.StringTable.Lookup(19980)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(19980)] = value;
             }
@@ -1854,11 +1587,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("0, 0")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public global::System.Drawing.Point btn_N_LOCALTION {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((global::System.Drawing.Point)(this[StringResources.StringTable.Lookup(20014)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(20014)] = value;
             }
@@ -1868,11 +1599,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("0, 0")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public global::System.Drawing.Point btn_M_LOCALTION {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((global::System.Drawing.Point)(this[StringResources.StringTable.Lookup(20048)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(20048)] = value;
             }
@@ -1882,11 +1611,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("0, 0")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public global::System.Drawing.Point btn_F1_LOCALTION {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((global::System.Drawing.Point)(this[StringResources.StringTable.Lookup(20082)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(20082)] = value;
             }
@@ -1896,11 +1623,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("0, 0")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public global::System.Drawing.Point btn_F2_LOCALTION {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((global::System.Drawing.Point)(this[StringResources.StringTable.Lookup(20118)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(20118)] = value;
             }
@@ -1910,11 +1635,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("0, 0")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public global::System.Drawing.Point btn_F3_LOCALTION {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((global::System.Drawing.Point)(this[StringResources.StringTable.Lookup(20154)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(20154)] = value;
             }
@@ -1924,11 +1647,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("0, 0")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public global::System.Drawing.Size btn_U_SIZE {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((global::System.Drawing.Size)(this[StringResources.StringTable.Lookup(20190)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(20190)] = value;
             }
@@ -1938,11 +1659,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("0, 0")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public global::System.Drawing.Size btn_I_SIZE {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((global::System.Drawing.Size)(this[StringResources.StringTable.Lookup(20214)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(20214)] = value;
             }
@@ -1952,11 +1671,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("0, 0")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public global::System.Drawing.Size btn_O_SIZE {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((global::System.Drawing.Size)(this[StringResources.StringTable.Lookup(20238)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(20238)] = value;
             }
@@ -1966,11 +1683,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("0, 0")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public global::System.Drawing.Size btn_H_SIZE {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((global::System.Drawing.Size)(this[StringResources.StringTable.Lookup(20262)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(20262)] = value;
             }
@@ -1980,11 +1695,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("0, 0")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public global::System.Drawing.Size btn_M_SIZE {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((global::System.Drawing.Size)(this[StringResources.StringTable.Lookup(20286)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(20286)] = value;
             }
@@ -1994,11 +1707,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("0, 0")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public global::System.Drawing.Size btn_N_SIZE {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((global::System.Drawing.Size)(this[StringResources.StringTable.Lookup(20310)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(20310)] = value;
             }
@@ -2008,11 +1719,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("0, 0")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public global::System.Drawing.Size btn_F1_SIZE {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((global::System.Drawing.Size)(this[StringResources.StringTable.Lookup(20334)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(20334)] = value;
             }
@@ -2022,11 +1731,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("0, 0")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public global::System.Drawing.Size btn_F2_SIZE {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((global::System.Drawing.Size)(this[StringResources.StringTable.Lookup(20360)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(20360)] = value;
             }
@@ -2036,11 +1743,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("0, 0")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public global::System.Drawing.Size btn_F3_SIZE {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((global::System.Drawing.Size)(this[StringResources.StringTable.Lookup(20386)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(20386)] = value;
             }
@@ -2050,11 +1755,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("False")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public bool btn_U_IsCombina {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((bool)(this[StringResources.StringTable.Lookup(20412)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(20412)] = value;
             }
@@ -2064,11 +1767,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("False")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public bool btn_I_IsCombina {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((bool)(this[StringResources.StringTable.Lookup(20446)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(20446)] = value;
             }
@@ -2078,11 +1779,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("False")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public bool btn_O_IsCombina {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((bool)(this[StringResources.StringTable.Lookup(20480)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(20480)] = value;
             }
@@ -2092,11 +1791,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("False")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public bool btn_H_IsCombina {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((bool)(this[StringResources.StringTable.Lookup(20514)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(20514)] = value;
             }
@@ -2106,11 +1803,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("False")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public bool btn_M_IsCombina {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((bool)(this[StringResources.StringTable.Lookup(20548)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(20548)] = value;
             }
@@ -2120,11 +1815,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("False")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public bool btn_N_IsCombina {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((bool)(this[StringResources.StringTable.Lookup(20582)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(20582)] = value;
             }
@@ -2134,11 +1827,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("False")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public bool btn_F1_IsCombina {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((bool)(this[StringResources.StringTable.Lookup(20616)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(20616)] = value;
             }
@@ -2148,11 +1839,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("False")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public bool btn_F2_IsCombina {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((bool)(this[StringResources.StringTable.Lookup(20652)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(20652)] = value;
             }
@@ -2162,11 +1851,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("False")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public bool btn_F3_IsCombina {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((bool)(this[StringResources.StringTable.Lookup(20688)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(20688)] = value;
             }
@@ -2176,11 +1863,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public string btn_U_combinaString {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((string)(this[StringResources.StringTable.Lookup(20724)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(20724)] = value;
             }
@@ -2190,11 +1875,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public string btn_I_combinaString {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((string)(this[StringResources.StringTable.Lookup(20766)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(20766)] = value;
             }
@@ -2204,11 +1887,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public string btn_O_combinaString {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((string)(this[StringResources.StringTable.Lookup(20808)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(20808)] = value;
             }
@@ -2218,11 +1899,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public string btn_H_combinaString {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((string)(this[StringResources.StringTable.Lookup(20850)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(20850)] = value;
             }
@@ -2232,11 +1911,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public string btn_M_combinaString {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((string)(this[StringResources.StringTable.Lookup(20892)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(20892)] = value;
             }
@@ -2246,11 +1923,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public string btn_N_combinaString {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((string)(this[StringResources.StringTable.Lookup(20934)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(20934)] = value;
             }
@@ -2260,11 +1935,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public string btn_F1_combinaString {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((string)(this[StringResources.StringTable.Lookup(20976)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(20976)] = value;
             }
@@ -2274,11 +1947,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public string btn_F2_combinaString {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((string)(this[StringResources.StringTable.Lookup(21020)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(21020)] = value;
             }
@@ -2288,11 +1959,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public string btn_F3_combinaString {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((string)(this[StringResources.StringTable.Lookup(21064)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(21064)] = value;
             }
@@ -2302,11 +1971,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("True")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public bool btn_U_isINFirePael {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((bool)(this[StringResources.StringTable.Lookup(21108)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(21108)] = value;
             }
@@ -2316,11 +1983,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("True")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public bool btn_I_isINFirePael {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((bool)(this[StringResources.StringTable.Lookup(21148)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(21148)] = value;
             }
@@ -2330,11 +1995,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("True")]
         public bool btn_O_isINFirePael {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((bool)(this[StringResources.StringTable.Lookup(21188)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(21188)] = value;
             }
@@ -2344,11 +2007,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("True")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public bool btn_H_isINFirePael {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((bool)(this[StringResources.StringTable.Lookup(21228)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(21228)] = value;
             }
@@ -2358,11 +2019,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("True")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public bool btn_M_isINFirePael {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((bool)(this[StringResources.StringTable.Lookup(21268)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(21268)] = value;
             }
@@ -2372,11 +2031,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("True")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public bool btn_N_isINFirePael {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((bool)(this[StringResources.StringTable.Lookup(21308)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(21308)] = value;
             }
@@ -2386,11 +2043,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("True")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public bool btn_F1_isINFirePael {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((bool)(this[StringResources.StringTable.Lookup(21348)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(21348)] = value;
             }
@@ -2400,11 +2055,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("True")]
         public bool btn_F2_isINFirePael {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((bool)(this[StringResources.StringTable.Lookup(21390)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(21390)] = value;
             }
@@ -2414,11 +2067,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("True")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public bool btn_F3_isINFirePael {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((bool)(this[StringResources.StringTable.Lookup(21432)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(21432)] = value;
             }
@@ -2428,11 +2079,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("True")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public bool btn_LMouse_isINFirePael {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((bool)(this[StringResources.StringTable.Lookup(21474)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(21474)] = value;
             }
@@ -2442,11 +2091,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("True")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public bool btn_RMouse_isINFirePael {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((bool)(this[StringResources.StringTable.Lookup(21524)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(21524)] = value;
             }
@@ -2456,11 +2103,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("0, 0")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public global::System.Drawing.Size btn_LMouse_SIZE {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((global::System.Drawing.Size)(this[StringResources.StringTable.Lookup(21574)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(21574)] = value;
             }
@@ -2470,11 +2115,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("0, 0")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public global::System.Drawing.Size btn_RMouse_SIZE {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((global::System.Drawing.Size)(this[StringResources.StringTable.Lookup(21608)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(21608)] = value;
             }
@@ -2484,11 +2127,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("0, 0")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public global::System.Drawing.Point btn_LMouse_LOCALTION {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((global::System.Drawing.Point)(this[StringResources.StringTable.Lookup(21642)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(21642)] = value;
             }
@@ -2498,11 +2139,9 @@ namespace SuperAssistant.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("0, 0")]
         [global::System.Configuration.UserScopedSettingAttribute()]
         public global::System.Drawing.Point btn_RMouse_LOCALTION {
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
                 return ((global::System.Drawing.Point)(this[StringResources.StringTable.Lookup(21686)]));
             }
-            [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
                 this[StringResources.StringTable.Lookup(21686)] = value;
             }

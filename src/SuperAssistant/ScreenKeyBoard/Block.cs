@@ -12,7 +12,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
-using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Security.Permissions;
 using System.Windows.Forms;
@@ -87,7 +86,6 @@ public class Block : Form
 
 	private Timer fadeTimer;
 
-	[MethodImpl(MethodImplOptions.NoInlining)]
 	public Block(ScreenKeyboard keyboard)
 	{
 		screenWidth = Screen.PrimaryScreen.Bounds.Width;
@@ -113,7 +111,6 @@ public class Block : Form
 		screenKeyboard.TopMost = true;
 	}
 
-	[MethodImpl(MethodImplOptions.NoInlining)]
 	[SecurityPermission(SecurityAction.LinkDemand)]
 	protected override void WndProc(ref Message m)
 	{
@@ -298,7 +295,6 @@ public class Block : Form
 		}
 	}
 
-	[MethodImpl(MethodImplOptions.NoInlining)]
 	public void ActivateHook()
 	{
 		mouseHookListener = new MouseHookListener(new GlobalHooker());
@@ -306,7 +302,6 @@ public class Block : Form
 		mouseHookListener.MouseDownExt += OnGlobalMouseDown;
 	}
 
-	[MethodImpl(MethodImplOptions.NoInlining)]
 	public void Deactivates()
 	{
 		if (mouseHookListener != null)
@@ -315,14 +310,12 @@ public class Block : Form
 		}
 	}
 
-	[MethodImpl(MethodImplOptions.NoInlining)]
 	protected override void OnFormClosed(FormClosedEventArgs e)
 	{
 		Deactivates();
 		base.OnFormClosed(e);
 	}
 
-	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void OnGlobalMouseDown(object sender, MouseEventExtArgs e)
 	{
 		Point location = e.Location;
@@ -346,7 +339,6 @@ public class Block : Form
 		}
 	}
 
-	[MethodImpl(MethodImplOptions.NoInlining)]
 	public void setPostion(bool isv)
 	{
 		if (isv)
@@ -362,12 +354,10 @@ public class Block : Form
 		base.Location = new Point(0, 0);
 	}
 
-	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void Block_Load(object sender, EventArgs e)
 	{
 	}
 
-	[MethodImpl(MethodImplOptions.NoInlining)]
 	public void setLock()
 	{
 		Visible = true;
@@ -378,13 +368,11 @@ public class Block : Form
 		fadeTimer.Start();
 	}
 
-	[MethodImpl(MethodImplOptions.NoInlining)]
 	public void setUnLock()
 	{
 		Visible = false;
 	}
 
-	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void Block_Click(object sender, EventArgs e)
 	{
 		if (GlobalVar.VideohelperSettings_EnableScrolEvent)
@@ -408,7 +396,6 @@ public class Block : Form
 		screenKeyboard.keepAlive();
 	}
 
-	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void FadeTimer_Tick(object sender, EventArgs e)
 	{
 		// Each 10 ms tick removes 0.01, so starting from 0.3 the fade takes about 28 ticks,
@@ -424,18 +411,15 @@ public class Block : Form
 		}
 	}
 
-	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void Block_MouseDown(object sender, MouseEventArgs e)
 	{
 		volume = volumeControl.MasterVolume;
 	}
 
-	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void Block_MouseUp(object sender, MouseEventArgs e)
 	{
 	}
 
-	[MethodImpl(MethodImplOptions.NoInlining)]
 	protected override void Dispose(bool disposing)
 	{
 		// Deactivates is called here only when components exist; OnFormClosed calls it as well.
@@ -447,7 +431,6 @@ public class Block : Form
 		base.Dispose(disposing);
 	}
 
-	[MethodImpl(MethodImplOptions.NoInlining)]
 	private void InitializeComponent()
 	{
 		components = new Container();

@@ -13,7 +13,6 @@ using System;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
-using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Security.Permissions;
 using System.Threading.Tasks;
@@ -180,7 +179,6 @@ namespace SuperAssistant.ScreenKeyBoard {
         /// the client area starts at the screen origin, the event lands at client point (500, 300).
         /// All other messages go to base.WndProc as usual.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         [SecurityPermission(SecurityAction.LinkDemand)]
         protected override void WndProc(ref Message m) {
             switch (m.Msg) {
@@ -216,7 +214,6 @@ namespace SuperAssistant.ScreenKeyBoard {
         /// below. The long-press detector's PushUpdate is routed to SendAltEnter, and the form, its
         /// two panels and keyInput are published in globals.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public GamePad() {
             screenWidth = Screen.PrimaryScreen.Bounds.Width;
             screenHeight = Screen.PrimaryScreen.Bounds.Height;
@@ -256,7 +253,6 @@ namespace SuperAssistant.ScreenKeyBoard {
         /// buttons are placed, key buttons get their press handlers, and captions are refreshed
         /// from KeyText.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void GamePad_Load(object sender, EventArgs e) {
             string gamePadSettings = StringResources.StringTable.Lookup(4064);
             // Mono's settings provider saves a string setting still at its default as an empty
@@ -354,7 +350,6 @@ namespace SuperAssistant.ScreenKeyBoard {
         /// btnEnter and joyStick move out of FIREPanel onto the form so they show in play mode.
         /// joyStick2 and the two mouse buttons keep their designer places inside FIREPanel.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void ApplyDefaultLayout() {
             // The panel is centered horizontally and pushed half above the top edge. For example,
             // a 590 by 592 panel on a 1280-wide screen lands at (345, -296).
@@ -449,7 +444,6 @@ namespace SuperAssistant.ScreenKeyBoard {
         /// Location counts from the current parent. Every button starts inside FIREPanel, so a
         /// false flag moves it to the form, and nothing is ever moved back into the panel here.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void LoadLayout() {
             btnMenu.Location = Settings.Default.btn_menu_Location;
             btnLock.Location = Settings.Default.btn_lock_Location;
@@ -768,7 +762,6 @@ namespace SuperAssistant.ScreenKeyBoard {
         /// failing Process.Start is swallowed and leaves the path in place. Memory release and
         /// base.OnClosed follow in every case.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void OnClosed(EventArgs e) {
             Misc.setCapsLock(false);
             if (pasetouch_forRest && GlobalVar.TEMPTouchme != "" && (GlobalVar.screenMouseAndInjectback == null || GlobalVar.screenMouseAndInjectback.IsDisposed)) {
@@ -788,7 +781,6 @@ namespace SuperAssistant.ScreenKeyBoard {
         /// its layout won't survive a restart. Combination data is stored even for single-key
         /// buttons, so a button rebound to one key keeps its old Combinacollection.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void SaveLayout() {
             Settings.Default.btn_LMouse_LOCALTION = btnLeftMouse.Location;
             Settings.Default.btn_LMouse_SIZE = btnLeftMouse.Size;
@@ -971,7 +963,6 @@ namespace SuperAssistant.ScreenKeyBoard {
         /// enters edit mode through editmode(true), places the tool buttons again and calls
         /// doSitting(true) on every button in FIREPanel and on the form.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void EnterEditMode(object sender, EventArgs e) {
             if (keyInput.Visible || controlsHidden) {
                 return;
@@ -1010,7 +1001,6 @@ namespace SuperAssistant.ScreenKeyBoard {
         /// after the first. Being async void, the handler returns at the first await and the
         /// remaining presses continue later on the UI thread.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private async void KeyButton_MouseDown(object sender, MouseEventArgs e) {
             var pressedButton = sender as TransButton;
             if (pressedButton == null) {
@@ -1033,7 +1023,6 @@ namespace SuperAssistant.ScreenKeyBoard {
         /// GlobalVar.DmSoft. A combination releases every code of CombinaKeyS in the same order,
         /// with no delay, through this form's dmSoft. Movable buttons send nothing.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void KeyButton_MouseUp(object sender, MouseEventArgs e) {
             var tb = sender as TransButton;
             if (tb == null) {
@@ -1054,7 +1043,6 @@ namespace SuperAssistant.ScreenKeyBoard {
         /// Every click records the button as selectedButton, but only in edit mode does it open
         /// keyInput to capture a new binding.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void KeyButton_Click(object sender, EventArgs e) {
             selectedButton = sender as TransButton;
             if (NowEDITMode) {
@@ -1070,7 +1058,6 @@ namespace SuperAssistant.ScreenKeyBoard {
         /// a single-key button captioned from input.asshole.dictionary. In the combination case
         /// KeyCode keeps its old value.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void KeyInput_Injected() {
             var input = keyInput;
             if (input.keylist.Count > 1) {
@@ -1102,7 +1089,6 @@ namespace SuperAssistant.ScreenKeyBoard {
         /// the window handle is created.
         /// </summary>
         protected override CreateParams CreateParams {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 CreateParams cp = base.CreateParams;
                 cp.ExStyle |= 134217728;
@@ -1116,7 +1102,6 @@ namespace SuperAssistant.ScreenKeyBoard {
         /// normal menu bitmap, turns Caps Lock on and brings the form to the top. Otherwise a click
         /// enters edit mode.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void btnMenu_Click(object sender, EventArgs e) {
             if (_tempNowHiding) {
                 _tempNowHiding = false;
@@ -1163,7 +1148,6 @@ namespace SuperAssistant.ScreenKeyBoard {
         /// window from the last true call, only if plugin state query 0 returns 1;
         /// isSettingFullScreen is cleared either way.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void setFullScreen(bool doitboy) {
             if (!LicenseChecks.LicenseChecker.VerifyLicenseHash() || !GlobalVar.JoySettings_FullscreenEnable) {
                 return;
@@ -1208,7 +1192,6 @@ namespace SuperAssistant.ScreenKeyBoard {
         /// stops being see-through and keeps touches on this form. Unlocking reverses both, and the
         /// message shown depends on whether that form exists.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void btnLock_Click(object sender, EventArgs e) {
             if (_tempLock) {
                 _tempLock = false;
@@ -1245,7 +1228,6 @@ namespace SuperAssistant.ScreenKeyBoard {
         /// captured, Caps Lock is turned off, and islock and isSettingFullScreen are set. A later
         /// btnExit_Click therefore calls setFullScreen(false) on whatever foregroundHandle holds.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void forReset() {
             TransparencyKey = Color.Red;
             Misc.setCapsLock(false);
@@ -1259,7 +1241,6 @@ namespace SuperAssistant.ScreenKeyBoard {
         /// children, shows the form's own buttons fixed at near-zero opacity and hides the tool
         /// buttons. It then passes the window recorded on entry to dmSoft.SetWindowState.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void editmode(bool enable) {
             if (enable) {
                 lastForegroundWindow = dmSoft.GetForegroundWindow();
@@ -1365,7 +1346,6 @@ namespace SuperAssistant.ScreenKeyBoard {
         /// <summary>
         /// Leaves edit mode before saving, so the stored layout is what the user arranged.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void btnSave_Click(object sender, EventArgs e) {
             editmode(false);
             SaveLayout();
@@ -1374,7 +1354,6 @@ namespace SuperAssistant.ScreenKeyBoard {
         /// <summary>
         /// Restores the enlarged window first, because OnClosed, which Close triggers, doesn't.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void btnExit_Click(object sender, EventArgs e) {
             if (isSettingFullScreen) {
                 setFullScreen(false);
@@ -1385,7 +1364,6 @@ namespace SuperAssistant.ScreenKeyBoard {
         /// <summary>
         /// Whenever the panel moves, calls doSitting(true) on each of its children.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void FIREPanel_Move(object sender, EventArgs e) {
             foreach (Control ctl in FIREPanel.Controls) {
                 if (ctl is TransButton) {
@@ -1402,17 +1380,14 @@ namespace SuperAssistant.ScreenKeyBoard {
         /// FIREPanel scrolls its contents; true here and false in btnScrollDown_Click pick the
         /// direction.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void btnScrollUp_Click(object sender, EventArgs e) {
             FIREPanel.doscroll(true);
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void btnScrollDown_Click(object sender, EventArgs e) {
             FIREPanel.doscroll(false);
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void btnZ_Click(object sender, EventArgs e) {
         }
 
@@ -1421,7 +1396,6 @@ namespace SuperAssistant.ScreenKeyBoard {
         /// mode and the other mode, updating its caption and showing a message. The new mode lasts
         /// past a restart only after SaveLayout runs.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void joyStick_Click(object sender, EventArgs e) {
             FIREPanel.Focus();
             if (NowEDITMode) {
@@ -1440,7 +1414,6 @@ namespace SuperAssistant.ScreenKeyBoard {
         /// <summary>
         /// Performs the same toggle for joyStick2, using the same strings.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void joyStick2_Click(object sender, EventArgs e) {
             FIREPanel.Focus();
             if (NowEDITMode) {
@@ -1456,7 +1429,6 @@ namespace SuperAssistant.ScreenKeyBoard {
             }
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void GamePad_Click(object sender, EventArgs e) {
         }
 
@@ -1466,7 +1438,6 @@ namespace SuperAssistant.ScreenKeyBoard {
         /// and calls doSitting(true). With it, the form goes back to near-zero opacity with the
         /// gray key, so later touches pass through to the window below.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void GamePad_MouseDown(object sender, MouseEventArgs e) {
             if (!NowEDITMode && islock && !enableMouseWhenLock) {
                 btnLock.Opacity = 200;
@@ -1483,7 +1454,6 @@ namespace SuperAssistant.ScreenKeyBoard {
         /// Sets btnLock's Opacity back to 80, its designer value, after the press handled in
         /// GamePad_MouseDown.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void GamePad_MouseUp(object sender, MouseEventArgs e) {
             if (!NowEDITMode && islock && !enableMouseWhenLock) {
                 btnLock.Opacity = 80;
@@ -1495,7 +1465,6 @@ namespace SuperAssistant.ScreenKeyBoard {
         /// <summary>
         /// Resetting is delegated to the sidebar form held in GlobalVar.MainSiderBar.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void btnReset_Click(object sender, EventArgs e) {
             GlobalVar.MainSiderBar.resetGamePad(true);
         }
@@ -1504,7 +1473,6 @@ namespace SuperAssistant.ScreenKeyBoard {
         /// The case chooser is created on first use and again after it has been disposed, so
         /// closing it doesn't break later clicks.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void btnCase_Click(object sender, EventArgs e) {
             if (caseChooser == null || caseChooser.IsDisposed) {
                 caseChooser = new GamePadCaseChoose(this);
@@ -1517,7 +1485,6 @@ namespace SuperAssistant.ScreenKeyBoard {
         /// then shows a message. It also restarts longPressDetect, whose PushUpdate event calls
         /// SendAltEnter.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void btnLock_LongPress(object sender) {
             if (NowEDITMode) {
                 return;
@@ -1532,7 +1499,6 @@ namespace SuperAssistant.ScreenKeyBoard {
         /// Holds key 18 down, sends a full press of key 13, then releases 18, all through this
         /// form's dmSoft, so the target sees the press while 18 is held.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void SendAltEnter() {
             dmSoft.KeyDown(18);
             dmSoft.KeyPress(13);
@@ -1545,7 +1511,6 @@ namespace SuperAssistant.ScreenKeyBoard {
         /// the alternate bitmap and keeps btnLock hidden. Showing again follows the same rules as
         /// btnMenu_Click. Either way the form is brought to the top.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void btnMenu_LongPress(object sender) {
             if (NowEDITMode) {
                 return;
@@ -1596,14 +1561,12 @@ namespace SuperAssistant.ScreenKeyBoard {
         /// <summary>
         /// In edit mode a click only shows a message, since mouse buttons take no key binding.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void btnLeftMouse_Click(object sender, EventArgs e) {
             if (NowEDITMode) {
                 GlobalVar.msgbox.showmsg(StringResources.StringTable.Lookup(5080), StringResources.StringTable.Lookup(13066));
             }
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void btnRightMouse_Click(object sender, EventArgs e) {
             if (NowEDITMode) {
                 GlobalVar.msgbox.showmsg(StringResources.StringTable.Lookup(5080), StringResources.StringTable.Lookup(13100));
@@ -1614,14 +1577,12 @@ namespace SuperAssistant.ScreenKeyBoard {
         /// Sends left-button down through GlobalVar.DmSoft only while the button is fixed;
         /// btnLeftMouse_MouseUp sends the matching release.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void btnLeftMouse_MouseDown(object sender, MouseEventArgs e) {
             if (!btnLeftMouse.Moveable) {
                 GlobalVar.DmSoft.LeftDown();
             }
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void btnLeftMouse_MouseUp(object sender, MouseEventArgs e) {
             if (!btnLeftMouse.Moveable) {
                 GlobalVar.DmSoft.LeftUp();
@@ -1632,21 +1593,18 @@ namespace SuperAssistant.ScreenKeyBoard {
         /// Works like the left button: right-button down only while fixed, released in
         /// btnRightMouse_MouseUp.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void btnRightMouse_MouseDown(object sender, MouseEventArgs e) {
             if (!btnRightMouse.Moveable) {
                 GlobalVar.DmSoft.RightDown();
             }
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void btnRightMouse_MouseUp(object sender, MouseEventArgs e) {
             if (!btnRightMouse.Moveable) {
                 GlobalVar.DmSoft.RightUp();
             }
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void Dispose(bool disposing) {
             if (disposing && components != null) {
                 components.Dispose();
@@ -1661,7 +1619,6 @@ namespace SuperAssistant.ScreenKeyBoard {
         /// and kept off the taskbar. Only tool, menu, lock, mouse and joystick handlers are wired
         /// here; key handlers come later.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void InitializeComponent() {
             components = new Container();
             ComponentResourceManager componentResourceManager = new ComponentResourceManager(typeof(GamePad));

@@ -12,7 +12,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.ComponentModel;
 using System.Configuration;
-using System.Runtime.CompilerServices;
 using System.Security;
 using SuperAssistant.Function;
 using SuperAssistant.PartDLL;
@@ -24,7 +23,6 @@ namespace SuperAssistant.ScreenKeyBoard
 	{
 		public event InjuctedDelegate Injucted;
 
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public GamePadCaseChoose(Form _fatherF)
 		{
 			this._screenWidth = Screen.PrimaryScreen.Bounds.Width;
@@ -53,7 +51,6 @@ namespace SuperAssistant.ScreenKeyBoard
 		/// keeps just its own Click handler. The button whose Tag equals the saved CaseTag starts
 		/// out pressed.
 		/// </summary>
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void initEvent()
 		{
 			string value = Settings.Default.CaseTag;
@@ -77,7 +74,6 @@ namespace SuperAssistant.ScreenKeyBoard
 		/// A preset file's name is _path, a prefix, the Tag and a suffix. The active layout is a
 		/// single fixed name in _path. The form hides and starts sliding out before any file work.
 		/// </summary>
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void CaseButton_Click(object sender, EventArgs e)
 		{
 			InputButton inputButton = sender as InputButton;
@@ -121,7 +117,6 @@ namespace SuperAssistant.ScreenKeyBoard
 				return;
 			}
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void showcase()
 		{
 			base.Show();
@@ -145,7 +140,6 @@ namespace SuperAssistant.ScreenKeyBoard
 			this.BringToFront();
 			this.TopMost = true;
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private string GetConfigPath()
 		{
 			return Path.GetDirectoryName(ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.PerUserRoamingAndLocal).FilePath) + StringResources.StringTable.Lookup(4206);
@@ -154,7 +148,6 @@ namespace SuperAssistant.ScreenKeyBoard
 		/// Reverses showcase. It skips the parent control whose Name matches the lookup, so that
 		/// control stays as it was.
 		/// </summary>
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void CloseButton_Click(object sender, EventArgs e)
 		{
 			foreach (Control control in this._father.Controls)
@@ -178,7 +171,6 @@ namespace SuperAssistant.ScreenKeyBoard
 			Application.DoEvents();
 			this._father.BringToFront();
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override void Dispose(bool disposing)
 		{
 			if (disposing && this.components != null)
@@ -192,7 +184,6 @@ namespace SuperAssistant.ScreenKeyBoard
 		/// 135·n, which is a 129-wide button plus a 6-pixel gap. The fifth column is 14 + 540 =
 		/// 554.
 		/// </summary>
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void InitializeComponent()
 		{
 			this.caseButton21 = new InputButton();

@@ -14,7 +14,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
 namespace SuperAssistant.ScreenKeyBoard
@@ -57,7 +56,6 @@ namespace SuperAssistant.ScreenKeyBoard
         private InputButton buttonUp;
 
         // Methods
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public GetScreenKeyInput(GamePad _fatherF)
         {
             this.screenWidth = Screen.PrimaryScreen.Bounds.Width;
@@ -83,7 +81,6 @@ namespace SuperAssistant.ScreenKeyBoard
             this.textBox1.Focus();
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void buttonShift_Click(object sender, EventArgs e)
         {
             this.keylist.Add(0x10);
@@ -103,7 +100,6 @@ namespace SuperAssistant.ScreenKeyBoard
             this.textBox1.Focus();
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void buttonUp_Click(object sender, EventArgs e)
         {
             this.keylist.Add(0x26);
@@ -118,7 +114,6 @@ namespace SuperAssistant.ScreenKeyBoard
             this.textBox1.Focus();
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void Dispose(bool disposing)
         {
             if ((disposing && (this.components != null)))
@@ -128,7 +123,6 @@ namespace SuperAssistant.ScreenKeyBoard
             base.Dispose(disposing);
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void buttonDown_Click(object sender, EventArgs e)
         {
             this.keylist.Add(40);
@@ -148,7 +142,6 @@ namespace SuperAssistant.ScreenKeyBoard
         /// between the rows. ReadOnly stops typed characters from entering the box while KeyDown
         /// still fires, so the text changes only through the handlers.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void InitializeComponent()
         {
             this.textBox1 = new TextBox();
@@ -321,7 +314,6 @@ namespace SuperAssistant.ScreenKeyBoard
             base.PerformLayout();
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void ResetInput()
         {
             // Activates the form so it receives keyboard input, then empties keylist and the
@@ -332,7 +324,6 @@ namespace SuperAssistant.ScreenKeyBoard
             this.textBox1.Focus();
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void getInput()
         {
             base.Show();
@@ -361,7 +352,6 @@ namespace SuperAssistant.ScreenKeyBoard
             Misc.showOnscreenKeyboard();
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void buttonEsc_Click(object sender, EventArgs e)
         {
             this.keylist.Add(0x1b);
@@ -376,7 +366,6 @@ namespace SuperAssistant.ScreenKeyBoard
             this.textBox1.Focus();
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void buttonCtrl_Click(object sender, EventArgs e)
         {
             this.keylist.Add(0x11);
@@ -391,7 +380,6 @@ namespace SuperAssistant.ScreenKeyBoard
             this.textBox1.Focus();
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void buttonAlt_Click(object sender, EventArgs e)
         {
             this.keylist.Add(0x12);
@@ -406,7 +394,6 @@ namespace SuperAssistant.ScreenKeyBoard
             this.textBox1.Focus();
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void buttonDel_Click(object sender, EventArgs e)
         {
             this.keylist.Add(0x2e);
@@ -421,7 +408,6 @@ namespace SuperAssistant.ScreenKeyBoard
             this.textBox1.Focus();
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void buttonClear_Click(object sender, EventArgs e)
         {
             // Unlike OK, this leaves the form open so that a new combination can be entered.
@@ -430,13 +416,11 @@ namespace SuperAssistant.ScreenKeyBoard
             this.textBox1.Focus();
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void buttonOk_Click(object sender, EventArgs e)
         {
             this.CloseInput();
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void textBox1_KeyDown(object sender, KeyEventArgs e)
         {
             // Mono's KeyValue carries the modifier bits (Ctrl gives 131089, Windows 17), so the
@@ -464,7 +448,6 @@ namespace SuperAssistant.ScreenKeyBoard
             }
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void CloseInput()
         {
             foreach (Control control in this.fatherForm.Controls)
@@ -491,7 +474,6 @@ namespace SuperAssistant.ScreenKeyBoard
             this.fatherForm.BringToFront();
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void buttonEnter_Click(object sender, EventArgs e)
         {
             // Pressing Enter with nothing recorded skips the event and only closes the panel.

@@ -3,7 +3,6 @@
  * the process can reach the same panels without having them passed in; both start null until a
  * caller assigns them.
  */
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
 namespace SuperAssistant.ScreenKeyBoard
@@ -18,12 +17,10 @@ namespace SuperAssistant.ScreenKeyBoard
         // Properties
         public static System.Windows.Forms.Panel Fpeanl
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return GlobalVariables.fpeanl;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 GlobalVariables.fpeanl = value;
@@ -33,18 +30,15 @@ namespace SuperAssistant.ScreenKeyBoard
       
         public static System.Windows.Forms.Panel Fpeanl_Fame
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return GlobalVariables.fpeanlFame;
             }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 GlobalVariables.fpeanlFame = value;
             }
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public GlobalVariables()
         {
            

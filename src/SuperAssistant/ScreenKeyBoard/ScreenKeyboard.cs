@@ -11,7 +11,6 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
-using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Drawing;
 using SuperAssistant.Properties;
@@ -80,7 +79,6 @@ namespace SuperAssistant.ScreenKeyBoard
 		private PartDLL.LongPressButton_noneColor spaceButton;
 		private PartDLL.LongPressButton_noneColor lockButton;
 
-		[MethodImplAttribute(MethodImplOptions.NoInlining)]
 		public ScreenKeyboard()
 		{
 			// Short-circuit: the license hash is only verified when the setting is on.
@@ -119,7 +117,6 @@ namespace SuperAssistant.ScreenKeyBoard
 			CallUnLockAPI();
 		}
 
-		[MethodImplAttribute(MethodImplOptions.NoInlining)]
 		public void SystemEvents_DisplaySettingsChanged(object sender, EventArgs e)
 		{
 			// Screen sizes and button positions are computed only in the constructor, so a display
@@ -127,7 +124,6 @@ namespace SuperAssistant.ScreenKeyBoard
 			GlobalVar.MainSiderBar.resetVideoHelper();
 		}
 
-		[MethodImplAttribute(MethodImplOptions.NoInlining)]
 		[System.Security.Permissions.SecurityPermission(System.Security.Permissions.SecurityAction.LinkDemand)]
 		protected override void WndProc(ref Message m)
 		{
@@ -158,7 +154,6 @@ namespace SuperAssistant.ScreenKeyBoard
 			}
 		}
 
-		[MethodImplAttribute(MethodImplOptions.NoInlining)]
 		protected override void OnFormClosed(FormClosedEventArgs e)
 		{
 			// Disposes the global mouse hook before the form finishes closing, so
@@ -167,7 +162,6 @@ namespace SuperAssistant.ScreenKeyBoard
 			base.OnFormClosed(e);
 		}
 
-		[MethodImplAttribute(MethodImplOptions.NoInlining)]
 		public void ActivateHook()
 		{
             // A global hook sees clicks anywhere on the desktop, not only on this form.
@@ -176,7 +170,6 @@ namespace SuperAssistant.ScreenKeyBoard
 			mouseHookListener.MouseDownExt += OnGlobalMouseDown;
 		}
 
-		[MethodImplAttribute(MethodImplOptions.NoInlining)]
 		public void Deactivates()
 		{
 			if (mouseHookListener != null)
@@ -185,7 +178,6 @@ namespace SuperAssistant.ScreenKeyBoard
 			}
 		}
 
-		[MethodImplAttribute(MethodImplOptions.NoInlining)]
 		private void OnGlobalMouseDown(object sender,MouseEventExtArgs e)
 		{
 			Point location = e.Location;
@@ -206,7 +198,6 @@ namespace SuperAssistant.ScreenKeyBoard
 			}
 		}
 
-		[MethodImplAttribute(MethodImplOptions.NoInlining)]
 		private void lockButton_Click(object sender,EventArgs e)
 		{
 			if (islock)
@@ -219,7 +210,6 @@ namespace SuperAssistant.ScreenKeyBoard
 			}
 		}
 
-		[MethodImplAttribute(MethodImplOptions.NoInlining)]
 		public void CallUnLockAPI()
 		{
 			// With the key equal to the black BackColor, the form background becomes see-through
@@ -234,7 +224,6 @@ namespace SuperAssistant.ScreenKeyBoard
 			hideTimer.Stop();
 		}
 
-		[MethodImplAttribute(MethodImplOptions.NoInlining)]
 		public void CallLockAPI()
 		{
 			// When the foreground window is the strip or block itself, a click at (300, 300) is
@@ -260,7 +249,6 @@ namespace SuperAssistant.ScreenKeyBoard
 			hideTimer.Start();
 		}
 
-		[MethodImplAttribute(MethodImplOptions.NoInlining)]
 		public void keepAlive()
 		{
 			// Stopping and restarting makes the 3-second countdown begin again from zero.
@@ -270,7 +258,6 @@ namespace SuperAssistant.ScreenKeyBoard
 			hideTimer.Start();
 		}
 
-		[MethodImplAttribute(MethodImplOptions.NoInlining)]
 		private void hideTimer_Elapsed(object sender,EventArgs e)
 		{
 			Opacity = 0.0;
@@ -289,7 +276,6 @@ namespace SuperAssistant.ScreenKeyBoard
 			block.setPostion(false);
 		}
 
-		[MethodImplAttribute(MethodImplOptions.NoInlining)]
 		private void SetControlButtonsVisible(bool islock)
 		{
 			previousButton.Visible = islock;
@@ -298,7 +284,6 @@ namespace SuperAssistant.ScreenKeyBoard
 			stopButton.Visible = islock;
 		}
 
-		[MethodImplAttribute(MethodImplOptions.NoInlining)]
 		private void stopButton_Click(object sender,EventArgs e)
 		{
 			if (progressBarEnabled)
@@ -311,13 +296,11 @@ namespace SuperAssistant.ScreenKeyBoard
 			CallUnLockAPI();
 		}
 
-		[MethodImplAttribute(MethodImplOptions.NoInlining)]
 		private void ScreenKeyboard_Click(object sender,EventArgs e)
 		{
 			keepAlive();
 		}
 
-		[MethodImplAttribute(MethodImplOptions.NoInlining)]
 		private void lockButton_LongPress()
 		{
 			CallUnLockAPI();
@@ -326,7 +309,6 @@ namespace SuperAssistant.ScreenKeyBoard
 			Close();
 		}
 
-		[MethodImplAttribute(MethodImplOptions.NoInlining)]
 		private void nextButton_LongPress()
 		{
 			keepAlive();
@@ -337,7 +319,6 @@ namespace SuperAssistant.ScreenKeyBoard
 			thread.Join();
 		}
 
-		[MethodImplAttribute(MethodImplOptions.NoInlining)]
 		private void RepeatNextKey(object state)
 		{
 			hideTimer.Enabled = false;
@@ -354,7 +335,6 @@ namespace SuperAssistant.ScreenKeyBoard
 			dmSoft.KeyUp(39);
 		}
 
-		[MethodImplAttribute(MethodImplOptions.NoInlining)]
 		private void RepeatPreviousKey(object state)
 		{
 			hideTimer.Enabled = false;
@@ -369,7 +349,6 @@ namespace SuperAssistant.ScreenKeyBoard
 			dmSoft.KeyUp(37);
 		}
 
-		[MethodImplAttribute(MethodImplOptions.NoInlining)]
 		private void previousButton_LongPress()
 		{
 			Thread thread = new Thread(RepeatPreviousKey);
@@ -377,7 +356,6 @@ namespace SuperAssistant.ScreenKeyBoard
 			thread.Join();
 		}
 
-		[MethodImplAttribute(MethodImplOptions.NoInlining)]
 		private void RevealProgressBar()
 		{
 			if (progressBarEnabled)
@@ -400,14 +378,12 @@ namespace SuperAssistant.ScreenKeyBoard
 			}
 		}
 
-		[MethodImplAttribute(MethodImplOptions.NoInlining)]
 		private void spaceButton_Click(object sender,EventArgs e)
 		{
 			keepAlive();
 			dmSoft.KeyPress(32);
 		}
 
-		[MethodImplAttribute(MethodImplOptions.NoInlining)]
 		private void nextButton_MouseDown(object sender,MouseEventArgs e)
 		{
 			// Down and up are split across MouseDown and MouseUp so a short press sends exactly
@@ -415,7 +391,6 @@ namespace SuperAssistant.ScreenKeyBoard
 			dmSoft.KeyDown(39);
 		}
 
-		[MethodImplAttribute(MethodImplOptions.NoInlining)]
 		private void nextButton_MouseUp(object sender,MouseEventArgs e)
 		{
 			dmSoft.KeyUp(39);
@@ -423,7 +398,6 @@ namespace SuperAssistant.ScreenKeyBoard
 			keepAlive();
 		}
 
-		[MethodImplAttribute(MethodImplOptions.NoInlining)]
 		private void previousButton_MouseUp(object sender,MouseEventArgs e)
 		{
 			dmSoft.KeyUp(37);
@@ -431,13 +405,11 @@ namespace SuperAssistant.ScreenKeyBoard
 			keepAlive();
 		}
 
-		[MethodImplAttribute(MethodImplOptions.NoInlining)]
 		private void previousButton_MouseDown(object sender,MouseEventArgs e)
 		{
 			dmSoft.KeyDown(37);
 		}
 
-		[MethodImplAttribute(MethodImplOptions.NoInlining)]
 		private void ScreenKeyboard_Load(object sender,EventArgs e)
 		{
 			if (showmsg)
@@ -447,7 +419,6 @@ namespace SuperAssistant.ScreenKeyBoard
 			}
 		}
 
-		[MethodImplAttribute(MethodImplOptions.NoInlining)]
 		protected override void Dispose(bool disposing)
 		{
 			// The hook and the block form are released whether or not components was assigned.
@@ -467,7 +438,6 @@ namespace SuperAssistant.ScreenKeyBoard
 		/// Buttons keep the Y positions set here, but the constructor replaces every X and the form
 		/// width after this runs; the event wiring here links each button to its handler.
 		/// </summary>
-		[MethodImplAttribute(MethodImplOptions.NoInlining)]
 		private void InitializeComponent()
 		{
 			ComponentResourceManager resources = new ComponentResourceManager(typeof(ScreenKeyboard));
