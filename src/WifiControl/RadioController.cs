@@ -64,13 +64,13 @@ namespace WifiControl
 
         //蓝牙开关
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public static void SetBluetoothMode(RadioMode shutdown) //RadioMode
+        public static void SetBluetoothMode(RadioMode mode) //RadioMode
         {
             try
             {
                 // Any RadioMode value is applied as given, such as PowerOff, Connectable or
-                // Discoverable, despite the parameter's name.
-                BluetoothRadio.PrimaryRadio.Mode = shutdown;
+                // Discoverable.
+                BluetoothRadio.PrimaryRadio.Mode = mode;
             }
             catch (Exception ex) when (ex is NotSupportedException || ex is NullReferenceException)
             {
