@@ -22,7 +22,6 @@ namespace CleanupModule
         [DllImport("psapi.dll", EntryPoint = "EmptyWorkingSet")]
         private static extern int EmptyWorkingSet(IntPtr process);
 
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static void CleanProcesses()
         {
             //是否清理完后关闭应用程序;
@@ -88,7 +87,6 @@ namespace CleanupModule
         /// </summary>
         private static string[] whiteList = new string[0];
         //读入白名单；
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static void LoadWhiteList()
         {
             //读入白名单；
@@ -122,7 +120,6 @@ namespace CleanupModule
             }
         }
 
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static void ReleaseMemory()//清空各进程的工作集，释放物理内存.
         {
             // Collecting and then waiting for finalizers frees this process's own unreachable

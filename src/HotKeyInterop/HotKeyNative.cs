@@ -3,7 +3,6 @@
  * numeric id. SetLastError means a false result can be followed by Marshal.GetLastWin32Error.
  */
 using System;
-using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 
@@ -15,7 +14,6 @@ namespace HotKeyInterop
 		public static extern bool RegisterHotKey(IntPtr hWnd, int id, HotKeyNative.HotKeyModifiers modifiers, Keys key);
 		[DllImport("user32.dll", SetLastError = true)]
 		public static extern bool UnregisterHotKey(IntPtr hWnd, int id);
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public HotKeyNative()
 		{
 		}

@@ -5,7 +5,6 @@
  * labels or attribute arguments, so compare against them with ordinary equality tests. Key codes
  * are stored as short, and the last three values as int.
  */
-using System.Runtime.CompilerServices;
 
 namespace InputCodes
 {
@@ -171,7 +170,6 @@ namespace InputCodes
 
 		internal static readonly int Reserved7;
 
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		static VirtualKeys()
 		{
 			// F1 to F12 take the unbroken run 112 to 123, so function key n has code 111 + n; for

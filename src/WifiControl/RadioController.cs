@@ -19,7 +19,6 @@ namespace WifiControl
     class RadioController
     {
         //WiFi开关
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static bool EnsureWifiRadioState(bool turnOn)
         {
             // Set to 1 only once a wireless interface is found. It decides between the
@@ -63,7 +62,6 @@ namespace WifiControl
 
 
         //蓝牙开关
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static void SetBluetoothMode(RadioMode mode) //RadioMode
         {
             try
@@ -81,7 +79,6 @@ namespace WifiControl
             
         }
 
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static void WriteRadioInfo(TextWriter writer) //输出蓝牙适配器信息
         {
             // PrimaryRadio is null when no adapter is found. In that case a single line is written
