@@ -52,7 +52,7 @@ namespace InputCodes
 
 		internal static readonly short Enter;
 
-		internal static readonly short Reserved30;
+		internal static readonly short IMEAccept;
 
 		internal static readonly short Backspace;
 
@@ -164,11 +164,11 @@ namespace InputCodes
 
 		internal static readonly short RightButton;
 
-		internal static readonly int NegativeTwenty;
+		internal static readonly int GWL_EXSTYLE;
 
-		internal static readonly int Bit27Flag;
+		internal static readonly int WS_EX_NOACTIVATE;
 
-		internal static readonly int Reserved7;
+		internal static readonly int WM_SETFOCUS;
 
 		static VirtualKeys()
 		{
@@ -199,7 +199,7 @@ namespace InputCodes
 			VirtualKeys.PlusSign = 43;
 			VirtualKeys.Cancel = 3;
 			VirtualKeys.Enter = 13;
-			VirtualKeys.Reserved30 = 30;
+			VirtualKeys.IMEAccept = 30;
 			// Backspace 8, Tab 9, Enter 13 and Escape 27 carry the same numbers as the matching
 			// ASCII control characters, and Space 32 matches the ASCII space.
 			VirtualKeys.Backspace = 8;
@@ -275,11 +275,11 @@ namespace InputCodes
 			// Cancel 3 and Clear 12.
 			VirtualKeys.LeftButton = 1;
 			VirtualKeys.RightButton = 2;
-			// The last three fields are int rather than short: NegativeTwenty holds -20, Bit27Flag
-			// holds 1 << 27 = 134217728 with only bit 27 set, and Reserved7 holds 7.
-			VirtualKeys.NegativeTwenty = -20;
-			VirtualKeys.Bit27Flag = 134217728;
-			VirtualKeys.Reserved7 = 7;
+			// The last three fields are int rather than short: GWL_EXSTYLE holds -20, WS_EX_NOACTIVATE
+			// holds 1 << 27 = 134217728 with only bit 27 set, and WM_SETFOCUS holds 7.
+			VirtualKeys.GWL_EXSTYLE = -20;
+			VirtualKeys.WS_EX_NOACTIVATE = 134217728;
+			VirtualKeys.WM_SETFOCUS = 7;
 		}
 	}
 }

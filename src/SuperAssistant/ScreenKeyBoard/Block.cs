@@ -326,15 +326,15 @@ public class Block : Form
 			Rectangle rectangle = new Rectangle(base.Location, new Size(base.Width, SystemInformation.CaptionHeight));
 			if (rectangle.Contains(location))
 			{
-				// A left press inside the strip clears Bit27Flag from the window value at
-				// NegativeTwenty and then sends Reserved7. A press anywhere else sets the flag
+				// A left press inside the strip clears WS_EX_NOACTIVATE from the window value at
+				// GWL_EXSTYLE and then sends WM_SETFOCUS. A press anywhere else sets the flag
 				// again, so the style follows every left press on the desktop.
-				NativeInterop.NativeWindowApi.SetWindowLong(Handle, InputCodes.VirtualKeys.NegativeTwenty, (int)NativeInterop.NativeWindowApi.GetWindowLong(Handle, InputCodes.VirtualKeys.NegativeTwenty) & ~InputCodes.VirtualKeys.Bit27Flag);
-				NativeInterop.NativeWindowApi.SendMessage(Handle, InputCodes.VirtualKeys.Reserved7, IntPtr.Zero, IntPtr.Zero);
+				NativeInterop.NativeWindowApi.SetWindowLong(Handle, InputCodes.VirtualKeys.GWL_EXSTYLE, (int)NativeInterop.NativeWindowApi.GetWindowLong(Handle, InputCodes.VirtualKeys.GWL_EXSTYLE) & ~InputCodes.VirtualKeys.WS_EX_NOACTIVATE);
+				NativeInterop.NativeWindowApi.SendMessage(Handle, InputCodes.VirtualKeys.WM_SETFOCUS, IntPtr.Zero, IntPtr.Zero);
 			}
 			else
 			{
-				NativeInterop.NativeWindowApi.SetWindowLong(Handle, InputCodes.VirtualKeys.NegativeTwenty, (int)NativeInterop.NativeWindowApi.GetWindowLong(Handle, InputCodes.VirtualKeys.NegativeTwenty) | InputCodes.VirtualKeys.Bit27Flag);
+				NativeInterop.NativeWindowApi.SetWindowLong(Handle, InputCodes.VirtualKeys.GWL_EXSTYLE, (int)NativeInterop.NativeWindowApi.GetWindowLong(Handle, InputCodes.VirtualKeys.GWL_EXSTYLE) | InputCodes.VirtualKeys.WS_EX_NOACTIVATE);
 			}
 		}
 	}

@@ -1091,7 +1091,7 @@ namespace SuperAssistant.ScreenKeyBoard {
         protected override CreateParams CreateParams {
             get {
                 CreateParams cp = base.CreateParams;
-                cp.ExStyle |= 134217728;
+                cp.ExStyle |= InputCodes.VirtualKeys.WS_EX_NOACTIVATE;
                 return cp;
             }
         }

@@ -109,7 +109,7 @@ namespace SuperAssistant.ScreenKeyBoard
                     CreateParams p = base.CreateParams;
                     // ORs the no-activate extended style into the styles the window handle is
                     // created with, so it only takes effect when a handle is made.
-                    p.ExStyle |= 0x08000000;
+                    p.ExStyle |= VirtualKeys.WS_EX_NOACTIVATE;
                     return p;
                 
             }
@@ -130,15 +130,15 @@ namespace SuperAssistant.ScreenKeyBoard
                 Rectangle rect = new Rectangle(Location, new Size(this.Width, SystemInformation.CaptionHeight));
                 if (rect.Contains(ptMouse) == true)
                 {
-                    // A press on the strip clears Bit27Flag in the NegativeTwenty window long and
-                    // sends Reserved7. Any other left press, even far outside the form, sets the
+                    // A press on the strip clears WS_EX_NOACTIVATE in the GWL_EXSTYLE window long and
+                    // sends WM_SETFOCUS. Any other left press, even far outside the form, sets the
                     // flag again.
-                    NativeWindowApi.SetWindowLong(this.Handle, VirtualKeys.NegativeTwenty, (int)NativeWindowApi.GetWindowLong(this.Handle, VirtualKeys.NegativeTwenty) & ~VirtualKeys.Bit27Flag);
-                    NativeWindowApi.SendMessage(this.Handle, VirtualKeys.Reserved7, IntPtr.Zero, IntPtr.Zero);
+                    NativeWindowApi.SetWindowLong(this.Handle, VirtualKeys.GWL_EXSTYLE, (int)NativeWindowApi.GetWindowLong(this.Handle, VirtualKeys.GWL_EXSTYLE) & ~VirtualKeys.WS_EX_NOACTIVATE);
+                    NativeWindowApi.SendMessage(this.Handle, VirtualKeys.WM_SETFOCUS, IntPtr.Zero, IntPtr.Zero);
                 }
                 else
                 {
-                    NativeWindowApi.SetWindowLong(this.Handle, VirtualKeys.NegativeTwenty, (int)NativeWindowApi.GetWindowLong(this.Handle, VirtualKeys.NegativeTwenty) | VirtualKeys.Bit27Flag);
+                    NativeWindowApi.SetWindowLong(this.Handle, VirtualKeys.GWL_EXSTYLE, (int)NativeWindowApi.GetWindowLong(this.Handle, VirtualKeys.GWL_EXSTYLE) | VirtualKeys.WS_EX_NOACTIVATE);
                 }
             }
         }

@@ -188,13 +188,13 @@ namespace SuperAssistant.ScreenKeyBoard
 				Rectangle captionArea = new Rectangle(Location, new Size(Width, SystemInformation.CaptionHeight));
 				if (captionArea.Contains(location))
 				{
-					// A left click inside the band clears Bit27Flag from the NegativeTwenty window
-					// long and sends Reserved7; a left click anywhere else sets the flag again.
-					NativeWindowApi.SetWindowLong(Handle, VirtualKeys.NegativeTwenty, (int)NativeWindowApi.GetWindowLong(Handle, VirtualKeys.NegativeTwenty) & ~VirtualKeys.Bit27Flag);
-					NativeWindowApi.SendMessage(Handle, VirtualKeys.Reserved7, IntPtr.Zero, IntPtr.Zero);
+					// A left click inside the band clears WS_EX_NOACTIVATE from the GWL_EXSTYLE window
+					// long and sends WM_SETFOCUS; a left click anywhere else sets the flag again.
+					NativeWindowApi.SetWindowLong(Handle, VirtualKeys.GWL_EXSTYLE, (int)NativeWindowApi.GetWindowLong(Handle, VirtualKeys.GWL_EXSTYLE) & ~VirtualKeys.WS_EX_NOACTIVATE);
+					NativeWindowApi.SendMessage(Handle, VirtualKeys.WM_SETFOCUS, IntPtr.Zero, IntPtr.Zero);
 					return;
 				}
-				NativeWindowApi.SetWindowLong(Handle, VirtualKeys.NegativeTwenty, (int)NativeWindowApi.GetWindowLong(Handle, VirtualKeys.NegativeTwenty) | VirtualKeys.Bit27Flag);
+				NativeWindowApi.SetWindowLong(Handle, VirtualKeys.GWL_EXSTYLE, (int)NativeWindowApi.GetWindowLong(Handle, VirtualKeys.GWL_EXSTYLE) | VirtualKeys.WS_EX_NOACTIVATE);
 			}
 		}
 
