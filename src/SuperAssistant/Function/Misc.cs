@@ -200,9 +200,9 @@ namespace SuperAssistant.Function
         {
             if (Properties.Settings.Default.SiderBarWeight == 0)
             {
-                GlobalVar.DmSoft.KeyDown(91);
+                GlobalVar.DmSoft.KeyDown(InputCodes.VirtualKeys.LWin);
                 GlobalVar.DmSoft.KeyPress(67);
-                GlobalVar.DmSoft.KeyUp(91);
+                GlobalVar.DmSoft.KeyUp(InputCodes.VirtualKeys.LWin);
                 await Task.Delay(200);
             }
         }
@@ -229,7 +229,7 @@ namespace SuperAssistant.Function
         /// </summary>
         public static bool CapsLockStatus()
         {
-            return (GetKeyState(20) & 1) != 0;
+            return (GetKeyState(InputCodes.VirtualKeys.CapsLock) & 1) != 0;
         }
 
         /// <summary>
@@ -242,14 +242,14 @@ namespace SuperAssistant.Function
             {
                 if (!CapsLockStatus())
                 {
-                    GlobalVar.DmSoft.KeyPress(20);
+                    GlobalVar.DmSoft.KeyPress(InputCodes.VirtualKeys.CapsLock);
                 }
             }
             else
             {
                 if (CapsLockStatus())
                 {
-                    GlobalVar.DmSoft.KeyPress(20);
+                    GlobalVar.DmSoft.KeyPress(InputCodes.VirtualKeys.CapsLock);
                 }
             }
             

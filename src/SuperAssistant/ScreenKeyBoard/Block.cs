@@ -230,12 +230,12 @@ public class Block : Form
 							// message is shown; in between, the new percentage is shown.
 							if (volume >= 95.0)
 							{
-								dmSoft.KeyPress(38);
+								dmSoft.KeyPress(InputCodes.VirtualKeys.Up);
 								GlobalVar.msgbox.showmsg(StringResources.StringTable.Lookup(5080), StringResources.StringTable.Lookup(12420));
 							}
 							else if (volume <= 0.0)
 							{
-								dmSoft.KeyPress(40);
+								dmSoft.KeyPress(InputCodes.VirtualKeys.Down);
 								GlobalVar.msgbox.showmsg(StringResources.StringTable.Lookup(5080), StringResources.StringTable.Lookup(12438));
 							}
 							else
@@ -265,12 +265,12 @@ public class Block : Form
 							}
 							if (volume >= 95.0)
 							{
-								dmSoft.KeyPress(38);
+								dmSoft.KeyPress(InputCodes.VirtualKeys.Up);
 								GlobalVar.msgbox.showmsg(StringResources.StringTable.Lookup(5080), StringResources.StringTable.Lookup(12420));
 							}
 							else if (volume <= 0.0)
 							{
-								dmSoft.KeyPress(40);
+								dmSoft.KeyPress(InputCodes.VirtualKeys.Down);
 								GlobalVar.msgbox.showmsg(StringResources.StringTable.Lookup(5080), StringResources.StringTable.Lookup(12438));
 							}
 							else
@@ -382,7 +382,7 @@ public class Block : Form
 			// detector, so whether the key is sent depends on the gap between taps.
 			if (!longPressDetect.TimeUp)
 			{
-				dmSoft.KeyPress(32);
+				dmSoft.KeyPress(InputCodes.VirtualKeys.Space);
 				longPressDetect.TimeUp = true;
 			}
 			longPressDetect.reset();

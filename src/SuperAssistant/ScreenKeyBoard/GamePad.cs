@@ -1500,9 +1500,9 @@ namespace SuperAssistant.ScreenKeyBoard {
         /// form's dmSoft, so the target sees the press while 18 is held.
         /// </summary>
         private void SendAltEnter() {
-            dmSoft.KeyDown(18);
-            dmSoft.KeyPress(13);
-            dmSoft.KeyUp(18);
+            dmSoft.KeyDown(InputCodes.VirtualKeys.Alt);
+            dmSoft.KeyPress(InputCodes.VirtualKeys.Enter);
+            dmSoft.KeyUp(InputCodes.VirtualKeys.Alt);
         }
 
         /// <summary>

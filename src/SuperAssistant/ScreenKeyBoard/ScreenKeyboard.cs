@@ -292,7 +292,7 @@ namespace SuperAssistant.ScreenKeyBoard
 			}
 			// Escape is sent before unlocking, so the strip returns to its unlocked state after
 			// every stop.
-			dmSoft.KeyPress(27);
+			dmSoft.KeyPress(VirtualKeys.Escape);
 			CallUnLockAPI();
 		}
 
@@ -328,11 +328,11 @@ namespace SuperAssistant.ScreenKeyBoard
 			while (nextButton.IsLongPress)
 			{
 				longPressCount++;
-				dmSoft.KeyDown(39);
+				dmSoft.KeyDown(VirtualKeys.Right);
 				RevealProgressBar();
 				Thread.Sleep(50);
 			}
-			dmSoft.KeyUp(39);
+			dmSoft.KeyUp(VirtualKeys.Right);
 		}
 
 		private void RepeatPreviousKey(object state)
@@ -342,11 +342,11 @@ namespace SuperAssistant.ScreenKeyBoard
 			while (previousButton.IsLongPress)
 			{
 				longPressCount++;
-				dmSoft.KeyDown(37);
+				dmSoft.KeyDown(VirtualKeys.Left);
 				RevealProgressBar();
 				Thread.Sleep(50);
 			}
-			dmSoft.KeyUp(37);
+			dmSoft.KeyUp(VirtualKeys.Left);
 		}
 
 		private void previousButton_LongPress()
@@ -381,33 +381,33 @@ namespace SuperAssistant.ScreenKeyBoard
 		private void spaceButton_Click(object sender,EventArgs e)
 		{
 			keepAlive();
-			dmSoft.KeyPress(32);
+			dmSoft.KeyPress(VirtualKeys.Space);
 		}
 
 		private void nextButton_MouseDown(object sender,MouseEventArgs e)
 		{
 			// Down and up are split across MouseDown and MouseUp so a short press sends exactly
 			// one arrow key.
-			dmSoft.KeyDown(39);
+			dmSoft.KeyDown(VirtualKeys.Right);
 		}
 
 		private void nextButton_MouseUp(object sender,MouseEventArgs e)
 		{
-			dmSoft.KeyUp(39);
+			dmSoft.KeyUp(VirtualKeys.Right);
 			RevealProgressBar();
 			keepAlive();
 		}
 
 		private void previousButton_MouseUp(object sender,MouseEventArgs e)
 		{
-			dmSoft.KeyUp(37);
+			dmSoft.KeyUp(VirtualKeys.Left);
 			RevealProgressBar();
 			keepAlive();
 		}
 
 		private void previousButton_MouseDown(object sender,MouseEventArgs e)
 		{
-			dmSoft.KeyDown(37);
+			dmSoft.KeyDown(VirtualKeys.Left);
 		}
 
 		private void ScreenKeyboard_Load(object sender,EventArgs e)
