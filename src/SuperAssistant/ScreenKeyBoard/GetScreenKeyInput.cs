@@ -83,17 +83,17 @@ namespace SuperAssistant.ScreenKeyBoard
 
         private void buttonShift_Click(object sender, EventArgs e)
         {
-            this.keylist.Add(0x10);
+            this.keylist.Add(InputCodes.VirtualKeys.Shift);
             // The first code sets the text with no separator, and later codes append "+" and their
             // name. Pressing this button and then the Up button shows dictionary[0x10] + "+" +
             // dictionary[0x26].
             if (this.keylist.Count == 1)
             {
-                this.textBox1.Text = this.asshole.dictionary[0x10];
+                this.textBox1.Text = this.asshole.dictionary[InputCodes.VirtualKeys.Shift];
             }
             else
             {
-                this.textBox1.Text = this.textBox1.Text + "+" + this.asshole.dictionary[0x10];
+                this.textBox1.Text = this.textBox1.Text + "+" + this.asshole.dictionary[InputCodes.VirtualKeys.Shift];
             }
             // Returns focus to the text box so that later physical keystrokes keep reaching
             // textBox1_KeyDown.
@@ -102,14 +102,14 @@ namespace SuperAssistant.ScreenKeyBoard
 
         private void buttonUp_Click(object sender, EventArgs e)
         {
-            this.keylist.Add(0x26);
+            this.keylist.Add(InputCodes.VirtualKeys.Up);
             if (this.keylist.Count == 1)
             {
-                this.textBox1.Text = this.asshole.dictionary[0x26];
+                this.textBox1.Text = this.asshole.dictionary[InputCodes.VirtualKeys.Up];
             }
             else
             {
-                this.textBox1.Text = this.textBox1.Text + "+" + this.asshole.dictionary[0x26];
+                this.textBox1.Text = this.textBox1.Text + "+" + this.asshole.dictionary[InputCodes.VirtualKeys.Up];
             }
             this.textBox1.Focus();
         }
@@ -125,14 +125,14 @@ namespace SuperAssistant.ScreenKeyBoard
 
         private void buttonDown_Click(object sender, EventArgs e)
         {
-            this.keylist.Add(40);
+            this.keylist.Add(InputCodes.VirtualKeys.Down);
             if (this.keylist.Count == 1)
             {
-                this.textBox1.Text = this.asshole.dictionary[40];
+                this.textBox1.Text = this.asshole.dictionary[InputCodes.VirtualKeys.Down];
             }
             else
             {
-                this.textBox1.Text = this.textBox1.Text + "+" + this.asshole.dictionary[40];
+                this.textBox1.Text = this.textBox1.Text + "+" + this.asshole.dictionary[InputCodes.VirtualKeys.Down];
             }
             this.textBox1.Focus();
         }
@@ -354,56 +354,56 @@ namespace SuperAssistant.ScreenKeyBoard
 
         private void buttonEsc_Click(object sender, EventArgs e)
         {
-            this.keylist.Add(0x1b);
+            this.keylist.Add(InputCodes.VirtualKeys.Escape);
             if (this.keylist.Count == 1)
             {
-                this.textBox1.Text = this.asshole.dictionary[0x1b];
+                this.textBox1.Text = this.asshole.dictionary[InputCodes.VirtualKeys.Escape];
             }
             else
             {
-                this.textBox1.Text = this.textBox1.Text + "+" + this.asshole.dictionary[0x1b];
+                this.textBox1.Text = this.textBox1.Text + "+" + this.asshole.dictionary[InputCodes.VirtualKeys.Escape];
             }
             this.textBox1.Focus();
         }
 
         private void buttonCtrl_Click(object sender, EventArgs e)
         {
-            this.keylist.Add(0x11);
+            this.keylist.Add(InputCodes.VirtualKeys.Control);
             if (this.keylist.Count == 1)
             {
-                this.textBox1.Text = this.asshole.dictionary[0x11];
+                this.textBox1.Text = this.asshole.dictionary[InputCodes.VirtualKeys.Control];
             }
             else
             {
-                this.textBox1.Text = this.textBox1.Text + "+" + this.asshole.dictionary[0x11];
+                this.textBox1.Text = this.textBox1.Text + "+" + this.asshole.dictionary[InputCodes.VirtualKeys.Control];
             }
             this.textBox1.Focus();
         }
 
         private void buttonAlt_Click(object sender, EventArgs e)
         {
-            this.keylist.Add(0x12);
+            this.keylist.Add(InputCodes.VirtualKeys.Alt);
             if (this.keylist.Count == 1)
             {
-                this.textBox1.Text = this.asshole.dictionary[0x12];
+                this.textBox1.Text = this.asshole.dictionary[InputCodes.VirtualKeys.Alt];
             }
             else
             {
-                this.textBox1.Text = this.textBox1.Text + "+" + this.asshole.dictionary[0x12];
+                this.textBox1.Text = this.textBox1.Text + "+" + this.asshole.dictionary[InputCodes.VirtualKeys.Alt];
             }
             this.textBox1.Focus();
         }
 
         private void buttonDel_Click(object sender, EventArgs e)
         {
-            this.keylist.Add(0x2e);
+            this.keylist.Add(InputCodes.VirtualKeys.Delete);
             if (this.keylist.Count == 1)
             {
-                this.textBox1.Text = this.asshole.dictionary[0x2e];
+                this.textBox1.Text = this.asshole.dictionary[InputCodes.VirtualKeys.Delete];
             }
             else
             {
-                this.textBox1.Text = this.textBox1.Text + "+" + this.asshole.dictionary[0x2e];
+                this.textBox1.Text = this.textBox1.Text + "+" + this.asshole.dictionary[InputCodes.VirtualKeys.Delete];
             }
             this.textBox1.Focus();
         }
