@@ -4,7 +4,6 @@
  */
 using System;
 using System.Drawing;
-using System.Runtime.CompilerServices;
 
 namespace OverlayDrawing
 {
@@ -29,7 +28,6 @@ namespace OverlayDrawing
 
 		public partial struct NativeRect
 		{
-			[MethodImpl(MethodImplOptions.NoInlining)]
 			public NativeRect(Rectangle rect)
 			{
 				this.Left = rect.Left;

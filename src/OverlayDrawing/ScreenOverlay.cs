@@ -31,7 +31,6 @@ namespace OverlayDrawing
 			public int Top;
 			public int Right;
 			public int Bottom;
-			[MethodImpl(MethodImplOptions.NoInlining)]
 			public NativeRect(int left, int top, int right, int bottom)
 			{
 				this.Left = left;
@@ -41,12 +40,10 @@ namespace OverlayDrawing
 			}
 			public int X
 			{
-				[MethodImpl(MethodImplOptions.NoInlining)]
 				get
 				{
 					return this.Left;
 				}
-				[MethodImpl(MethodImplOptions.NoInlining)]
 				set
 				{
 					// Moves the rectangle without resizing it by shifting Right as far as Left
@@ -58,12 +55,10 @@ namespace OverlayDrawing
 			}
 			public int Y
 			{
-				[MethodImpl(MethodImplOptions.NoInlining)]
 				get
 				{
 					return this.Top;
 				}
-				[MethodImpl(MethodImplOptions.NoInlining)]
 				set
 				{
 					// Does the same move vertically, adjusting Bottom while Top still holds its
@@ -72,13 +67,11 @@ namespace OverlayDrawing
 					this.Top = value;
 				}
 			}
-			[MethodImpl(MethodImplOptions.NoInlining)]
 			[SpecialName]
 			public int GetHeight()
 			{
 				return this.Bottom - this.Top;
 			}
-			[MethodImpl(MethodImplOptions.NoInlining)]
 			[SpecialName]
 			public void SetBottom(int height)
 			{
@@ -86,13 +79,11 @@ namespace OverlayDrawing
 				// Top plus the height.
 				this.Bottom = height + this.Top;
 			}
-			[MethodImpl(MethodImplOptions.NoInlining)]
 			[SpecialName]
 			public int GetWidth()
 			{
 				return this.Right - this.Left;
 			}
-			[MethodImpl(MethodImplOptions.NoInlining)]
 			[SpecialName]
 			public void SetRight(int width)
 			{
@@ -101,12 +92,10 @@ namespace OverlayDrawing
 			}
 			public Point Location
 			{
-				[MethodImpl(MethodImplOptions.NoInlining)]
 				get
 				{
 					return new Point(this.Left, this.Top);
 				}
-				[MethodImpl(MethodImplOptions.NoInlining)]
 				set
 				{
 					// Goes through the X and Y setters, so assigning a location moves the
@@ -115,13 +104,11 @@ namespace OverlayDrawing
 					this.Y = value.Y;
 				}
 			}
-			[MethodImpl(MethodImplOptions.NoInlining)]
 			[SpecialName]
 			public Size GetSize()
 			{
 				return new Size(this.GetWidth(), this.GetHeight());
 			}
-			[MethodImpl(MethodImplOptions.NoInlining)]
 			[SpecialName]
 			public void SetSize(Size size)
 			{
@@ -129,36 +116,30 @@ namespace OverlayDrawing
 				this.SetRight(size.Width);
 				this.SetBottom(size.Height);
 			}
-			[MethodImpl(MethodImplOptions.NoInlining)]
 			public static implicit operator Rectangle(NativeRect rect)
 			{
 				// Converts edges to origin-plus-size form: Left 20 and Right 60 give X 20 and
 				// Width 40.
 				return new Rectangle(rect.Left, rect.Top, rect.GetWidth(), rect.GetHeight());
 			}
-			[MethodImpl(MethodImplOptions.NoInlining)]
 			public static implicit operator NativeRect(Rectangle rect)
 			{
 				return new NativeRect(rect);
 			}
-			[MethodImpl(MethodImplOptions.NoInlining)]
 			public static bool operator ==(NativeRect first, NativeRect second)
 			{
 				return first.MatchesRect(second);
 			}
-			[MethodImpl(MethodImplOptions.NoInlining)]
 			public static bool operator !=(NativeRect first, NativeRect second)
 			{
 				return !first.MatchesRect(second);
 			}
-			[MethodImpl(MethodImplOptions.NoInlining)]
 			public bool MatchesRect(NativeRect other)
 			{
 				// Compares all four edges, so two empty rectangles at different positions are not
 				// equal.
 				return other.Left == this.Left && other.Top == this.Top && other.Right == this.Right && other.Bottom == this.Bottom;
 			}
-			[MethodImpl(MethodImplOptions.NoInlining)]
 			public override bool Equals(object obj)
 			{
 				if (obj is NativeRect)
@@ -169,14 +150,12 @@ namespace OverlayDrawing
 				// including null, gives false.
 				return obj is Rectangle && this.MatchesRect(new NativeRect((Rectangle)obj));
 			}
-			[MethodImpl(MethodImplOptions.NoInlining)]
 			public override int GetHashCode()
 			{
 				// Hashes through the Rectangle conversion, so values that compare equal give the
 				// same hash.
 				return ((Rectangle)this).GetHashCode();
 			}
-			[MethodImpl(MethodImplOptions.NoInlining)]
 			public override string ToString()
 			{
 				System.Globalization.CultureInfo currentCulture = System.Globalization.CultureInfo.CurrentCulture;
@@ -206,7 +185,6 @@ namespace OverlayDrawing
 		/// with antialiasing. The caller's Font supplies only family and size, so its style is
 		/// dropped.
 		/// </summary>
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static void DrawCenteredText(string value, Font font, Image image)
 		{
 			Graphics graphics = Graphics.FromImage(image);
@@ -231,7 +209,6 @@ namespace OverlayDrawing
 		/// zeroed NativeRect and UpdateNow before drawing onto the surface of hWnd, and releases
 		/// that device context at the end.
 		/// </summary>
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static void DrawOverlayText(string value, IntPtr hWnd)
 		{
 			Screen primaryScreen = Screen.PrimaryScreen;
@@ -264,7 +241,6 @@ namespace OverlayDrawing
 		/// Outlines the same rounded shape that FillRoundedRect fills, and disposes the path as
 		/// soon as it is drawn.
 		/// </summary>
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static void DrawRoundedBorder(Graphics graphics, Pen pen, Rectangle bounds, int radius)
 		{
 			using (System.Drawing.Drawing2D.GraphicsPath graphicsPath = ScreenOverlay.CreateRoundedPath(bounds, radius))
@@ -272,7 +248,6 @@ namespace OverlayDrawing
 				graphics.DrawPath(pen, graphicsPath);
 			}
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static void FillRoundedRect(Graphics graphics, Brush brush, Rectangle bounds, int radius)
 		{
 			using (System.Drawing.Drawing2D.GraphicsPath graphicsPath = ScreenOverlay.CreateRoundedPath(bounds, radius))
@@ -286,7 +261,6 @@ namespace OverlayDrawing
 		/// joins each segment's end to the next segment's start. The caller owns the returned path
 		/// and must dispose it.
 		/// </summary>
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static System.Drawing.Drawing2D.GraphicsPath CreateRoundedPath(Rectangle bounds, int radius)
 		{
 			System.Drawing.Drawing2D.GraphicsPath graphicsPath = new System.Drawing.Drawing2D.GraphicsPath();
@@ -303,7 +277,6 @@ namespace OverlayDrawing
 			graphicsPath.CloseFigure();
 			return graphicsPath;
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public ScreenOverlay()
 		{
 		}

@@ -20,7 +20,6 @@ namespace ShellInterop
         /// <summary>
         /// The cast throws InvalidCastException if the created object does not support IShellLink.
         /// </summary>
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static IShellLink CreateShellLink()
         { return (IShellLink)new ShellLink(); }
 

@@ -13,7 +13,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
-using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Security;
 using System.Threading;
@@ -446,7 +445,6 @@ namespace WindowMessage
         /// 100 ms after type initialization and then every 15 ms for the life of the process, on a
         /// thread-pool thread, whether or not any context exists.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         static NativeTouchMethods()
         {
             LockObject = new Object();
@@ -460,7 +458,6 @@ namespace WindowMessage
         //
         // Dispatch the queued inertia events.
         //
-        [MethodImpl(MethodImplOptions.NoInlining)]
         static void OnEventDispatchTimerTick(object args)
         {
             // Stays null when the queue is empty, so most ticks do no work beyond the lock.
@@ -522,7 +519,6 @@ namespace WindowMessage
         /// Native output callback. clientData is the context handle given at registration, so it is
         /// the key into s_ContextToInstanceMap.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         static void OnInteractionOutputChanged(IntPtr clientData, IntPtr output)
         {
             PointerEventSource instance;
@@ -577,7 +573,6 @@ namespace WindowMessage
         }
 
         // Initialization and cleanup
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static IntPtr CreateContext(FrameCallback callback, SynchronizationContext synchronizationContext)
         {
             IntPtr context;
@@ -605,7 +600,6 @@ namespace WindowMessage
             return context;
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void DestroyContext(IntPtr hNativeInteractionContext)
         {
             // IntPtr.Zero is ignored entirely, so calling this for an unset handle does nothing.
@@ -638,14 +632,12 @@ namespace WindowMessage
         
         // Macros
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static int GetLowWord(IntPtr wParam)
         {
             // Unsigned low 16 bits, so 0x00020005 gives 5.
             return LowWordValue(wParam);
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static bool HasHighFlag(IntPtr wParam, PointerFlags flag)
         {
             // The flag is tested against the unsigned high word, so flag values are given as they
@@ -654,7 +646,6 @@ namespace WindowMessage
             return (HighWordValue(wParam) & (int)flag) != 0;
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static int HighWordValue(IntPtr wParam)
         {
             // Unsigned result from 0 to 65535, with bits above 31 masked off, so 0x12345678 gives
@@ -662,27 +653,23 @@ namespace WindowMessage
             return (int)((wParam.ToInt64() >> 16) & 0xffff);
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static int LowWordValue(IntPtr wParam)
         {
             return (int)((wParam.ToInt64()) & 0xffff);
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static int GetSignedHighWord(IntPtr lParam)
         {
             // Sign-extends the high word, so 0xFFFE0010 gives -2.
             return GetSignedHighWordValue(lParam);
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public static int LowWordOf(int param)
         {
             // -1 gives 65535, because only the low 16 bits survive the mask.
             return (param & 0xffff);
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public static int HighWordOf(int param)
         {
             // The arithmetic shift keeps the sign. 0x00030000 gives 3, but -1 gives -1, unlike
@@ -690,20 +677,17 @@ namespace WindowMessage
             return (param >> 16);
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static int GetSignedLowWordValue(IntPtr lParam)
         {
             // The cast to Int16 sign-extends, so 0xFFFE gives -2 and 0x7FFF gives 32767.
             return (int)((Int16)(lParam.ToInt64() & 0xffff));
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static int GetSignedHighWordValue(IntPtr lParam)
         {
             return (int)((Int16)((lParam.ToInt64() >> 16) & 0xffff));
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static bool IsNonNegative(IntPtr wParam)
         {
             // Only the low 32 bits are kept by the cast to int, so bit 31 decides the result. For
@@ -711,14 +695,12 @@ namespace WindowMessage
             return ((int)wParam.ToInt64() >= 0);
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static bool IsNegative(IntPtr wParam)
         {
             return ((int)wParam.ToInt64() < 0);
         }
 
         // Useful helper methods
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static String GetHResultMessage(IntPtr hr)
         {
             // GetExceptionForHR returns null for success codes, so any non-negative value yields
@@ -732,7 +714,6 @@ namespace WindowMessage
             return String.Empty;
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static bool IsCursorShowing()
         {
             CursorInfo cursorInfo;
@@ -749,7 +730,6 @@ namespace WindowMessage
             return false;
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void ThrowLastWin32Error()
         {
             // Reads the error saved by the most recent P/Invoke marked SetLastError = true. It
@@ -762,14 +742,12 @@ namespace WindowMessage
             }
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public static IntPtr MakeLong(int a, int b)
         {
             // Puts b in the high word and a in the low word, so a = 3 and b = 2 give 0x20003.
             return (IntPtr)((b << 16) + a);
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         static void OnInertiaEvent(object o)
         {
             // Runs on the owner's synchronization context after OnEventDispatchTimerTick posts it.
@@ -793,21 +771,18 @@ namespace WindowMessage
             public int X;
             public int Y;
 
-            [MethodImpl(MethodImplOptions.NoInlining)]
             public NativePoint(int x, int y)
             {
                 this.X = x;
                 this.Y = y;
             }
 
-            [MethodImpl(MethodImplOptions.NoInlining)]
             public NativePoint(Point p)
             {
                 X = p.X;
                 Y = p.Y;
             }
 
-            [MethodImpl(MethodImplOptions.NoInlining)]
             public Point ToPoint()
             {
                 return new Point(X, Y);
@@ -817,21 +792,18 @@ namespace WindowMessage
             /// Writes into a Point the caller holds by reference. SetFromPoint and CopyFrom
             /// overwrite this point instead.
             /// </summary>
-            [MethodImpl(MethodImplOptions.NoInlining)]
             public void CopyTo(ref Point p)
             {
                 p.X = X;
                 p.Y = Y;
             }
 
-            [MethodImpl(MethodImplOptions.NoInlining)]
             public void SetFromPoint(Point p)
             {
                 X = p.X;
                 Y = p.Y;
             }
 
-            [MethodImpl(MethodImplOptions.NoInlining)]
             public void CopyFrom(NativePoint p)
             {
                 X = p.X;
@@ -850,7 +822,6 @@ namespace WindowMessage
             public int Right;
             public int Bottom;
 
-            [MethodImpl(MethodImplOptions.NoInlining)]
             public NativeRect(Rectangle r)
             {
                 Left = r.Left;
@@ -859,7 +830,6 @@ namespace WindowMessage
                 Bottom = r.Bottom;
             }
 
-            [MethodImpl(MethodImplOptions.NoInlining)]
             public NativeRect(int left, int top, int width, int height)
             {
                 this.Left = left;
@@ -870,7 +840,6 @@ namespace WindowMessage
 
             public int Width
             {
-                [MethodImpl(MethodImplOptions.NoInlining)]
                 get
                 {
                     return (Right - Left);
@@ -879,14 +848,12 @@ namespace WindowMessage
 
             public int Height
             {
-                [MethodImpl(MethodImplOptions.NoInlining)]
                 get
                 {
                     return (Bottom - Top);
                 }
             }
 
-            [MethodImpl(MethodImplOptions.NoInlining)]
             public Rectangle ToRectangle()
             {
                 return new Rectangle(Left, Top, Width, Height);
@@ -896,7 +863,6 @@ namespace WindowMessage
             /// Moves every edge outward, so the width grows by twice x. For example, Inflate(5, 0)
             /// on a width of 10 gives 20, and negative values shrink the rectangle.
             /// </summary>
-            [MethodImpl(MethodImplOptions.NoInlining)]
             public void Inflate(int x, int y)  
             {  
                 Left -= x;  
@@ -905,7 +871,6 @@ namespace WindowMessage
                 Bottom += y;  
             }  
 
-            [MethodImpl(MethodImplOptions.NoInlining)]
             public void AdjustEdges(int inLeft, int inTop, int inRight, int inBottom)
             {
                 Left += inLeft;
@@ -917,7 +882,6 @@ namespace WindowMessage
                 if (Right < Left) Right = Left;
             }
 
-            [MethodImpl(MethodImplOptions.NoInlining)]
             public void Offset(int x, int y)
             {
                 // Shifts all four edges equally, so Width and Height are unchanged.
@@ -937,7 +901,6 @@ namespace WindowMessage
             public InteractionId Id;
             public InteractionArgument Value;
 
-            [MethodImpl(MethodImplOptions.NoInlining)]
             public InteractionConfiguration(InteractionId id, InteractionArgument value)
             {
                 Id = id;
