@@ -162,7 +162,7 @@ namespace WindowMessage
         internal static extern bool InjectTouchInput(
           int count,
           [In] [MarshalAs(UnmanagedType.LPArray)]
-          PointerTouchInfo2[] contacts);
+          PointerTouchInfo[] contacts);
 
         [DllImport("user32.dll", SetLastError = true)]
         internal static extern bool GetPointerType(
@@ -172,7 +172,7 @@ namespace WindowMessage
         [DllImport("user32.dll", SetLastError = true)]
         internal static extern bool GetPointerInfo(
           int pointerId,
-          ref PointerInfo2 pointerInfo);
+          ref PointerInfo pointerInfo);
 
         /// <summary>
         /// entryCount passes the array capacity in and receives the number of entries filled. The
@@ -184,7 +184,7 @@ namespace WindowMessage
           int pointerId,
           ref int entryCount,
           [In, Out] [MarshalAs(UnmanagedType.LPArray)]
-          PointerInfo2[] pointerInfo);
+          PointerInfo[] pointerInfo);
 
         [DllImport("user32.dll", SetLastError = true)]
         internal static extern bool GetPointerInfoHistory(
@@ -197,7 +197,7 @@ namespace WindowMessage
           int pointerId,
           ref int entryCount,
           [In, Out] [MarshalAs(UnmanagedType.LPArray)]
-          PointerInfo2[] pointerInfo);
+          PointerInfo[] pointerInfo);
 
         [DllImport("user32.dll", SetLastError = true)]
         internal static extern bool GetPointerFrameInfo(
@@ -215,7 +215,7 @@ namespace WindowMessage
           ref int entryCount,
           ref int pointerCount,
           [In, Out] [MarshalAs(UnmanagedType.LPArray)]
-          PointerInfo2[] pointerInfo);
+          PointerInfo[] pointerInfo);
 
         [DllImport("user32.dll", SetLastError = true)]
         internal static extern bool GetPointerFrameInfoHistory(
@@ -235,14 +235,14 @@ namespace WindowMessage
         [DllImport("user32.dll", SetLastError = true)]
         internal static extern bool GetPointerTouchInfo(
           int pointerId,
-          ref PointerTouchInfo2 touchInfo);
+          ref PointerTouchInfo touchInfo);
 
         [DllImport("user32.dll", SetLastError = true)]
         internal static extern bool GetPointerFrameTouchInfo(
           int pointerId,
           ref int entriesCount,
           [In, Out] [MarshalAs(UnmanagedType.LPArray)]
-          PointerTouchInfo2[] touchInfo);
+          PointerTouchInfo[] touchInfo);
 
         [DllImport("user32.dll", SetLastError = true)]
         internal static extern bool GetPointerFrameTouchInfo(
@@ -403,7 +403,7 @@ namespace WindowMessage
             int pointerCount,
             [In]
             [MarshalAs(UnmanagedType.LPArray)]
-            PointerInfo2[] pointerInfo);
+            PointerInfo[] pointerInfo);
 
         /// <summary>
         /// Packets buffered here are held by the context until
@@ -415,7 +415,7 @@ namespace WindowMessage
             int entriesCount,
             [In]
             [MarshalAs(UnmanagedType.LPArray)]
-            PointerInfo2[] pointerInfo);
+            PointerInfo[] pointerInfo);
 
         /// <summary>
         /// Returns the HRESULT as an IntPtr, like ProcessPointerFramesInteractionContext.
@@ -930,11 +930,11 @@ namespace WindowMessage
         private delegate void InteractionOutputCallback(IntPtr clientData, IntPtr output); 
 
         /// <summary>
-        /// The field order and types form the marshalled layout. PointerTouchInfo2 and
+        /// The field order and types form the marshalled layout. PointerTouchInfo and
         /// PointerPenInfo embed this struct first, so a change here also shifts every later field
         /// in those structures.
         /// </summary>
-        internal struct PointerInfo2
+        internal struct PointerInfo
         {
             public PointerInputType PointerType;
             public int PointerId;
@@ -961,10 +961,10 @@ namespace WindowMessage
         /// <summary>
         /// Serves both for reading touch input and, as an array, for InjectTouchInput.
         /// </summary>
-        internal struct PointerTouchInfo2
+        internal struct PointerTouchInfo
         {
             [MarshalAs(UnmanagedType.Struct)]
-            public PointerInfo2 Pointer;
+            public PointerInfo Pointer;
             public TouchMask TouchFlags;
             public TouchOrientation TouchMaskValue;
             [MarshalAs(UnmanagedType.Struct)]
@@ -1068,7 +1068,7 @@ namespace WindowMessage
         internal struct PointerPenInfo
         {
             [MarshalAs(UnmanagedType.Struct)]
-            public PointerInfo2 Pointer;
+            public PointerInfo Pointer;
             public PenFlags Flags;
             public PenMask PenMaskValue;
             public uint PenPressure;

@@ -36,7 +36,7 @@ namespace SuperAssistant.TouchSupport
 	[StructLayout(LayoutKind.Sequential)]
 	internal struct PointerTouchInfo
 	{
-		public NativeTouchMethods.PointerInfo2 PointerInfo;
+		public NativeTouchMethods.PointerInfo PointerInfo;
 		public NativeTouchMethods.TouchMask TouchFlags;
 		public NativeTouchMethods.TouchOrientation TouchMask;
 		public NativeTouchMethods.NativeRect ContactArea;
