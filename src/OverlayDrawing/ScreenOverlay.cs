@@ -197,9 +197,9 @@ namespace OverlayDrawing
 			// When GlobalVar.UnnormalDPI is true, the layout area loses 10 pixels on the right and
 			// the centre moves 5 pixels left. On a 200-pixel-wide image the text then centres at x
 			// = 95.
-			Rectangle r = new Rectangle(Point.Empty, new Size(image.Width - (GlobalVar.UnnormalDPI ? 10 : 0), image.Height));
+			Rectangle layoutArea = new Rectangle(Point.Empty, new Size(image.Width - (GlobalVar.UnnormalDPI ? 10 : 0), image.Height));
 			Font textFont = new Font(font.FontFamily, font.Size);
-			graphics.DrawString(text, textFont, Brushes.White, r, stringFormat);
+			graphics.DrawString(text, textFont, Brushes.White, layoutArea, stringFormat);
 			textFont.Dispose();
 			stringFormat.Dispose();
 			graphics.Dispose();
@@ -212,10 +212,10 @@ namespace OverlayDrawing
 		public static void DrawOverlayText(string value, IntPtr hWnd)
 		{
 			Screen primaryScreen = Screen.PrimaryScreen;
-			IntPtr intPtr = ScreenOverlay.GetDesktopWindow();
-			IntPtr desktopDC = ScreenOverlay.GetDCEx(intPtr, System.IntPtr.Zero, 1027);
+			IntPtr desktopWindow = ScreenOverlay.GetDesktopWindow();
+			IntPtr desktopDC = ScreenOverlay.GetDCEx(desktopWindow, System.IntPtr.Zero, 1027);
 			ScreenOverlay.NativeRect nativeRect = default(ScreenOverlay.NativeRect);
-			ScreenOverlay.RedrawWindow(intPtr, ref nativeRect, System.IntPtr.Zero, ScreenOverlay.RedrawFlags.UpdateNow);
+			ScreenOverlay.RedrawWindow(desktopWindow, ref nativeRect, System.IntPtr.Zero, ScreenOverlay.RedrawFlags.UpdateNow);
 			Graphics graphics = Graphics.FromHwnd(hWnd);
 			string text = value;
 			graphics.SmoothingMode = SmoothingMode.AntiAlias;
@@ -235,7 +235,7 @@ namespace OverlayDrawing
 			font.Dispose();
 			brush.Dispose();
 			graphics.Dispose();
-			ScreenOverlay.ReleaseDC(intPtr, desktopDC);
+			ScreenOverlay.ReleaseDC(desktopWindow, desktopDC);
 		}
 		/// <summary>
 		/// Outlines the same rounded shape that FillRoundedRect fills, and disposes the path as
