@@ -188,7 +188,6 @@ namespace OverlayDrawing
 		public static void DrawCenteredText(string value, Font font, Image image)
 		{
 			Graphics graphics = Graphics.FromImage(image);
-			string text = value;
 			graphics.SmoothingMode = SmoothingMode.AntiAlias;
 			graphics.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAliasGridFit;
 			StringFormat stringFormat = new StringFormat();
@@ -199,7 +198,7 @@ namespace OverlayDrawing
 			// = 95.
 			Rectangle layoutArea = new Rectangle(Point.Empty, new Size(image.Width - (GlobalVar.UnnormalDPI ? 10 : 0), image.Height));
 			Font textFont = new Font(font.FontFamily, font.Size);
-			graphics.DrawString(text, textFont, Brushes.White, layoutArea, stringFormat);
+			graphics.DrawString(value, textFont, Brushes.White, layoutArea, stringFormat);
 			textFont.Dispose();
 			stringFormat.Dispose();
 			graphics.Dispose();
@@ -217,7 +216,6 @@ namespace OverlayDrawing
 			ScreenOverlay.NativeRect nativeRect = default(ScreenOverlay.NativeRect);
 			ScreenOverlay.RedrawWindow(desktopWindow, ref nativeRect, System.IntPtr.Zero, ScreenOverlay.RedrawFlags.UpdateNow);
 			Graphics graphics = Graphics.FromHwnd(hWnd);
-			string text = value;
 			graphics.SmoothingMode = SmoothingMode.AntiAlias;
 			// Alpha 180 of 255 gives white at about 71% opacity.
 			Color color = Color.FromArgb(180, Color.White);
@@ -225,13 +223,13 @@ namespace OverlayDrawing
 			// The banner grows with character count. For a 5-character message on a 1920x1080
 			// screen, x = 960 - (5 / 2) * 20 = 920 after integer division, y = 1080 - 500 = 580,
 			// width 135 and height 35, with a corner radius of 7.
-			Rectangle banner = new Rectangle(primaryScreen.Bounds.Width / 2 - text.Length / 2 * 20, primaryScreen.Bounds.Height - 500, text.Length * 27, 35);
+			Rectangle banner = new Rectangle(primaryScreen.Bounds.Width / 2 - value.Length / 2 * 20, primaryScreen.Bounds.Height - 500, value.Length * 27, 35);
 			ScreenOverlay.FillRoundedRect(graphics, brush, banner, 7);
 			graphics.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAliasGridFit;
 			// Draws the message in OrangeRed at 19 points, using a font family name from the
 			// string table, inside the banner.
 			Font font = new Font(StringResources.StringTable.Lookup(2910), 19f, FontStyle.Regular);
-			graphics.DrawString(text, font, Brushes.OrangeRed, banner);
+			graphics.DrawString(value, font, Brushes.OrangeRed, banner);
 			font.Dispose();
 			brush.Dispose();
 			graphics.Dispose();
