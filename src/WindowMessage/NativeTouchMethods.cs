@@ -541,7 +541,7 @@ namespace WindowMessage
             if (instance != null)
             {
                 // Marshal the output from native to managed
-                instance.FrameInfo = (InteractionOutput)Marshal.PtrToStructure(output, (Type)typeof(InteractionOutput));
+                instance.FrameInfo = (InteractionOutput)Marshal.PtrToStructure(output, typeof(InteractionOutput));
 
                 // The owner's callback runs synchronously inside the native callback, before any
                 // inertia queueing and without the lock held.
