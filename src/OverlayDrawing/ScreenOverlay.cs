@@ -73,7 +73,7 @@ namespace OverlayDrawing
 				return this.Bottom - this.Top;
 			}
 			[SpecialName]
-			public void SetBottom(int height)
+			public void SetHeight(int height)
 			{
 				// The argument is a height, not a coordinate: Top stays fixed and Bottom becomes
 				// Top plus the height.
@@ -85,7 +85,7 @@ namespace OverlayDrawing
 				return this.Right - this.Left;
 			}
 			[SpecialName]
-			public void SetRight(int width)
+			public void SetWidth(int width)
 			{
 				// Keeps Left fixed and places Right the given width away from it.
 				this.Right = width + this.Left;
@@ -113,8 +113,8 @@ namespace OverlayDrawing
 			public void SetSize(Size size)
 			{
 				// Resizes by moving only Right and Bottom, so the top-left corner stays put.
-				this.SetRight(size.Width);
-				this.SetBottom(size.Height);
+				this.SetWidth(size.Width);
+				this.SetHeight(size.Height);
 			}
 			public static implicit operator Rectangle(NativeRect rect)
 			{
