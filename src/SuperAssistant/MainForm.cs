@@ -881,9 +881,17 @@ namespace SuperAssistant
         }
         private void exitToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // Mono's Application.Exit raises no Closed event, so the form is closed first for OnClosed.
+            // Closing the form that Application.Run was given raises OnClosed and ends the run. Mono's
+            // Application.Exit raises no Closed event and posts its quit to this form's window, which
+            // Close has destroyed, so there the run would go on: only Windows goes on to close the rest.
+            // Mono's NotifyIcon does not join the form's components, so a tray icon still shown is
+            // hidden by its finalizer as the process ends, which hangs or fails; it is hidden here.
+            notifyIcon1.Visible = false;
             Close();
-            Application.Exit();
+            if (Type.GetType("Mono.Runtime") == null)
+            {
+                Application.Exit();
+            }
         }
         /// <summary>
         /// Double-clicking the main tray icon slides the bar in.

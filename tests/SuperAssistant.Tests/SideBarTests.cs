@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.Drawing;
+using System.IO;
 using System.Threading;
 using System.Windows.Forms;
 using SuperAssistant;
@@ -103,6 +104,56 @@ namespace SuperAssistant.Tests
 				Settings.Default.Save();
 			}
 			App.Until(() => BarOut && !button.Visible);
+		}
+	
+
+		[Fact]
+		public void TrayExitEndsTheProgramsProcess()
+		{
+			// A run of its own, started as the README starts it, on a screen of its own whose tray (trayer, top
+			// right) docks its four icons; a right-click on the first opens the menu, whose one item is Exit.
+			string home = Path.Combine(App.Home, "exit-" + Guid.NewGuid().ToString("N")), display = ":" + new Random().Next(200, 900);
+			Directory.CreateDirectory(Path.Combine(home, ".config", "n0"));
+			File.Copy(Path.Combine(App.Bin, "n182.xml"), Path.Combine(home, ".config", "n0", "n182.xml"));
+			Func<string, string, Process> start = (file, args) =>
+			{
+				ProcessStartInfo info = new ProcessStartInfo(file, args) { UseShellExecute = false, RedirectStandardOutput = true };
+				info.EnvironmentVariables["DISPLAY"] = display;
+				info.EnvironmentVariables["HOME"] = info.EnvironmentVariables["TMPDIR"] = home;
+				return Process.Start(info);
+			};
+			Process screen = start("Xvfb", display + " -screen 0 1280x800x24"), tray = null, program = null;
+			try
+			{
+				App.Until(() => File.Exists("/tmp/.X11-unix/X" + display.Substring(1)));
+				tray = start("trayer", "--edge top --align right --widthtype request --heighttype pixel --height 24");
+				program = start("mono", "\"" + Path.Combine(App.Bin, "SuperAssistant.exe") + "\"");
+				App.Until(() => Xdotool(start, "search --name ^panel$ getwindowgeometry").Contains("Geometry: 98x24"), 20000);
+				Thread.Sleep(3000);
+				Xdotool(start, "mousemove 1195 12 click 3 sleep 1 mousemove 1130 24 click 1");
+				Assert.True(program.WaitForExit(20000), "the program still runs after Exit");
+				Assert.Equal(0, program.ExitCode);
+			}
+			finally
+			{
+				foreach (Process p in new[] { program, tray, screen })
+				{
+					if (p != null && !p.HasExited)
+					{
+						p.Kill();
+					}
+				}
+			}
+		}
+
+		private static string Xdotool(Func<string, string, Process> start, string args)
+		{
+			using (Process p = start("xdotool", args))
+			{
+				string output = p.StandardOutput.ReadToEnd();
+				p.WaitForExit();
+				return output;
+			}
 		}
 	}
 }
