@@ -105,7 +105,7 @@ namespace SuperAssistant.Tests
 			On(() => Call(Bar, "exitToolStripMenuItem_Click", null, EventArgs.Empty));
 			Ui.Join(10000);
 			// Mono's NotifyIcon finalizer touches the X connection after it has closed and takes the
-			// process down; the form is not disposed on exit under Mono, so skip those finalizers.
+			// process down; Mono's icons do not join the form's components, so skip those finalizers.
 			foreach (NotifyIcon icon in icons)
 			{
 				GC.SuppressFinalize(icon);
