@@ -105,7 +105,6 @@ namespace SuperAssistant.Tests
 			}
 			App.Until(() => BarOut && !button.Visible);
 		}
-	
 
 		[Fact]
 		public void TrayExitEndsTheProgramsProcess()
@@ -129,6 +128,7 @@ namespace SuperAssistant.Tests
 				tray = start("trayer", "--edge top --align right --widthtype request --heighttype pixel --height 24");
 				program = start("mono", "\"" + Path.Combine(App.Bin, "SuperAssistant.exe") + "\"");
 				App.Until(() => Xdotool(start, "search --name ^panel$ getwindowgeometry").Contains("Geometry: 98x24"), 20000);
+				// The start hides the bar 3 s after it shows the icons.
 				Thread.Sleep(3000);
 				Xdotool(start, "mousemove 1195 12 click 3 sleep 1 mousemove 1130 24 click 1");
 				Assert.True(program.WaitForExit(20000), "the program still runs after Exit");
